@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Collections;
+using DataModels;
+
+
+namespace BusinessLayer
+{
+    /// <summary>
+    /// Static facade with no state of its own: every member forwards its arguments unchanged to
+    /// DataAccess.JzygLogAccess, so behaviour on null or empty input is decided there.
+    /// </summary>
+    public class JzygLogFacade
+    {
+        /// <summary>
+        /// Maps an already-loaded table into log entries; nothing is queried here.
+        /// </summary>
+        public static List<DataModels.rz_sj_jtet_jzyg> GetModel(DataTable dt)
+        {
+            return DataAccess.JzygLogAccess.GetModel(dt);
+        }
+
+        /// <summary>
+        /// GetModel
+        /// </summary>
+        /// <param name="rzid">rzid</param>
+        public static DataModels.rz_sj_jtet_jzyg GetModel(string rzid)
+        {
+            return DataAccess.JzygLogAccess.GetModel(rzid);
+        }
+
+        /// <summary>
+        /// strWhere is passed through as given, with no checks in this layer, so callers own what
+        /// they put in it.
+        /// </summary>
+        public static List<DataModels.rz_sj_jtet_jzyg> GetModelFilter(string yhid, string strWhere)
+        {
+            return DataAccess.JzygLogAccess.GetModelFilter(yhid, strWhere);
+        }
+
+        /// <summary>
+        /// 是否存在该记录
+        /// </summary>		
+        public static bool Exists(string rzid)
+        {
+            return DataAccess.JzygLogAccess.Exists(rzid);
+        }
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        public static void Add(DataModels.rz_sj_jtet_jzyg model)
+        {
+            DataAccess.JzygLogAccess.Add(model);
+        }
+
+        /// <summary>
+        /// 增加数据
+        /// </summary>
+        public static void Add(List<DataModels.rz_sj_jtet_jzyg> List)
+        {
+            DataAccess.JzygLogAccess.Add(List);
+        }
+
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        public static void Update(DataModels.rz_sj_jtet_jzyg model)
+        {
+            DataAccess.JzygLogAccess.Update(model);
+        }
+
+        /// <summary>
+        /// 更新数据
+        /// </summary>
+        public static void Update(List<DataModels.rz_sj_jtet_jzyg> List)
+        {
+            DataAccess.JzygLogAccess.Update(List);
+        }
+
+
+        /// <summary>
+        /// The *Sql methods only return statement text and run nothing, so callers can gather
+        /// several and run them together.
+        /// </summary>
+        public static String AddSql(DataModels.rz_sj_jtet_jzyg model)
+        {
+            return DataAccess.JzygLogAccess.AddSql(model);
+        }
+
+        /// <summary>
+        /// The list form returns an ArrayList of statements for the caller to run as one batch.
+        /// </summary>
+        public static ArrayList AddSql(List<DataModels.rz_sj_jtet_jzyg> List)
+        {
+            return DataAccess.JzygLogAccess.AddSql(List);
+        }
+        public static String UpdateSql(DataModels.rz_sj_jtet_jzyg model)
+        {
+            return DataAccess.JzygLogAccess.UpdateSql(model);
+        }
+
+        public static ArrayList UpdateSql(List<DataModels.rz_sj_jtet_jzyg> List)
+        {
+            return DataAccess.JzygLogAccess.UpdateSql(List);
+        }
+
+        /// <summary>
+        /// Returns a single string even for the list overload, unlike AddSql and UpdateSql.
+        /// </summary>
+        public static String InsertUpdateSqlForValue(DataModels.rz_sj_jtet_jzyg model)
+        {
+            return DataAccess.JzygLogAccess.InsertUpdateSqlForValue(model);
+        }
+
+        public static String InsertUpdateSqlForValue(List<DataModels.rz_sj_jtet_jzyg> List)
+        {
+            return DataAccess.JzygLogAccess.InsertUpdateSqlForValue(List);
+        }
+
+
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        public static void Delete(string rzid)
+        {
+            DataAccess.JzygLogAccess.Delete(rzid);
+        }
+        /// <summary>
+        /// 删除数据
+        /// </summary>
+        public static void Delete(List<DataModels.rz_sj_jtet_jzyg> List)
+        {
+            DataAccess.JzygLogAccess.Delete(List);
+        }
+
+        /// <summary>
+        /// 写入日志表
+        /// </summary>
+        public static void WrieteRz(DataModels.sj_jtet_jzyg model, DataModels.loginCzy Czy, string status, string strMsg)
+        {
+            DataAccess.JzygLogAccess.WrieteRz(model, Czy, status, strMsg);
+        }
+        /// <summary>
+        /// 写入日志表
+        /// </summary>
+        public static void WrieteRz(List<DataModels.sj_jtet_jzyg> List, DataModels.loginCzy Czy, string status, string strMsg)
+        {
+            DataAccess.JzygLogAccess.WrieteRz(List, Czy, status, strMsg);
+        }
+
+        public static String WrieteRzSql(DataModels.sj_jtet_jzyg model, DataModels.loginCzy Czy, string status, string strMsg)
+        {
+            return DataAccess.JzygLogAccess.WrieteRzSql(model, Czy, status, strMsg);
+        }
+
+        /// <summary>
+        /// Builds the log-table statements for the whole list without running them, so they can
+        /// share a batch with the data change.
+        /// </summary>
+        public static ArrayList WrieteRzTotalSql(List<DataModels.sj_jtet_jzyg> List, DataModels.loginCzy Czy, string status, string strMsg)
+        {
+            return DataAccess.JzygLogAccess.WrieteRzTotalSql(List, Czy, status, strMsg);
+        }
+    }
+}

@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Collections;
+using DataModels;
+
+
+namespace BusinessLayer
+{
+    /// <summary>
+    /// Static facade with no state of its own: every member forwards its arguments unchanged to
+    /// DataAccess.KbettjLogAccess, so behaviour on null or empty input is decided there.
+    /// </summary>
+    public class KbettjLogFacade
+    {
+        /// <summary>
+        /// Maps an already-loaded table into log entries; nothing is queried here.
+        /// </summary>
+        public static List<DataModels.rz_sj_jtet_kb_ettj> GetModel(DataTable dt)
+        {
+            return DataAccess.KbettjLogAccess.GetModel(dt);
+        }
+
+        /// <summary>
+        /// GetModel
+        /// </summary>
+        /// <param name="rzid">rzid</param>
+        public static DataModels.rz_sj_jtet_kb_ettj GetModel(string rzid)
+        {
+            return DataAccess.KbettjLogAccess.GetModel(rzid);
+        }
+
+        /// <summary>
+        /// strWhere is passed through as given, with no checks in this layer, so callers own what
+        /// they put in it.
+        /// </summary>
+        public static List<DataModels.rz_sj_jtet_kb_ettj> GetModelFilter(string yhid, string strWhere)
+        {
+            return DataAccess.KbettjLogAccess.GetModelFilter(yhid, strWhere);
+        }
+
+        /// <summary>
+        /// 是否存在该记录
+        /// </summary>		
+        public static bool Exists(string rzid)
+        {
+            return DataAccess.KbettjLogAccess.Exists(rzid);
+        }
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        public static void Add(DataModels.rz_sj_jtet_kb_ettj model)
+        {
+            DataAccess.KbettjLogAccess.Add(model);
+        }
+
+        /// <summary>
+        /// 增加数据
+        /// </summary>
+        public static void Add(List<DataModels.rz_sj_jtet_kb_ettj> List)
+        {
+            DataAccess.KbettjLogAccess.Add(List);
+        }
+
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        public static void Update(DataModels.rz_sj_jtet_kb_ettj model)
+        {
+            DataAccess.KbettjLogAccess.Update(model);
+        }
+
+        /// <summary>
+        /// 更新数据
+        /// </summary>
+        public static void Update(List<DataModels.rz_sj_jtet_kb_ettj> List)
+        {
+            DataAccess.KbettjLogAccess.Update(List);
+        }
+
+
+        /// <summary>
+        /// The *Sql methods only return statement text and run nothing, so callers can gather
+        /// several and run them together.
+        /// </summary>
+        public static String AddSql(DataModels.rz_sj_jtet_kb_ettj model)
+        {
+            return DataAccess.KbettjLogAccess.AddSql(model);
+        }
+
+        /// <summary>
+        /// The list form returns an ArrayList of statements for the caller to run as one batch.
+        /// </summary>
+        public static ArrayList AddSql(List<DataModels.rz_sj_jtet_kb_ettj> List)
+        {
+            return DataAccess.KbettjLogAccess.AddSql(List);
+        }
+        public static String UpdateSql(DataModels.rz_sj_jtet_kb_ettj model)
+        {
+            return DataAccess.KbettjLogAccess.UpdateSql(model);
+        }
+
+        public static ArrayList UpdateSql(List<DataModels.rz_sj_jtet_kb_ettj> List)
+        {
+            return DataAccess.KbettjLogAccess.UpdateSql(List);
+        }
+
+        /// <summary>
+        /// Returns a single string even for the list overload, unlike AddSql and UpdateSql.
+        /// </summary>
+        public static String InsertUpdateSqlForValue(DataModels.rz_sj_jtet_kb_ettj model)
+        {
+            return DataAccess.KbettjLogAccess.InsertUpdateSqlForValue(model);
+        }
+
+        public static String InsertUpdateSqlForValue(List<DataModels.rz_sj_jtet_kb_ettj> List)
+        {
+            return DataAccess.KbettjLogAccess.InsertUpdateSqlForValue(List);
+        }
+
+
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        public static void Delete(string rzid)
+        {
+            DataAccess.KbettjLogAccess.Delete(rzid);
+        }
+        /// <summary>
+        /// 删除数据
+        /// </summary>
+        public static void Delete(List<DataModels.rz_sj_jtet_kb_ettj> List)
+        {
+            DataAccess.KbettjLogAccess.Delete(List);
+        }
+
+        /// <summary>
+        /// 写入日志表
+        /// </summary>
+        public static void WrieteRz(DataModels.sj_jtet_kb_ettj model, DataModels.loginCzy Czy, string status, string strMsg)
+        {
+            DataAccess.KbettjLogAccess.WrieteRz(model, Czy, status, strMsg);
+        }
+        /// <summary>
+        /// 写入日志表
+        /// </summary>
+        public static void WrieteRz(List<DataModels.sj_jtet_kb_ettj> List, DataModels.loginCzy Czy, string status, string strMsg)
+        {
+            DataAccess.KbettjLogAccess.WrieteRz(List, Czy, status, strMsg);
+        }
+
+        public static String WrieteRzSql(DataModels.sj_jtet_kb_ettj model, DataModels.loginCzy Czy, string status, string strMsg)
+        {
+            return DataAccess.KbettjLogAccess.WrieteRzSql(model, Czy, status, strMsg);
+        }
+
+        /// <summary>
+        /// Builds the log-table statements for the whole list without running them, so they can
+        /// share a batch with the data change.
+        /// </summary>
+        public static ArrayList WrieteRzTotalSql(List<DataModels.sj_jtet_kb_ettj> List, DataModels.loginCzy Czy, string status, string strMsg)
+        {
+            return DataAccess.KbettjLogAccess.WrieteRzTotalSql(List, Czy, status, strMsg);
+        }
+    }
+}

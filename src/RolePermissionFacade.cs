@@ -1,0 +1,100 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BusinessLayer
+{
+    /// <summary>
+    /// Business-layer entry point for role rights grants (db.RoleRightsCode). Every member forwards
+    /// to dbsql.Dmxtglqxgljsqx.
+    /// </summary>
+    public class RolePermissionFacade : object
+	{
+        public static List<db.RoleRightsCode> GetModel(DataTable dt)
+        {
+            return dbsql.Dmxtglqxgljsqx.GetModel(dt);
+        }
+
+        /// <summary>
+        /// The key is four strings in the order (jsid, yhid, dxdm, czdm). Because every part is a
+        /// string, a wrong order compiles and simply addresses a different grant.
+        /// </summary>
+        public static db.RoleRightsCode GetModel(string  jsid,string  yhid,string  dxdm,string  czdm)
+        {
+            return dbsql.Dmxtglqxgljsqx.GetModel(jsid,yhid,dxdm,czdm);
+        }
+        /// <summary>
+        /// Unlike the keyed methods, this filter method takes yhid first.
+        /// </summary>
+        public static List<db.RoleRightsCode> GetModelFilter(string  yhid,string strWhere)
+        {
+            return dbsql.Dmxtglqxgljsqx.GetModelFilter(yhid,strWhere);
+        }
+        public static bool Exists(string  jsid,string  yhid,string  dxdm,string  czdm)
+        {
+            return dbsql.Dmxtglqxgljsqx.Exists(jsid, yhid, dxdm, czdm);
+        }
+
+        public static void Add(db.RoleRightsCode model)
+        {
+            dbsql.Dmxtglqxgljsqx.Add(model);
+        }
+        public static void Add(List <db.RoleRightsCode> List)
+        {
+            dbsql.Dmxtglqxgljsqx.Add(List);
+        }
+        public static void Update(db.RoleRightsCode model)
+        {
+            dbsql.Dmxtglqxgljsqx.Update(model);
+        }
+        public static void Update(List<db.RoleRightsCode> List)
+        {
+            dbsql.Dmxtglqxgljsqx.Update(List);
+        }   
+        
+        /// <summary>
+        /// These overloads return what the data layer builds and execute nothing here. A single
+        /// model gives a string and a list gives an ArrayList.
+        /// </summary>
+        public static string AddSql(db.RoleRightsCode model)
+        {
+            return dbsql.Dmxtglqxgljsqx.AddSql(model);
+        }
+        public static ArrayList AddSql(List <db.RoleRightsCode> List)
+        {
+            return dbsql.Dmxtglqxgljsqx.AddSql(List);
+        }
+        public static string UpdateSql(db.RoleRightsCode model)
+        {
+            return dbsql.Dmxtglqxgljsqx.UpdateSql(model);
+        }
+        public static ArrayList UpdateSql(List<db.RoleRightsCode> List)
+        {
+            return dbsql.Dmxtglqxgljsqx.UpdateSql(List);
+        }
+
+        /// <summary>
+        /// The list overload yields one string.
+        /// </summary>
+        public static string InsertUpdateSqlForValue(db.RoleRightsCode model)
+        {
+            return dbsql.Dmxtglqxgljsqx.InsertUpdateSqlForValue(model);
+        }
+        public static string InsertUpdateSqlForValue(List<db.RoleRightsCode> List)
+        {
+            return dbsql.Dmxtglqxgljsqx.InsertUpdateSqlForValue(List);
+        }  
+        
+        /// <summary>
+        /// Delete uses the same four-string key order as GetModel and Exists.
+        /// </summary>
+        public static void Delete(string  jsid,string  yhid,string  dxdm,string  czdm)
+        {
+            dbsql.Dmxtglqxgljsqx.Delete(jsid,yhid,dxdm,czdm);
+        }
+        public static void Delete(List<db.RoleRightsCode> List)
+        {
+            dbsql.Dmxtglqxgljsqx.Delete(List);
+        }
+    }
+}

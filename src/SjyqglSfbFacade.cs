@@ -1,0 +1,152 @@
+using System.Data;
+using System.Collections.Generic;
+using System.Collections;
+using Newtonsoft.Json;
+using DataAccess;
+using DataModels;
+
+namespace BusinessLayer
+{
+    /// <summary>
+    /// Static pass-through to the matching data-layer class. Every method forwards its arguments
+    /// unchanged and adds no checks, caching or transaction of its own.
+    /// </summary>
+    public class SjyqglSfbFacade
+    {
+
+        //
+        //以DataTable创建数据模型
+        //
+        public static List<DataModels.sj_yqgl_sfb> GetModel(DataTable dt)
+        {
+            return DataAccess.Sjyqglsfb.GetModel(dt);
+        }
+
+        //
+        //以ID查询
+        //
+        public static DataModels.sj_yqgl_sfb GetModel(string yhid, string sjid)
+        {
+
+            // The lookup key is the pair yhid and sjid. Both reach the data layer as given, even
+            // when null or empty.
+            return DataAccess.Sjyqglsfb.GetModel(yhid, sjid);
+
+        }
+
+     
+        //
+        //以条件查询
+        ///
+        public static List<DataModels.sj_yqgl_sfb> GetModelFilter(string yhid,string strWhere)
+        {
+            // strWhere is forwarded untouched, so the caller must build a condition the data layer
+            // accepts.
+            return DataAccess.Sjyqglsfb.GetModelFilter(yhid,strWhere);
+        }
+
+        //
+        //判断是否存在ID
+        ///
+        public static bool Exists(string yhid, string sjid)
+        {
+            return DataAccess.Sjyqglsfb.Exists(yhid, sjid);
+        }
+
+        //
+        //表赋值
+        ///
+        public static void Add(DataModels.sj_yqgl_sfb model)
+        {
+            DataAccess.Sjyqglsfb.Add(model);               
+        }
+
+        /// <summary>
+        /// The whole list goes over in one call. An empty or null list is not filtered out here.
+        /// </summary>
+        public static void Add(List<DataModels.sj_yqgl_sfb> List)
+        {
+            DataAccess.Sjyqglsfb.Add(List);
+        }
+              
+        /// <summary>
+        /// This uses the same yhid and sjid key as GetModel, so the model should carry a key that
+        /// already exists.
+        /// </summary>
+        public static void Update(DataModels.sj_yqgl_sfb model)
+        {
+            DataAccess.Sjyqglsfb.Update(model);     
+        }
+
+        public static void Update(List<DataModels.sj_yqgl_sfb> List)
+        {
+            DataAccess.Sjyqglsfb.Update(List);
+        }
+
+        //增加单条SQL语句
+        public static string AddSql(DataModels.sj_yqgl_sfb model)
+        {
+            // This method runs nothing itself. It only returns the SQL text the data layer builds.
+            return DataAccess.Sjyqglsfb.AddSql(model);
+
+        }
+
+        //增加Sql
+        public static ArrayList AddSql(List<DataModels.sj_yqgl_sfb> List)
+        {
+            return DataAccess.Sjyqglsfb.AddSql(List);
+
+        }
+
+        //修改单条SQL语句
+        public static string UpdateSql(DataModels.sj_yqgl_sfb model)
+        {
+            return DataAccess.Sjyqglsfb.UpdateSql(model);
+
+        }
+
+        //修改Sql
+        public static ArrayList UpdateSql(List<DataModels.sj_yqgl_sfb> List)
+        {
+            return DataAccess.Sjyqglsfb.UpdateSql(List);
+
+        }
+
+        //新增或修改导出插入或者更新的Sql
+
+        public static string InsertUpdateSqlForValue(DataModels.sj_yqgl_sfb model)
+        {
+
+            return DataAccess.Sjyqglsfb.InsertUpdateSqlForValue(model);
+            
+        }       
+
+        /// <summary>
+        /// Returns one string for the whole list, unlike AddSql and UpdateSql, which return an
+        /// ArrayList.
+        /// </summary>
+        public static string InsertUpdateSqlForValue(List<DataModels.sj_yqgl_sfb> List)
+        {
+
+            return DataAccess.Sjyqglsfb.InsertUpdateSqlForValue(List);
+
+        }
+
+        /// <summary>
+        /// Deletes by the same key pair that Exists and GetModel use.
+        /// </summary>
+        public static void Delete(string yhid, string sjid)
+        {
+            DataAccess.Sjyqglsfb.Delete(yhid, sjid);
+        }
+
+        public static void Delete(List<DataModels.sj_yqgl_sfb> List)
+        {
+            DataAccess.Sjyqglsfb.Delete(List);
+        }
+
+
+    
+
+    }
+}

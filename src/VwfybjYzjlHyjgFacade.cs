@@ -1,0 +1,54 @@
+using System.Data;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using DataAccess;
+using DataModels;
+
+namespace BusinessLayer
+{
+    /// <summary>
+    /// Read-only facade over a report view. No add, update, delete or SQL building is offered.
+    /// </summary>
+    public class VwfybjYzjlHyjgFacade
+    {
+
+        //
+        //以DataTable创建数据模型
+        //
+        public static List<DataModels.vw_fybj_yzjl_hyjg> GetModel(DataTable dt)
+        {
+            return DataAccess.Vwfybjyzjlhyjg.GetModel(dt);
+        }
+
+        /// <summary>
+        /// Takes no key, so which row comes back rests entirely on the data layer.
+        /// </summary>
+        public static DataModels.vw_fybj_yzjl_hyjg GetModel()
+        {
+
+            return DataAccess.Vwfybjyzjlhyjg.GetModel();
+
+        }
+
+     
+        //
+        //以条件查询
+        ///
+        public static List<DataModels.vw_fybj_yzjl_hyjg> GetModelFilter(string yhid,string strWhere)
+        {
+            return DataAccess.Vwfybjyzjlhyjg.GetModelFilter(yhid,strWhere);
+        }
+
+        /// <summary>
+        /// Takes no key and returns the data layer's answer unchanged.
+        /// </summary>
+        public static bool Exists()
+        {
+            return DataAccess.Vwfybjyzjlhyjg.Exists();
+        }
+
+
+    
+
+    }
+}

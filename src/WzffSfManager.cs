@@ -1,0 +1,118 @@
+using System.Data;
+using System.Collections.Generic;
+namespace BusinessLayer
+{
+    /// <summary>
+    /// Static pass-through for dispatch payment records to dbsql.Sjwzffsf. No argument is checked
+    /// or changed here, so empty ids or null models reach the data access layer as given.
+    /// </summary>
+    public class WzffSfManager
+	{
+        /// <summary>
+        /// Converts rows the caller has already loaded. It performs no query, so the table's
+        /// columns must match the payment entity mapping.
+        /// </summary>
+        public static List<db.DispatchPaymentEntity> GetModel(DataTable dt)
+        {
+            return dbsql.Sjwzffsf.GetModel(dt);
+        }
+
+        /// <summary>
+        /// Payments are keyed by yhid together with sfid. Both parts are needed to find one record.
+        /// </summary>
+        public static db.DispatchPaymentEntity GetModel(string yhid, string sfid)
+        {
+            return dbsql.Sjwzffsf.GetModel(yhid, sfid);
+        }
+
+        /// <summary>
+        /// strWhere is forwarded as raw text. Any condition in it is applied by the data access
+        /// layer exactly as written.
+        /// </summary>
+        public static List<db.DispatchPaymentEntity> GetModelFilter(string yhid, string strWhere)
+        {
+            return dbsql.Sjwzffsf.GetModelFilter(yhid, strWhere);
+        }
+
+        public static bool Exists(string yhid, string sfid)
+        {
+            return dbsql.Sjwzffsf.Exists(yhid, sfid);
+        }
+
+        public static void Add(db.DispatchPaymentEntity model)
+        {
+            dbsql.Sjwzffsf.Add(model);
+        }
+
+        public static void Add(List<db.DispatchPaymentEntity> List)
+        {
+            dbsql.Sjwzffsf.Add(List);
+        }
+
+        public static void Update(db.DispatchPaymentEntity model)
+        {
+            dbsql.Sjwzffsf.Update(model);
+        }
+
+        public static void Update(List<db.DispatchPaymentEntity> List)
+        {
+            dbsql.Sjwzffsf.Update(List);
+        }
+
+        /// <summary>
+        /// Builds insert text without executing it, for callers that combine statements themselves.
+        /// </summary>
+        public static string AddSql(db.DispatchPaymentEntity model)
+        {
+            return dbsql.Sjwzffsf.AddSql(model);
+        }
+
+        /// <summary>
+        /// The list form returns an untyped ArrayList of statements, one per entity.
+        /// </summary>
+        public static System.Collections.ArrayList AddSql(List<db.DispatchPaymentEntity> List)
+        {
+            return dbsql.Sjwzffsf.AddSql(List);
+        }
+
+        public static string UpdateSql(db.DispatchPaymentEntity model)
+        {
+            return dbsql.Sjwzffsf.UpdateSql(model);
+        }
+
+        public static System.Collections.ArrayList UpdateSql(List<db.DispatchPaymentEntity> List)
+        {
+            return dbsql.Sjwzffsf.UpdateSql(List);
+        }
+
+        public static string InsertUpdateSqlForValue(db.DispatchPaymentEntity model)
+        {
+            return dbsql.Sjwzffsf.InsertUpdateSqlForValue(model);
+        }
+
+        public static string InsertUpdateSqlForValue(List<db.DispatchPaymentEntity> List)
+        {
+            return dbsql.Sjwzffsf.InsertUpdateSqlForValue(List);
+        }
+
+        public static void Delete(string yhid, string sfid)
+        {
+            dbsql.Sjwzffsf.Delete(yhid, sfid);
+        }
+
+        public static void Delete(List<db.DispatchPaymentEntity> List)
+        {
+            dbsql.Sjwzffsf.Delete(List);
+        }
+
+        /// <summary>
+        /// Records a payment for the person grid on behalf of operator Czy. sffs and sfsm travel
+        /// alongside the dyb and dybid pair. Every value is passed through in the order shown, so
+        /// callers must keep that order.
+        /// </summary>
+        public static void SfSave(db.loginCzy Czy, string sfid, string grid, string dyb, string dybid, string sffs, string sfsm)
+        {
+            dbsql.Sjwzffsf.SfSave(Czy, sfid, grid, dyb, dybid, sffs, sfsm);
+        }
+    }
+}
