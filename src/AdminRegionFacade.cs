@@ -11,7 +11,7 @@ namespace BusinessLayer
     /// </summary>
     public class AdminRegionFacade
     {
-        public static List<db.AdminRegion> GetModel(DataTable dt)
+        public static List<DataModels.AdminRegion> GetModel(DataTable dt)
         {
             return AdminRegionSql.GetModel(dt);
         }
@@ -20,7 +20,7 @@ namespace BusinessLayer
         /// A region is identified by yhid together with xzdqid, and the same pair is used by Exists
         /// and Delete.
         /// </summary>
-        public static db.AdminRegion GetModel(string yhid, string xzdqid)
+        public static DataModels.AdminRegion GetModel(string yhid, string xzdqid)
         {
             return dbsql.AdminRegionSql.GetModel(yhid, xzdqid);
         }
@@ -28,7 +28,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere is forwarded unchanged to the data layer as condition text.
         /// </summary>
-        public static List<db.AdminRegion> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.AdminRegion> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.AdminRegionSql.GetModelFilter(yhid, strWhere);
         }
@@ -38,22 +38,22 @@ namespace BusinessLayer
             return dbsql.AdminRegionSql.Exists(yhid, xzdqid);
         }
 
-        public static void Add(db.AdminRegion model)
+        public static void Add(DataModels.AdminRegion model)
         {
             dbsql.AdminRegionSql.Add(model);
         }
 
-        public static void Add(List<db.AdminRegion> List)
+        public static void Add(List<DataModels.AdminRegion> List)
         {
             dbsql.AdminRegionSql.Add(List);
         }
 
-        public static void Update(db.AdminRegion model)
+        public static void Update(DataModels.AdminRegion model)
         {
             dbsql.AdminRegionSql.Update(model);
         }
 
-        public static void Update(List<db.AdminRegion> List)
+        public static void Update(List<DataModels.AdminRegion> List)
         {
             dbsql.AdminRegionSql.Update(List);
         }
@@ -61,7 +61,7 @@ namespace BusinessLayer
         /// <summary>
         /// 获取增加的sql语句
         /// </summary>
-        public static string AddSql(db.AdminRegion model)
+        public static string AddSql(DataModels.AdminRegion model)
         {
             return dbsql.AdminRegionSql.AddSql(model);
         }
@@ -69,7 +69,7 @@ namespace BusinessLayer
         /// <summary>
         /// 获取增加多条的sql语句
         /// </summary>
-        public static ArrayList AddSql(List<db.AdminRegion> List)
+        public static ArrayList AddSql(List<DataModels.AdminRegion> List)
         {
             return dbsql.AdminRegionSql.AddSql(List);
         }
@@ -77,7 +77,7 @@ namespace BusinessLayer
         /// <summary>
         /// 获取修改的sql语句
         /// </summary>
-        public static string UpdateSql(db.AdminRegion model)
+        public static string UpdateSql(DataModels.AdminRegion model)
         {
             return dbsql.AdminRegionSql.UpdateSql(model);
         }
@@ -85,7 +85,7 @@ namespace BusinessLayer
         /// <summary>
         /// 获取修改多条的sql语句
         /// </summary>
-        public static ArrayList UpdateSql(List<db.AdminRegion> List)
+        public static ArrayList UpdateSql(List<DataModels.AdminRegion> List)
         {
             return dbsql.AdminRegionSql.UpdateSql(List);
         }
@@ -93,7 +93,7 @@ namespace BusinessLayer
         /// <summary>
         /// 插入或者更新sql语句 只有当前值改变
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.AdminRegion model)
+        public static string InsertUpdateSqlForValue(DataModels.AdminRegion model)
         {
             return dbsql.AdminRegionSql.InsertUpdateSqlForValue(model);
         }
@@ -101,7 +101,7 @@ namespace BusinessLayer
         /// <summary>
         /// 插入或者更新sql语句 只有当前值改变
         /// </summary>
-        public static string InsertUpdateSqlForValue(List<db.AdminRegion> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.AdminRegion> List)
         {
             return dbsql.AdminRegionSql.InsertUpdateSqlForValue(List);
         }
@@ -111,7 +111,7 @@ namespace BusinessLayer
             dbsql.AdminRegionSql.Delete(yhid, xzdqid);
         }
 
-        public static void Delete(List<db.AdminRegion> List)
+        public static void Delete(List<DataModels.AdminRegion> List)
         {
             dbsql.AdminRegionSql.Delete(List);
         }

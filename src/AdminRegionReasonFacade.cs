@@ -10,7 +10,7 @@ namespace BusinessLayer
     /// </summary>
     public class AdminRegionReasonFacade
     {
-        public static List<db.AdminRegionReason> GetModel(DataTable dt)
+        public static List<DataModels.AdminRegionReason> GetModel(DataTable dt)
         {
             return AdminRegionReasonSql.GetModel(dt);
         }
@@ -19,7 +19,7 @@ namespace BusinessLayer
         /// All three key parts are needed; with xzdqid alone the reason categories of a region
         /// could not be told apart.
         /// </summary>
-        public static db.AdminRegionReason GetModel(string yhid, string xzdqid, string pqyylb)
+        public static DataModels.AdminRegionReason GetModel(string yhid, string xzdqid, string pqyylb)
         {
             return dbsql.AdminRegionReasonSql.GetModel(yhid, xzdqid, pqyylb);
         }
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere is forwarded unchanged as condition text.
         /// </summary>
-        public static List<db.AdminRegionReason> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.AdminRegionReason> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.AdminRegionReasonSql.GetModelFilter(yhid, strWhere);
         }
@@ -41,22 +41,22 @@ namespace BusinessLayer
             return dbsql.AdminRegionReasonSql.Exists(yhid, xzdqid, pqyylb);
         }
 
-        public static void Add(db.AdminRegionReason model)
+        public static void Add(DataModels.AdminRegionReason model)
         {
             dbsql.AdminRegionReasonSql.Add(model);
         }
 
-        public static void Add(List<db.AdminRegionReason> List)
+        public static void Add(List<DataModels.AdminRegionReason> List)
         {
             dbsql.AdminRegionReasonSql.Add(List);
         }
 
-        public static void Update(db.AdminRegionReason model)
+        public static void Update(DataModels.AdminRegionReason model)
         {
             dbsql.AdminRegionReasonSql.Update(model);
         }
 
-        public static void Update(List<db.AdminRegionReason> List)
+        public static void Update(List<DataModels.AdminRegionReason> List)
         {
             dbsql.AdminRegionReasonSql.Update(List);
         }
@@ -64,7 +64,7 @@ namespace BusinessLayer
         /// <summary>
         /// 获取增加的sql语句
         /// </summary>
-        public static string AddSql(db.AdminRegionReason model)
+        public static string AddSql(DataModels.AdminRegionReason model)
         {
             return dbsql.AdminRegionReasonSql.AddSql(model);
         }
@@ -72,7 +72,7 @@ namespace BusinessLayer
         /// <summary>
         /// 获取增加多条的sql语句
         /// </summary>
-        public static ArrayList AddSql(List<db.AdminRegionReason> List)
+        public static ArrayList AddSql(List<DataModels.AdminRegionReason> List)
         {
             return dbsql.AdminRegionReasonSql.AddSql(List);
         }
@@ -80,7 +80,7 @@ namespace BusinessLayer
         /// <summary>
         /// 获取修改的sql语句
         /// </summary>
-        public static string UpdateSql(db.AdminRegionReason model)
+        public static string UpdateSql(DataModels.AdminRegionReason model)
         {
             return dbsql.AdminRegionReasonSql.UpdateSql(model);
         }
@@ -88,7 +88,7 @@ namespace BusinessLayer
         /// <summary>
         /// 获取修改多条的sql语句
         /// </summary>
-        public static ArrayList UpdateSql(List<db.AdminRegionReason> List)
+        public static ArrayList UpdateSql(List<DataModels.AdminRegionReason> List)
         {
             return dbsql.AdminRegionReasonSql.UpdateSql(List);
         }
@@ -96,7 +96,7 @@ namespace BusinessLayer
         /// <summary>
         /// 插入或者更新sql语句 只有当前值改变
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.AdminRegionReason model)
+        public static string InsertUpdateSqlForValue(DataModels.AdminRegionReason model)
         {
             return dbsql.AdminRegionReasonSql.InsertUpdateSqlForValue(model);
         }
@@ -104,7 +104,7 @@ namespace BusinessLayer
         /// <summary>
         /// 插入或者更新sql语句 只有当前值改变
         /// </summary>
-        public static string InsertUpdateSqlForValue(List<db.AdminRegionReason> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.AdminRegionReason> List)
         {
             return dbsql.AdminRegionReasonSql.InsertUpdateSqlForValue(List);
         }
@@ -117,7 +117,7 @@ namespace BusinessLayer
             dbsql.AdminRegionReasonSql.Delete(yhid, xzdqid, pqyylb);
         }
 
-        public static void Delete(List<db.AdminRegionReason> List)
+        public static void Delete(List<DataModels.AdminRegionReason> List)
         {
             dbsql.AdminRegionReasonSql.Delete(List);
         }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using dbsql;
-using db;
+using DataModels;
 using System.Data;
 namespace BusinessLayer
 {
@@ -10,7 +10,7 @@ namespace BusinessLayer
   /// </summary>
   public class AnomalyAutoJudgeFacade
     {
-      public static List<db.dm_xtgl_ycf_gwys_autojudge> GetModel(System.Data.DataTable dt)
+      public static List<DataModels.dm_xtgl_ycf_gwys_autojudge> GetModel(System.Data.DataTable dt)
       {
           return AnomalyAutoJudgeSql.GetModel(dt);
       }
@@ -18,11 +18,11 @@ namespace BusinessLayer
       /// <summary>
       /// The key order is yhid, then sjid, which is the reverse of SystemSettingFacade.
       /// </summary>
-      public static db.dm_xtgl_ycf_gwys_autojudge GetModel(string yhid, string sjid)
+      public static DataModels.dm_xtgl_ycf_gwys_autojudge GetModel(string yhid, string sjid)
       {
           return AnomalyAutoJudgeSql.GetModel(yhid, sjid);
       }
-      public static List<db.dm_xtgl_ycf_gwys_autojudge> GetModelFilter(string yhid, string strWhere)
+      public static List<DataModels.dm_xtgl_ycf_gwys_autojudge> GetModelFilter(string yhid, string strWhere)
       {
           return AnomalyAutoJudgeSql.GetModelFilter(yhid, strWhere);
       }
@@ -31,49 +31,49 @@ namespace BusinessLayer
       {
           return AnomalyAutoJudgeSql.Exists(yhid, sjid);
       }
-      public static void Add(db.dm_xtgl_ycf_gwys_autojudge model)
+      public static void Add(DataModels.dm_xtgl_ycf_gwys_autojudge model)
       {
           AnomalyAutoJudgeSql.Add(model);
       }
 
-      public static void Add(List<db.dm_xtgl_ycf_gwys_autojudge> List)
+      public static void Add(List<DataModels.dm_xtgl_ycf_gwys_autojudge> List)
       {
           AnomalyAutoJudgeSql.Add(List);
       }
-      public static void Update(db.dm_xtgl_ycf_gwys_autojudge model)
+      public static void Update(DataModels.dm_xtgl_ycf_gwys_autojudge model)
       {
           AnomalyAutoJudgeSql.Update(model);
       }
 
-      public static void Update(List<db.dm_xtgl_ycf_gwys_autojudge> List)
+      public static void Update(List<DataModels.dm_xtgl_ycf_gwys_autojudge> List)
       {
           AnomalyAutoJudgeSql.Update(List);
       }
       /// <summary>
       /// 获取增加的sql语句
       /// </summary>
-      public static string AddSql(db.dm_xtgl_ycf_gwys_autojudge model)
+      public static string AddSql(DataModels.dm_xtgl_ycf_gwys_autojudge model)
       {
           return AnomalyAutoJudgeSql.AddSql(model);
       }
       /// <summary>
       /// 获取增加多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList AddSql(List<db.dm_xtgl_ycf_gwys_autojudge> List)
+      public static System.Collections.ArrayList AddSql(List<DataModels.dm_xtgl_ycf_gwys_autojudge> List)
       {
           return AnomalyAutoJudgeSql.AddSql(List);
       }
       /// <summary>
       /// 获取修改的sql语句
       /// </summary>
-      public static string UpdateSql(db.dm_xtgl_ycf_gwys_autojudge model)
+      public static string UpdateSql(DataModels.dm_xtgl_ycf_gwys_autojudge model)
       {
           return AnomalyAutoJudgeSql.UpdateSql(model);
       }
       /// <summary>
       /// 获取修改多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList UpdateSql(List<db.dm_xtgl_ycf_gwys_autojudge> List)
+      public static System.Collections.ArrayList UpdateSql(List<DataModels.dm_xtgl_ycf_gwys_autojudge> List)
       {
           return AnomalyAutoJudgeSql.UpdateSql(List);
       }
@@ -81,14 +81,14 @@ namespace BusinessLayer
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(db.dm_xtgl_ycf_gwys_autojudge model)
+      public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_ycf_gwys_autojudge model)
       {
           return AnomalyAutoJudgeSql.InsertUpdateSqlForValue(model);
       }
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(List<db.dm_xtgl_ycf_gwys_autojudge> List)
+      public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_ycf_gwys_autojudge> List)
       {
           return AnomalyAutoJudgeSql.InsertUpdateSqlForValue(List);
       }
@@ -96,7 +96,7 @@ namespace BusinessLayer
       {
           AnomalyAutoJudgeSql.Delete(yhid, sjid);
       }
-      public static void Delete(List<db.dm_xtgl_ycf_gwys_autojudge> List)
+      public static void Delete(List<DataModels.dm_xtgl_ycf_gwys_autojudge> List)
       {
           AnomalyAutoJudgeSql.Delete(List);
       }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using dbsql;
-using db;
+using DataModels;
 using System.Data;
 namespace BusinessLayer
 {
@@ -9,7 +9,7 @@ namespace BusinessLayer
   /// </summary>
   public class AnomalyManualEntryFacade
     {
-      public static List<db.AnomalyManualEntry> GetModel(System.Data.DataTable dt)
+      public static List<DataModels.AnomalyManualEntry> GetModel(System.Data.DataTable dt)
       {
           return AnomalyManualEntrySql.GetModel(dt);
       }
@@ -17,14 +17,14 @@ namespace BusinessLayer
       /// <summary>
       /// Looks up one entry by the yhid and sjid pair that Exists and Delete also use.
       /// </summary>
-      public static db.AnomalyManualEntry GetModel(string yhid, string sjid)
+      public static DataModels.AnomalyManualEntry GetModel(string yhid, string sjid)
       {
           return AnomalyManualEntrySql.GetModel(yhid, sjid);
       }
       /// <summary>
       /// strWhere is forwarded unchanged as condition text.
       /// </summary>
-      public static List<db.AnomalyManualEntry> GetModelFilter(string yhid, string strWhere)
+      public static List<DataModels.AnomalyManualEntry> GetModelFilter(string yhid, string strWhere)
       {
           return AnomalyManualEntrySql.GetModelFilter(yhid, strWhere);
       }
@@ -33,49 +33,49 @@ namespace BusinessLayer
       {
           return AnomalyManualEntrySql.Exists(yhid, sjid);
       }
-      public static void Add(db.AnomalyManualEntry model)
+      public static void Add(DataModels.AnomalyManualEntry model)
       {
           AnomalyManualEntrySql.Add(model);
       }
 
-      public static void Add(List<db.AnomalyManualEntry> List)
+      public static void Add(List<DataModels.AnomalyManualEntry> List)
       {
           AnomalyManualEntrySql.Add(List);
       }
-      public static void Update(db.AnomalyManualEntry model)
+      public static void Update(DataModels.AnomalyManualEntry model)
       {
           AnomalyManualEntrySql.Update(model);
       }
 
-      public static void Update(List<db.AnomalyManualEntry> List)
+      public static void Update(List<DataModels.AnomalyManualEntry> List)
       {
           AnomalyManualEntrySql.Update(List);
       }
       /// <summary>
       /// 获取增加的sql语句
       /// </summary>
-      public static string AddSql(db.AnomalyManualEntry model)
+      public static string AddSql(DataModels.AnomalyManualEntry model)
       {
           return AnomalyManualEntrySql.AddSql(model);
       }
       /// <summary>
       /// 获取增加多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList AddSql(List<db.AnomalyManualEntry> List)
+      public static System.Collections.ArrayList AddSql(List<DataModels.AnomalyManualEntry> List)
       {
           return AnomalyManualEntrySql.AddSql(List);
       }
       /// <summary>
       /// 获取修改的sql语句
       /// </summary>
-      public static string UpdateSql(db.AnomalyManualEntry model)
+      public static string UpdateSql(DataModels.AnomalyManualEntry model)
       {
           return AnomalyManualEntrySql.UpdateSql(model);
       }
       /// <summary>
       /// 获取修改多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList UpdateSql(List<db.AnomalyManualEntry> List)
+      public static System.Collections.ArrayList UpdateSql(List<DataModels.AnomalyManualEntry> List)
       {
           return AnomalyManualEntrySql.UpdateSql(List);
       }
@@ -83,14 +83,14 @@ namespace BusinessLayer
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(db.AnomalyManualEntry model)
+      public static string InsertUpdateSqlForValue(DataModels.AnomalyManualEntry model)
       {
           return AnomalyManualEntrySql.InsertUpdateSqlForValue(model);
       }
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(List<db.AnomalyManualEntry> List)
+      public static string InsertUpdateSqlForValue(List<DataModels.AnomalyManualEntry> List)
       {
           return AnomalyManualEntrySql.InsertUpdateSqlForValue(List);
       }
@@ -101,7 +101,7 @@ namespace BusinessLayer
       {
           AnomalyManualEntrySql.Delete(yhid, sjid);
       }
-      public static void Delete(List<db.AnomalyManualEntry> List)
+      public static void Delete(List<DataModels.AnomalyManualEntry> List)
       {
           AnomalyManualEntrySql.Delete(List);
       }

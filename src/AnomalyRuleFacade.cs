@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using dbsql;
-using db;
+using DataModels;
 using System.Data;
 using System.Collections;
 namespace BusinessLayer
@@ -10,7 +10,7 @@ namespace BusinessLayer
   /// </summary>
   public class AnomalyRuleFacade
     {
-      public static List<db.AnomalyRule> GetModel(System.Data.DataTable dt)
+      public static List<DataModels.AnomalyRule> GetModel(System.Data.DataTable dt)
       {
           return AnomalyRuleSql.GetModel(dt);
       }
@@ -18,14 +18,14 @@ namespace BusinessLayer
       /// <summary>
       /// dm together with yhid identifies the rule; the same pair is used by Exists and Delete.
       /// </summary>
-      public static db.AnomalyRule GetModel(string yhid, string dm)
+      public static DataModels.AnomalyRule GetModel(string yhid, string dm)
       {
           return AnomalyRuleSql.GetModel(yhid, dm);
       }
       /// <summary>
       /// strWhere is forwarded unchanged as condition text.
       /// </summary>
-      public static List<db.AnomalyRule> GetModelFilter(string yhid, string strWhere)
+      public static List<DataModels.AnomalyRule> GetModelFilter(string yhid, string strWhere)
       {
           return AnomalyRuleSql.GetModelFilter(yhid, strWhere);
       }
@@ -34,49 +34,49 @@ namespace BusinessLayer
       {
           return AnomalyRuleSql.Exists(yhid, dm);
       }
-      public static void Add(db.AnomalyRule model)
+      public static void Add(DataModels.AnomalyRule model)
       {
           AnomalyRuleSql.Add(model);
       }
 
-      public static void Add(List<db.AnomalyRule> List)
+      public static void Add(List<DataModels.AnomalyRule> List)
       {
           AnomalyRuleSql.Add(List);
       }
-      public static void Update(db.AnomalyRule model)
+      public static void Update(DataModels.AnomalyRule model)
       {
           AnomalyRuleSql.Update(model);
       }
 
-      public static void Update(List<db.AnomalyRule> List)
+      public static void Update(List<DataModels.AnomalyRule> List)
       {
           AnomalyRuleSql.Update(List);
       }
       /// <summary>
       /// 获取增加的sql语句
       /// </summary>
-      public static string AddSql(db.AnomalyRule model)
+      public static string AddSql(DataModels.AnomalyRule model)
       {
           return AnomalyRuleSql.AddSql(model);
       }
       /// <summary>
       /// 获取增加多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList AddSql(List<db.AnomalyRule> List)
+      public static System.Collections.ArrayList AddSql(List<DataModels.AnomalyRule> List)
       {
           return AnomalyRuleSql.AddSql(List);
       }
       /// <summary>
       /// 获取修改的sql语句
       /// </summary>
-      public static string UpdateSql(db.AnomalyRule model)
+      public static string UpdateSql(DataModels.AnomalyRule model)
       {
           return AnomalyRuleSql.UpdateSql(model);
       }
       /// <summary>
       /// 获取修改多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList UpdateSql(List<db.AnomalyRule> List)
+      public static System.Collections.ArrayList UpdateSql(List<DataModels.AnomalyRule> List)
       {
           return AnomalyRuleSql.UpdateSql(List);
       }
@@ -84,14 +84,14 @@ namespace BusinessLayer
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(db.AnomalyRule model)
+      public static string InsertUpdateSqlForValue(DataModels.AnomalyRule model)
       {
           return AnomalyRuleSql.InsertUpdateSqlForValue(model);
       }
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(List<db.AnomalyRule> List)
+      public static string InsertUpdateSqlForValue(List<DataModels.AnomalyRule> List)
       {
           return AnomalyRuleSql.InsertUpdateSqlForValue(List);
       }
@@ -102,7 +102,7 @@ namespace BusinessLayer
       /// <summary>
       /// Deletes every rule in the list by its key, in the way AnomalyRuleSql does it.
       /// </summary>
-      public static void Delete(List<db.AnomalyRule> List)
+      public static void Delete(List<DataModels.AnomalyRule> List)
       {
           AnomalyRuleSql.Delete(List);
       }

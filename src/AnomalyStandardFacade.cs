@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using dbsql;
-using db;
+using DataModels;
 using System.Data;
 namespace BusinessLayer
 {
@@ -10,7 +10,7 @@ namespace BusinessLayer
   /// </summary>
   public class AnomalyStandardFacade
     {
-      public static List<db.AnomalyStandard> GetModel(System.Data.DataTable dt)
+      public static List<DataModels.AnomalyStandard> GetModel(System.Data.DataTable dt)
       {
           return AnomalyStandardSql.GetModel(dt);
       }
@@ -19,14 +19,14 @@ namespace BusinessLayer
       /// yz is part of the key, so rows with the same lb and fl but different yz are separate
       /// thresholds.
       /// </summary>
-      public static db.AnomalyStandard GetModel(string yhid, string lb, string fl, int yz)
+      public static DataModels.AnomalyStandard GetModel(string yhid, string lb, string fl, int yz)
       {
           return AnomalyStandardSql.GetModel(yhid, lb, fl, yz);
       }
       /// <summary>
       /// strWhere is forwarded unchanged as condition text.
       /// </summary>
-      public static List<db.AnomalyStandard> GetModelFilter(string yhid, string strWhere)
+      public static List<DataModels.AnomalyStandard> GetModelFilter(string yhid, string strWhere)
       {
           return AnomalyStandardSql.GetModelFilter(yhid, strWhere);
       }
@@ -38,49 +38,49 @@ namespace BusinessLayer
       {
           return AnomalyStandardSql.Exists(yhid, lb, fl, yz);
       }
-      public static void Add(db.AnomalyStandard model)
+      public static void Add(DataModels.AnomalyStandard model)
       {
           AnomalyStandardSql.Add(model);
       }
 
-      public static void Add(List<db.AnomalyStandard> List)
+      public static void Add(List<DataModels.AnomalyStandard> List)
       {
           AnomalyStandardSql.Add(List);
       }
-      public static void Update(db.AnomalyStandard model)
+      public static void Update(DataModels.AnomalyStandard model)
       {
           AnomalyStandardSql.Update(model);
       }
 
-      public static void Update(List<db.AnomalyStandard> List)
+      public static void Update(List<DataModels.AnomalyStandard> List)
       {
           AnomalyStandardSql.Update(List);
       }
       /// <summary>
       /// 获取增加的sql语句
       /// </summary>
-      public static string AddSql(db.AnomalyStandard model)
+      public static string AddSql(DataModels.AnomalyStandard model)
       {
           return AnomalyStandardSql.AddSql(model);
       }
       /// <summary>
       /// 获取增加多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList AddSql(List<db.AnomalyStandard> List)
+      public static System.Collections.ArrayList AddSql(List<DataModels.AnomalyStandard> List)
       {
           return AnomalyStandardSql.AddSql(List);
       }
       /// <summary>
       /// 获取修改的sql语句
       /// </summary>
-      public static string UpdateSql(db.AnomalyStandard model)
+      public static string UpdateSql(DataModels.AnomalyStandard model)
       {
           return AnomalyStandardSql.UpdateSql(model);
       }
       /// <summary>
       /// 获取修改多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList UpdateSql(List<db.AnomalyStandard> List)
+      public static System.Collections.ArrayList UpdateSql(List<DataModels.AnomalyStandard> List)
       {
           return AnomalyStandardSql.UpdateSql(List);
       }
@@ -88,14 +88,14 @@ namespace BusinessLayer
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(db.AnomalyStandard model)
+      public static string InsertUpdateSqlForValue(DataModels.AnomalyStandard model)
       {
           return AnomalyStandardSql.InsertUpdateSqlForValue(model);
       }
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(List<db.AnomalyStandard> List)
+      public static string InsertUpdateSqlForValue(List<DataModels.AnomalyStandard> List)
       {
           return AnomalyStandardSql.InsertUpdateSqlForValue(List);
       }
@@ -106,7 +106,7 @@ namespace BusinessLayer
       {
           AnomalyStandardSql.Delete(yhid, lb, fl, yz);
       }
-      public static void Delete(List<db.AnomalyStandard> List)
+      public static void Delete(List<DataModels.AnomalyStandard> List)
       {
           AnomalyStandardSql.Delete(List);
       }

@@ -1,4 +1,4 @@
-using db;
+using DataModels;
 using dbsql;
 using Newtonsoft.Json;
 using System.Collections;

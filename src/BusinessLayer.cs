@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
-using db;
+using DataModels;
 
 
 namespace BusinessLayer
@@ -18,7 +18,7 @@ namespace BusinessLayer
 		/// Builds log entries from a DataTable that has already been read. No query runs at this
 		/// level; the rows in dt are the only input.
 		/// </summary>
-		public static List<db.rz_sj_lasc_gja_bbjl> GetModel(DataTable dt)
+		public static List<DataModels.rz_sj_lasc_gja_bbjl> GetModel(DataTable dt)
 		{
 			return dbsql.Rzsjlascgjabbjl.GetModel(dt);
 		}
@@ -26,7 +26,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
-		public static db.rz_sj_lasc_gja_bbjl GetModel(string rzid)
+		public static DataModels.rz_sj_lasc_gja_bbjl GetModel(string rzid)
 		{		
 			// Looks up one log entry by its rzid. What is returned when no entry matches is
 			// decided by the data-access class.
@@ -36,7 +36,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public static List<db.rz_sj_lasc_gja_bbjl> GetModelFilter(string yhid, string strWhere)
+		public static List<DataModels.rz_sj_lasc_gja_bbjl> GetModelFilter(string yhid, string strWhere)
 		{		
 			// Both yhid and strWhere are passed through verbatim. Any text in strWhere reaches the
 			// data-access class without being changed or checked here.
@@ -56,7 +56,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public static void Add(db.rz_sj_lasc_gja_bbjl model)
+		public static void Add(DataModels.rz_sj_lasc_gja_bbjl model)
 		{			
 			dbsql.Rzsjlascgjabbjl.Add(model);
 		}
@@ -64,7 +64,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加多条数据
 		/// </summary>
-		public static void Add(List<db.rz_sj_lasc_gja_bbjl> List)
+		public static void Add(List<DataModels.rz_sj_lasc_gja_bbjl> List)
 		{
 			// The list overload runs in a single call to the data-access class. Whether a failure
 			// part-way through leaves earlier items written depends on that class.
@@ -74,7 +74,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public static void Update(db.rz_sj_lasc_gja_bbjl model)
+		public static void Update(DataModels.rz_sj_lasc_gja_bbjl model)
 		{
 			dbsql.Rzsjlascgjabbjl.Update(model);
 		}
@@ -82,7 +82,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新多条数据
 		/// </summary>
-		public static void Update(List<db.rz_sj_lasc_gja_bbjl> List)
+		public static void Update(List<DataModels.rz_sj_lasc_gja_bbjl> List)
 		{
 			dbsql.Rzsjlascgjabbjl.Update(List);
 		}
@@ -90,7 +90,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据的SQL
 		/// </summary>
-		public static string AddSql(db.rz_sj_lasc_gja_bbjl model)
+		public static string AddSql(DataModels.rz_sj_lasc_gja_bbjl model)
 		{
 			// The ...Sql members return statement text and do not execute it. This lets a caller
 			// collect several statements, for example a record change plus its log entry, and run
@@ -100,7 +100,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList AddSql(List<db.rz_sj_lasc_gja_bbjl> List)
+		public static System.Collections.ArrayList AddSql(List<DataModels.rz_sj_lasc_gja_bbjl> List)
 		{
 			// The list overload returns an ArrayList of statements, not one combined string.
 			// Callers that expect a single string must use InsertUpdateSqlForValue instead.
@@ -109,14 +109,14 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新一条数据的SQL
 		/// </summary>
-		public static string UpdateSql(db.rz_sj_lasc_gja_bbjl model)
+		public static string UpdateSql(DataModels.rz_sj_lasc_gja_bbjl model)
 		{
 			return dbsql.Rzsjlascgjabbjl.UpdateSql(model);
 		}
 		/// <summary>
 		/// 更新多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList UpdateSql(List<db.rz_sj_lasc_gja_bbjl> List)
+		public static System.Collections.ArrayList UpdateSql(List<DataModels.rz_sj_lasc_gja_bbjl> List)
 		{
 			return dbsql.Rzsjlascgjabbjl.UpdateSql(List);
 		}
@@ -126,11 +126,11 @@ namespace BusinessLayer
 		/// Returns a single string for one entry. The list overload below also returns one string,
 		/// unlike AddSql and UpdateSql, which return an ArrayList for a list.
 		/// </summary>
-		public static string InsertUpdateSqlForValue(db.rz_sj_lasc_gja_bbjl model)
+		public static string InsertUpdateSqlForValue(DataModels.rz_sj_lasc_gja_bbjl model)
 		{
 			return dbsql.Rzsjlascgjabbjl.InsertUpdateSqlForValue(model);
 		}
-		public static string InsertUpdateSqlForValue(List<db.rz_sj_lasc_gja_bbjl> List)
+		public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_lasc_gja_bbjl> List)
 		{
 			return dbsql.Rzsjlascgjabbjl.InsertUpdateSqlForValue(List);
 		}
@@ -145,7 +145,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 删除多条数据
 		/// </summary>
-		public static void Delete(List<db.rz_sj_lasc_gja_bbjl> List)
+		public static void Delete(List<DataModels.rz_sj_lasc_gja_bbjl> List)
 		{
 			// Deletes by the entries in the list. The single-entry overload above takes only an
 			// rzid.
@@ -159,7 +159,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(db.sj_lasc_gja_bbjl model, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(DataModels.sj_lasc_gja_bbjl model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// The model is the changed business record (sj_…), not a log entry (rz_…). The log
 			// entry is derived from it together with the operator, status and remark.
@@ -172,7 +172,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(List<db.sj_lasc_gja_bbjl> List, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(List<DataModels.sj_lasc_gja_bbjl> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			dbsql.Rzsjlascgjabbjl.WrieteRz(List, Czy, status, strMsg);
 		}
@@ -183,7 +183,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static string WrieteRzSql(db.sj_lasc_gja_bbjl model, db.loginCzy Czy, string status, string strMsg)
+		public static string WrieteRzSql(DataModels.sj_lasc_gja_bbjl model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			return dbsql.Rzsjlascgjabbjl.WrieteRzSql(model, Czy, status, strMsg);
 		}
@@ -194,7 +194,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static System.Collections.ArrayList WrieteRzTotalSql(List<db.sj_lasc_gja_bbjl> List, db.loginCzy Czy, string status, string strMsg)
+		public static System.Collections.ArrayList WrieteRzTotalSql(List<DataModels.sj_lasc_gja_bbjl> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// Statement-building counterpart of the list WrieteRz. Its results can be added to the
 			// same batch as the UpdateSql statements for the records.
@@ -209,7 +209,7 @@ namespace BusinessLayer
 	/// </summary>
 	public class LogGatewayBlzd
 	{
-		public static List<db.rz_sj_lasc_gja_blzd> GetModel(DataTable dt)
+		public static List<DataModels.rz_sj_lasc_gja_blzd> GetModel(DataTable dt)
 		{
 			return dbsql.Rzsjlascgjablzd.GetModel(dt);
 		}
@@ -217,7 +217,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
-		public static db.rz_sj_lasc_gja_blzd GetModel(string rzid)
+		public static DataModels.rz_sj_lasc_gja_blzd GetModel(string rzid)
 		{		
 			return dbsql.Rzsjlascgjablzd.GetModel(rzid);
 		}
@@ -225,7 +225,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public static List<db.rz_sj_lasc_gja_blzd> GetModelFilter(string yhid, string strWhere)
+		public static List<DataModels.rz_sj_lasc_gja_blzd> GetModelFilter(string yhid, string strWhere)
 		{		
 			// strWhere is passed through verbatim, as in the other gateways.
 			return dbsql.Rzsjlascgjablzd.GetModelFilter(yhid, strWhere);
@@ -242,7 +242,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public static void Add(db.rz_sj_lasc_gja_blzd model)
+		public static void Add(DataModels.rz_sj_lasc_gja_blzd model)
 		{			
 			dbsql.Rzsjlascgjablzd.Add(model);
 		}
@@ -250,7 +250,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加多条数据
 		/// </summary>
-		public static void Add(List<db.rz_sj_lasc_gja_blzd> List)
+		public static void Add(List<DataModels.rz_sj_lasc_gja_blzd> List)
 		{
 			dbsql.Rzsjlascgjablzd.Add(List);
 		}
@@ -258,7 +258,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public static void Update(db.rz_sj_lasc_gja_blzd model)
+		public static void Update(DataModels.rz_sj_lasc_gja_blzd model)
 		{
 			dbsql.Rzsjlascgjablzd.Update(model);
 		}
@@ -266,7 +266,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新多条数据
 		/// </summary>
-		public static void Update(List<db.rz_sj_lasc_gja_blzd> List)
+		public static void Update(List<DataModels.rz_sj_lasc_gja_blzd> List)
 		{
 			dbsql.Rzsjlascgjablzd.Update(List);
 		}
@@ -274,7 +274,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据的SQL
 		/// </summary>
-		public static string AddSql(db.rz_sj_lasc_gja_blzd model)
+		public static string AddSql(DataModels.rz_sj_lasc_gja_blzd model)
 		{
 			// Returns statement text only. Nothing is written until the caller executes it.
 			return dbsql.Rzsjlascgjablzd.AddSql(model);
@@ -282,21 +282,21 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList AddSql(List<db.rz_sj_lasc_gja_blzd> List)
+		public static System.Collections.ArrayList AddSql(List<DataModels.rz_sj_lasc_gja_blzd> List)
 		{
 			return dbsql.Rzsjlascgjablzd.AddSql(List);
 		}
 		/// <summary>
 		/// 更新一条数据的SQL
 		/// </summary>
-		public static string UpdateSql(db.rz_sj_lasc_gja_blzd model)
+		public static string UpdateSql(DataModels.rz_sj_lasc_gja_blzd model)
 		{
 			return dbsql.Rzsjlascgjablzd.UpdateSql(model);
 		}
 		/// <summary>
 		/// 更新多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList UpdateSql(List<db.rz_sj_lasc_gja_blzd> List)
+		public static System.Collections.ArrayList UpdateSql(List<DataModels.rz_sj_lasc_gja_blzd> List)
 		{
 			return dbsql.Rzsjlascgjablzd.UpdateSql(List);
 		}
@@ -305,11 +305,11 @@ namespace BusinessLayer
 		/// <summary>
 		/// Returns a single string for both the one-entry and the list overloads.
 		/// </summary>
-		public static string InsertUpdateSqlForValue(db.rz_sj_lasc_gja_blzd model)
+		public static string InsertUpdateSqlForValue(DataModels.rz_sj_lasc_gja_blzd model)
 		{
 			return dbsql.Rzsjlascgjablzd.InsertUpdateSqlForValue(model);
 		}
-		public static string InsertUpdateSqlForValue(List<db.rz_sj_lasc_gja_blzd> List)
+		public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_lasc_gja_blzd> List)
 		{
 			return dbsql.Rzsjlascgjablzd.InsertUpdateSqlForValue(List);
 		}
@@ -324,7 +324,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 删除多条数据
 		/// </summary>
-		public static void Delete(List<db.rz_sj_lasc_gja_blzd> List)
+		public static void Delete(List<DataModels.rz_sj_lasc_gja_blzd> List)
 		{
 			dbsql.Rzsjlascgjablzd.Delete(List);
 		}
@@ -336,7 +336,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(db.sj_lasc_gja_blzd model, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(DataModels.sj_lasc_gja_blzd model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// The model is the changed sj_lasc_gja_blzd record. The log entry is derived from it.
 			dbsql.Rzsjlascgjablzd.WrieteRz(model, Czy, status, strMsg);
@@ -348,7 +348,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(List<db.sj_lasc_gja_blzd> List, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(List<DataModels.sj_lasc_gja_blzd> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			dbsql.Rzsjlascgjablzd.WrieteRz(List, Czy, status, strMsg);
 		}
@@ -359,7 +359,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static string WrieteRzSql(db.sj_lasc_gja_blzd model, db.loginCzy Czy, string status, string strMsg)
+		public static string WrieteRzSql(DataModels.sj_lasc_gja_blzd model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			return dbsql.Rzsjlascgjablzd.WrieteRzSql(model, Czy, status, strMsg);
 		}
@@ -370,7 +370,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static System.Collections.ArrayList WrieteRzTotalSql(List<db.sj_lasc_gja_blzd> List, db.loginCzy Czy, string status, string strMsg)
+		public static System.Collections.ArrayList WrieteRzTotalSql(List<DataModels.sj_lasc_gja_blzd> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			return dbsql.Rzsjlascgjablzd.WrieteRzTotalSql(List, Czy, status, strMsg);
 		}
@@ -383,7 +383,7 @@ namespace BusinessLayer
     /// </summary>
     public class LogGatewayFkjc
 	{
-		public static List<db.rz_sj_lasc_gja_fkjc> GetModel(DataTable dt)
+		public static List<DataModels.rz_sj_lasc_gja_fkjc> GetModel(DataTable dt)
 		{
 			return dbsql.Rzsjlascgjafkjc.GetModel(dt);
 		}
@@ -391,7 +391,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
-		public static db.rz_sj_lasc_gja_fkjc GetModel(string rzid)
+		public static DataModels.rz_sj_lasc_gja_fkjc GetModel(string rzid)
 		{		
 			return dbsql.Rzsjlascgjafkjc.GetModel(rzid);
 		}
@@ -399,7 +399,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public static List<db.rz_sj_lasc_gja_fkjc> GetModelFilter(string yhid, string strWhere)
+		public static List<DataModels.rz_sj_lasc_gja_fkjc> GetModelFilter(string yhid, string strWhere)
 		{		
 			// strWhere is passed through verbatim, as in the other gateways.
 			return dbsql.Rzsjlascgjafkjc.GetModelFilter(yhid, strWhere);
@@ -416,7 +416,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public static void Add(db.rz_sj_lasc_gja_fkjc model)
+		public static void Add(DataModels.rz_sj_lasc_gja_fkjc model)
 		{			
 			dbsql.Rzsjlascgjafkjc.Add(model);
 		}
@@ -424,7 +424,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加多条数据
 		/// </summary>
-		public static void Add(List<db.rz_sj_lasc_gja_fkjc> List)
+		public static void Add(List<DataModels.rz_sj_lasc_gja_fkjc> List)
 		{
 			dbsql.Rzsjlascgjafkjc.Add(List);
 		}
@@ -432,7 +432,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public static void Update(db.rz_sj_lasc_gja_fkjc model)
+		public static void Update(DataModels.rz_sj_lasc_gja_fkjc model)
 		{
 			dbsql.Rzsjlascgjafkjc.Update(model);
 		}
@@ -440,7 +440,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新多条数据
 		/// </summary>
-		public static void Update(List<db.rz_sj_lasc_gja_fkjc> List)
+		public static void Update(List<DataModels.rz_sj_lasc_gja_fkjc> List)
 		{
 			dbsql.Rzsjlascgjafkjc.Update(List);
 		}
@@ -448,28 +448,28 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据的SQL
 		/// </summary>
-		public static string AddSql(db.rz_sj_lasc_gja_fkjc model)
+		public static string AddSql(DataModels.rz_sj_lasc_gja_fkjc model)
 		{
 			return dbsql.Rzsjlascgjafkjc.AddSql(model);
 		}
 		/// <summary>
 		/// 增加多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList AddSql(List<db.rz_sj_lasc_gja_fkjc> List)
+		public static System.Collections.ArrayList AddSql(List<DataModels.rz_sj_lasc_gja_fkjc> List)
 		{
 			return dbsql.Rzsjlascgjafkjc.AddSql(List);
 		}
 		/// <summary>
 		/// 更新一条数据的SQL
 		/// </summary>
-		public static string UpdateSql(db.rz_sj_lasc_gja_fkjc model)
+		public static string UpdateSql(DataModels.rz_sj_lasc_gja_fkjc model)
 		{
 			return dbsql.Rzsjlascgjafkjc.UpdateSql(model);
 		}
 		/// <summary>
 		/// 更新多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList UpdateSql(List<db.rz_sj_lasc_gja_fkjc> List)
+		public static System.Collections.ArrayList UpdateSql(List<DataModels.rz_sj_lasc_gja_fkjc> List)
 		{
 			return dbsql.Rzsjlascgjafkjc.UpdateSql(List);
 		}
@@ -478,11 +478,11 @@ namespace BusinessLayer
 		/// <summary>
 		/// Returns a single string for both the one-entry and the list overloads.
 		/// </summary>
-		public static string InsertUpdateSqlForValue(db.rz_sj_lasc_gja_fkjc model)
+		public static string InsertUpdateSqlForValue(DataModels.rz_sj_lasc_gja_fkjc model)
 		{
 			return dbsql.Rzsjlascgjafkjc.InsertUpdateSqlForValue(model);
 		}
-		public static string InsertUpdateSqlForValue(List<db.rz_sj_lasc_gja_fkjc> List)
+		public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_lasc_gja_fkjc> List)
 		{
 			return dbsql.Rzsjlascgjafkjc.InsertUpdateSqlForValue(List);
 		}
@@ -497,7 +497,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 删除多条数据
 		/// </summary>
-		public static void Delete(List<db.rz_sj_lasc_gja_fkjc> List)
+		public static void Delete(List<DataModels.rz_sj_lasc_gja_fkjc> List)
 		{
 			dbsql.Rzsjlascgjafkjc.Delete(List);
 		}
@@ -509,7 +509,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(db.sj_lasc_gja_fkjc model, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(DataModels.sj_lasc_gja_fkjc model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// The model is the changed sj_lasc_gja_fkjc record, not a log entry.
 			dbsql.Rzsjlascgjafkjc.WrieteRz(model, Czy, status, strMsg);
@@ -521,7 +521,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(List<db.sj_lasc_gja_fkjc> List, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(List<DataModels.sj_lasc_gja_fkjc> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			dbsql.Rzsjlascgjafkjc.WrieteRz(List, Czy, status, strMsg);
 		}
@@ -532,7 +532,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static string WrieteRzSql(db.sj_lasc_gja_fkjc model, db.loginCzy Czy, string status, string strMsg)
+		public static string WrieteRzSql(DataModels.sj_lasc_gja_fkjc model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			return dbsql.Rzsjlascgjafkjc.WrieteRzSql(model, Czy, status, strMsg);
 		}
@@ -543,7 +543,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static System.Collections.ArrayList WrieteRzTotalSql(List<db.sj_lasc_gja_fkjc> List, db.loginCzy Czy, string status, string strMsg)
+		public static System.Collections.ArrayList WrieteRzTotalSql(List<DataModels.sj_lasc_gja_fkjc> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// Returns one statement batch in an ArrayList, meant to run alongside the record
 			// changes it describes.
@@ -558,7 +558,7 @@ namespace BusinessLayer
 	/// </summary>
 	public class LogGatewayGjxb
 	{
-		public static List<db.rz_sj_lasc_gja_gjxb> GetModel(DataTable dt)
+		public static List<DataModels.rz_sj_lasc_gja_gjxb> GetModel(DataTable dt)
 		{
 			return dbsql.Rzsjlascgjagjxb.GetModel(dt);
 		}
@@ -566,7 +566,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
-		public static db.rz_sj_lasc_gja_gjxb GetModel(string rzid)
+		public static DataModels.rz_sj_lasc_gja_gjxb GetModel(string rzid)
 		{		
 			return dbsql.Rzsjlascgjagjxb.GetModel(rzid);
 		}
@@ -574,7 +574,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public static List<db.rz_sj_lasc_gja_gjxb> GetModelFilter(string yhid, string strWhere)
+		public static List<DataModels.rz_sj_lasc_gja_gjxb> GetModelFilter(string yhid, string strWhere)
 		{		
 			// strWhere is passed through verbatim, as in the other gateways.
 			return dbsql.Rzsjlascgjagjxb.GetModelFilter(yhid, strWhere);
@@ -591,7 +591,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public static void Add(db.rz_sj_lasc_gja_gjxb model)
+		public static void Add(DataModels.rz_sj_lasc_gja_gjxb model)
 		{			
 			dbsql.Rzsjlascgjagjxb.Add(model);
 		}
@@ -599,7 +599,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加多条数据
 		/// </summary>
-		public static void Add(List<db.rz_sj_lasc_gja_gjxb> List)
+		public static void Add(List<DataModels.rz_sj_lasc_gja_gjxb> List)
 		{
 			dbsql.Rzsjlascgjagjxb.Add(List);
 		}
@@ -607,7 +607,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public static void Update(db.rz_sj_lasc_gja_gjxb model)
+		public static void Update(DataModels.rz_sj_lasc_gja_gjxb model)
 		{
 			dbsql.Rzsjlascgjagjxb.Update(model);
 		}
@@ -615,7 +615,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新多条数据
 		/// </summary>
-		public static void Update(List<db.rz_sj_lasc_gja_gjxb> List)
+		public static void Update(List<DataModels.rz_sj_lasc_gja_gjxb> List)
 		{
 			dbsql.Rzsjlascgjagjxb.Update(List);
 		}
@@ -623,28 +623,28 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据的SQL
 		/// </summary>
-		public static string AddSql(db.rz_sj_lasc_gja_gjxb model)
+		public static string AddSql(DataModels.rz_sj_lasc_gja_gjxb model)
 		{
 			return dbsql.Rzsjlascgjagjxb.AddSql(model);
 		}
 		/// <summary>
 		/// 增加多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList AddSql(List<db.rz_sj_lasc_gja_gjxb> List)
+		public static System.Collections.ArrayList AddSql(List<DataModels.rz_sj_lasc_gja_gjxb> List)
 		{
 			return dbsql.Rzsjlascgjagjxb.AddSql(List);
 		}
 		/// <summary>
 		/// 更新一条数据的SQL
 		/// </summary>
-		public static string UpdateSql(db.rz_sj_lasc_gja_gjxb model)
+		public static string UpdateSql(DataModels.rz_sj_lasc_gja_gjxb model)
 		{
 			return dbsql.Rzsjlascgjagjxb.UpdateSql(model);
 		}
 		/// <summary>
 		/// 更新多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList UpdateSql(List<db.rz_sj_lasc_gja_gjxb> List)
+		public static System.Collections.ArrayList UpdateSql(List<DataModels.rz_sj_lasc_gja_gjxb> List)
 		{
 			return dbsql.Rzsjlascgjagjxb.UpdateSql(List);
 		}
@@ -653,11 +653,11 @@ namespace BusinessLayer
 		/// <summary>
 		/// Returns a single string for both the one-entry and the list overloads.
 		/// </summary>
-		public static string InsertUpdateSqlForValue(db.rz_sj_lasc_gja_gjxb model)
+		public static string InsertUpdateSqlForValue(DataModels.rz_sj_lasc_gja_gjxb model)
 		{
 			return dbsql.Rzsjlascgjagjxb.InsertUpdateSqlForValue(model);
 		}
-		public static string InsertUpdateSqlForValue(List<db.rz_sj_lasc_gja_gjxb> List)
+		public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_lasc_gja_gjxb> List)
 		{
 			return dbsql.Rzsjlascgjagjxb.InsertUpdateSqlForValue(List);
 		}
@@ -672,7 +672,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 删除多条数据
 		/// </summary>
-		public static void Delete(List<db.rz_sj_lasc_gja_gjxb> List)
+		public static void Delete(List<DataModels.rz_sj_lasc_gja_gjxb> List)
 		{
 			dbsql.Rzsjlascgjagjxb.Delete(List);
 		}
@@ -684,7 +684,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(db.sj_lasc_gja_gjxb model, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(DataModels.sj_lasc_gja_gjxb model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// The model is the changed sj_lasc_gja_gjxb record, not a log entry.
 			dbsql.Rzsjlascgjagjxb.WrieteRz(model, Czy, status, strMsg);
@@ -696,7 +696,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(List<db.sj_lasc_gja_gjxb> List, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(List<DataModels.sj_lasc_gja_gjxb> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			dbsql.Rzsjlascgjagjxb.WrieteRz(List, Czy, status, strMsg);
 		}
@@ -707,7 +707,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static string WrieteRzSql(db.sj_lasc_gja_gjxb model, db.loginCzy Czy, string status, string strMsg)
+		public static string WrieteRzSql(DataModels.sj_lasc_gja_gjxb model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			return dbsql.Rzsjlascgjagjxb.WrieteRzSql(model, Czy, status, strMsg);
 		}
@@ -718,7 +718,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static System.Collections.ArrayList WrieteRzTotalSql(List<db.sj_lasc_gja_gjxb> List, db.loginCzy Czy, string status, string strMsg)
+		public static System.Collections.ArrayList WrieteRzTotalSql(List<DataModels.sj_lasc_gja_gjxb> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// Returns one statement batch in an ArrayList, meant to run alongside the record
 			// changes it describes.
@@ -733,7 +733,7 @@ namespace BusinessLayer
 	/// </summary>
 	public class LogGatewayHpv
 	{
-		public static List<db.rz_sj_lasc_gja_hpv> GetModel(DataTable dt)
+		public static List<DataModels.rz_sj_lasc_gja_hpv> GetModel(DataTable dt)
 		{
 			return dbsql.Rzsjlascgjahpv.GetModel(dt);
 		}
@@ -741,7 +741,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
-		public static db.rz_sj_lasc_gja_hpv GetModel(string rzid)
+		public static DataModels.rz_sj_lasc_gja_hpv GetModel(string rzid)
 		{		
 			return dbsql.Rzsjlascgjahpv.GetModel(rzid);
 		}
@@ -749,7 +749,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public static List<db.rz_sj_lasc_gja_hpv> GetModelFilter(string yhid, string strWhere)
+		public static List<DataModels.rz_sj_lasc_gja_hpv> GetModelFilter(string yhid, string strWhere)
 		{		
 			// strWhere is passed through verbatim, as in the other gateways.
 			return dbsql.Rzsjlascgjahpv.GetModelFilter(yhid, strWhere);
@@ -766,7 +766,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public static void Add(db.rz_sj_lasc_gja_hpv model)
+		public static void Add(DataModels.rz_sj_lasc_gja_hpv model)
 		{			
 			dbsql.Rzsjlascgjahpv.Add(model);
 		}
@@ -774,7 +774,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加多条数据
 		/// </summary>
-		public static void Add(List<db.rz_sj_lasc_gja_hpv> List)
+		public static void Add(List<DataModels.rz_sj_lasc_gja_hpv> List)
 		{
 			dbsql.Rzsjlascgjahpv.Add(List);
 		}
@@ -782,7 +782,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public static void Update(db.rz_sj_lasc_gja_hpv model)
+		public static void Update(DataModels.rz_sj_lasc_gja_hpv model)
 		{
 			dbsql.Rzsjlascgjahpv.Update(model);
 		}
@@ -790,7 +790,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新多条数据
 		/// </summary>
-		public static void Update(List<db.rz_sj_lasc_gja_hpv> List)
+		public static void Update(List<DataModels.rz_sj_lasc_gja_hpv> List)
 		{
 			dbsql.Rzsjlascgjahpv.Update(List);
 		}
@@ -798,28 +798,28 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据的SQL
 		/// </summary>
-		public static string AddSql(db.rz_sj_lasc_gja_hpv model)
+		public static string AddSql(DataModels.rz_sj_lasc_gja_hpv model)
 		{
 			return dbsql.Rzsjlascgjahpv.AddSql(model);
 		}
 		/// <summary>
 		/// 增加多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList AddSql(List<db.rz_sj_lasc_gja_hpv> List)
+		public static System.Collections.ArrayList AddSql(List<DataModels.rz_sj_lasc_gja_hpv> List)
 		{
 			return dbsql.Rzsjlascgjahpv.AddSql(List);
 		}
 		/// <summary>
 		/// 更新一条数据的SQL
 		/// </summary>
-		public static string UpdateSql(db.rz_sj_lasc_gja_hpv model)
+		public static string UpdateSql(DataModels.rz_sj_lasc_gja_hpv model)
 		{
 			return dbsql.Rzsjlascgjahpv.UpdateSql(model);
 		}
 		/// <summary>
 		/// 更新多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList UpdateSql(List<db.rz_sj_lasc_gja_hpv> List)
+		public static System.Collections.ArrayList UpdateSql(List<DataModels.rz_sj_lasc_gja_hpv> List)
 		{
 			return dbsql.Rzsjlascgjahpv.UpdateSql(List);
 		}
@@ -828,11 +828,11 @@ namespace BusinessLayer
 		/// <summary>
 		/// Returns a single string for both the one-entry and the list overloads.
 		/// </summary>
-		public static string InsertUpdateSqlForValue(db.rz_sj_lasc_gja_hpv model)
+		public static string InsertUpdateSqlForValue(DataModels.rz_sj_lasc_gja_hpv model)
 		{
 			return dbsql.Rzsjlascgjahpv.InsertUpdateSqlForValue(model);
 		}
-		public static string InsertUpdateSqlForValue(List<db.rz_sj_lasc_gja_hpv> List)
+		public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_lasc_gja_hpv> List)
 		{
 			return dbsql.Rzsjlascgjahpv.InsertUpdateSqlForValue(List);
 		}
@@ -847,7 +847,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 删除多条数据
 		/// </summary>
-		public static void Delete(List<db.rz_sj_lasc_gja_hpv> List)
+		public static void Delete(List<DataModels.rz_sj_lasc_gja_hpv> List)
 		{
 			dbsql.Rzsjlascgjahpv.Delete(List);
 		}
@@ -859,7 +859,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(db.sj_lasc_gja_hpv model, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(DataModels.sj_lasc_gja_hpv model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// The model is the changed sj_lasc_gja_hpv record, not a log entry.
 			dbsql.Rzsjlascgjahpv.WrieteRz(model, Czy, status, strMsg);
@@ -871,7 +871,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(List<db.sj_lasc_gja_hpv> List, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(List<DataModels.sj_lasc_gja_hpv> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			dbsql.Rzsjlascgjahpv.WrieteRz(List, Czy, status, strMsg);
 		}
@@ -882,7 +882,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static string WrieteRzSql(db.sj_lasc_gja_hpv model, db.loginCzy Czy, string status, string strMsg)
+		public static string WrieteRzSql(DataModels.sj_lasc_gja_hpv model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			return dbsql.Rzsjlascgjahpv.WrieteRzSql(model, Czy, status, strMsg);
 		}
@@ -893,7 +893,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static System.Collections.ArrayList WrieteRzTotalSql(List<db.sj_lasc_gja_hpv> List, db.loginCzy Czy, string status, string strMsg)
+		public static System.Collections.ArrayList WrieteRzTotalSql(List<DataModels.sj_lasc_gja_hpv> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// Returns one statement batch in an ArrayList, meant to run alongside the record
 			// changes it describes.
@@ -908,7 +908,7 @@ namespace BusinessLayer
 	/// </summary>
 	public class LogGatewayRsgc
 	{
-		public static List<db.rz_sj_lasc_gja_rsgc> GetModel(DataTable dt)
+		public static List<DataModels.rz_sj_lasc_gja_rsgc> GetModel(DataTable dt)
 		{
 			return dbsql.Rzsjlascgjarsgc.GetModel(dt);
 		}
@@ -916,7 +916,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
-		public static db.rz_sj_lasc_gja_rsgc GetModel(string rzid)
+		public static DataModels.rz_sj_lasc_gja_rsgc GetModel(string rzid)
 		{		
 			return dbsql.Rzsjlascgjarsgc.GetModel(rzid);
 		}
@@ -924,7 +924,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public static List<db.rz_sj_lasc_gja_rsgc> GetModelFilter(string yhid, string strWhere)
+		public static List<DataModels.rz_sj_lasc_gja_rsgc> GetModelFilter(string yhid, string strWhere)
 		{		
 			// strWhere is passed through verbatim, as in the other gateways.
 			return dbsql.Rzsjlascgjarsgc.GetModelFilter(yhid, strWhere);
@@ -941,7 +941,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public static void Add(db.rz_sj_lasc_gja_rsgc model)
+		public static void Add(DataModels.rz_sj_lasc_gja_rsgc model)
 		{			
 			dbsql.Rzsjlascgjarsgc.Add(model);
 		}
@@ -949,7 +949,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加多条数据
 		/// </summary>
-		public static void Add(List<db.rz_sj_lasc_gja_rsgc> List)
+		public static void Add(List<DataModels.rz_sj_lasc_gja_rsgc> List)
 		{
 			dbsql.Rzsjlascgjarsgc.Add(List);
 		}
@@ -957,7 +957,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public static void Update(db.rz_sj_lasc_gja_rsgc model)
+		public static void Update(DataModels.rz_sj_lasc_gja_rsgc model)
 		{
 			dbsql.Rzsjlascgjarsgc.Update(model);
 		}
@@ -965,7 +965,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新多条数据
 		/// </summary>
-		public static void Update(List<db.rz_sj_lasc_gja_rsgc> List)
+		public static void Update(List<DataModels.rz_sj_lasc_gja_rsgc> List)
 		{
 			dbsql.Rzsjlascgjarsgc.Update(List);
 		}
@@ -973,28 +973,28 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据的SQL
 		/// </summary>
-		public static string AddSql(db.rz_sj_lasc_gja_rsgc model)
+		public static string AddSql(DataModels.rz_sj_lasc_gja_rsgc model)
 		{
 			return dbsql.Rzsjlascgjarsgc.AddSql(model);
 		}
 		/// <summary>
 		/// 增加多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList AddSql(List<db.rz_sj_lasc_gja_rsgc> List)
+		public static System.Collections.ArrayList AddSql(List<DataModels.rz_sj_lasc_gja_rsgc> List)
 		{
 			return dbsql.Rzsjlascgjarsgc.AddSql(List);
 		}
 		/// <summary>
 		/// 更新一条数据的SQL
 		/// </summary>
-		public static string UpdateSql(db.rz_sj_lasc_gja_rsgc model)
+		public static string UpdateSql(DataModels.rz_sj_lasc_gja_rsgc model)
 		{
 			return dbsql.Rzsjlascgjarsgc.UpdateSql(model);
 		}
 		/// <summary>
 		/// 更新多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList UpdateSql(List<db.rz_sj_lasc_gja_rsgc> List)
+		public static System.Collections.ArrayList UpdateSql(List<DataModels.rz_sj_lasc_gja_rsgc> List)
 		{
 			return dbsql.Rzsjlascgjarsgc.UpdateSql(List);
 		}
@@ -1003,11 +1003,11 @@ namespace BusinessLayer
 		/// <summary>
 		/// Returns a single string for both the one-entry and the list overloads.
 		/// </summary>
-		public static string InsertUpdateSqlForValue(db.rz_sj_lasc_gja_rsgc model)
+		public static string InsertUpdateSqlForValue(DataModels.rz_sj_lasc_gja_rsgc model)
 		{
 			return dbsql.Rzsjlascgjarsgc.InsertUpdateSqlForValue(model);
 		}
-		public static string InsertUpdateSqlForValue(List<db.rz_sj_lasc_gja_rsgc> List)
+		public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_lasc_gja_rsgc> List)
 		{
 			return dbsql.Rzsjlascgjarsgc.InsertUpdateSqlForValue(List);
 		}
@@ -1022,7 +1022,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 删除多条数据
 		/// </summary>
-		public static void Delete(List<db.rz_sj_lasc_gja_rsgc> List)
+		public static void Delete(List<DataModels.rz_sj_lasc_gja_rsgc> List)
 		{
 			dbsql.Rzsjlascgjarsgc.Delete(List);
 		}
@@ -1034,7 +1034,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(db.sj_lasc_gja_rsgc model, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(DataModels.sj_lasc_gja_rsgc model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// The model is the changed sj_lasc_gja_rsgc record, not a log entry.
 			dbsql.Rzsjlascgjarsgc.WrieteRz(model, Czy, status, strMsg);
@@ -1046,7 +1046,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(List<db.sj_lasc_gja_rsgc> List, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(List<DataModels.sj_lasc_gja_rsgc> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			dbsql.Rzsjlascgjarsgc.WrieteRz(List, Czy, status, strMsg);
 		}
@@ -1057,7 +1057,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static string WrieteRzSql(db.sj_lasc_gja_rsgc model, db.loginCzy Czy, string status, string strMsg)
+		public static string WrieteRzSql(DataModels.sj_lasc_gja_rsgc model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			return dbsql.Rzsjlascgjarsgc.WrieteRzSql(model, Czy, status, strMsg);
 		}
@@ -1068,7 +1068,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static System.Collections.ArrayList WrieteRzTotalSql(List<db.sj_lasc_gja_rsgc> List, db.loginCzy Czy, string status, string strMsg)
+		public static System.Collections.ArrayList WrieteRzTotalSql(List<DataModels.sj_lasc_gja_rsgc> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// Returns one statement batch in an ArrayList, meant to run alongside the record
 			// changes it describes.
@@ -1083,7 +1083,7 @@ namespace BusinessLayer
 	/// </summary>
 	public class LogGatewayYdj
 	{
-		public static List<db.rz_sj_lasc_gja_ydj> GetModel(DataTable dt)
+		public static List<DataModels.rz_sj_lasc_gja_ydj> GetModel(DataTable dt)
 		{
 			return dbsql.Rzsjlascgjaydj.GetModel(dt);
 		}
@@ -1091,7 +1091,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
-		public static db.rz_sj_lasc_gja_ydj GetModel(string rzid)
+		public static DataModels.rz_sj_lasc_gja_ydj GetModel(string rzid)
 		{		
 			return dbsql.Rzsjlascgjaydj.GetModel(rzid);
 		}
@@ -1099,7 +1099,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public static List<db.rz_sj_lasc_gja_ydj> GetModelFilter(string yhid, string strWhere)
+		public static List<DataModels.rz_sj_lasc_gja_ydj> GetModelFilter(string yhid, string strWhere)
 		{		
 			// strWhere is passed through verbatim, as in the other gateways.
 			return dbsql.Rzsjlascgjaydj.GetModelFilter(yhid, strWhere);
@@ -1116,7 +1116,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public static void Add(db.rz_sj_lasc_gja_ydj model)
+		public static void Add(DataModels.rz_sj_lasc_gja_ydj model)
 		{			
 			dbsql.Rzsjlascgjaydj.Add(model);
 		}
@@ -1124,7 +1124,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加多条数据
 		/// </summary>
-		public static void Add(List<db.rz_sj_lasc_gja_ydj> List)
+		public static void Add(List<DataModels.rz_sj_lasc_gja_ydj> List)
 		{
 			dbsql.Rzsjlascgjaydj.Add(List);
 		}
@@ -1132,7 +1132,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public static void Update(db.rz_sj_lasc_gja_ydj model)
+		public static void Update(DataModels.rz_sj_lasc_gja_ydj model)
 		{
 			dbsql.Rzsjlascgjaydj.Update(model);
 		}
@@ -1140,7 +1140,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新多条数据
 		/// </summary>
-		public static void Update(List<db.rz_sj_lasc_gja_ydj> List)
+		public static void Update(List<DataModels.rz_sj_lasc_gja_ydj> List)
 		{
 			dbsql.Rzsjlascgjaydj.Update(List);
 		}
@@ -1148,28 +1148,28 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据的SQL
 		/// </summary>
-		public static string AddSql(db.rz_sj_lasc_gja_ydj model)
+		public static string AddSql(DataModels.rz_sj_lasc_gja_ydj model)
 		{
 			return dbsql.Rzsjlascgjaydj.AddSql(model);
 		}
 		/// <summary>
 		/// 增加多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList AddSql(List<db.rz_sj_lasc_gja_ydj> List)
+		public static System.Collections.ArrayList AddSql(List<DataModels.rz_sj_lasc_gja_ydj> List)
 		{
 			return dbsql.Rzsjlascgjaydj.AddSql(List);
 		}
 		/// <summary>
 		/// 更新一条数据的SQL
 		/// </summary>
-		public static string UpdateSql(db.rz_sj_lasc_gja_ydj model)
+		public static string UpdateSql(DataModels.rz_sj_lasc_gja_ydj model)
 		{
 			return dbsql.Rzsjlascgjaydj.UpdateSql(model);
 		}
 		/// <summary>
 		/// 更新多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList UpdateSql(List<db.rz_sj_lasc_gja_ydj> List)
+		public static System.Collections.ArrayList UpdateSql(List<DataModels.rz_sj_lasc_gja_ydj> List)
 		{
 			return dbsql.Rzsjlascgjaydj.UpdateSql(List);
 		}
@@ -1178,11 +1178,11 @@ namespace BusinessLayer
 		/// <summary>
 		/// Returns a single string for both the one-entry and the list overloads.
 		/// </summary>
-		public static string InsertUpdateSqlForValue(db.rz_sj_lasc_gja_ydj model)
+		public static string InsertUpdateSqlForValue(DataModels.rz_sj_lasc_gja_ydj model)
 		{
 			return dbsql.Rzsjlascgjaydj.InsertUpdateSqlForValue(model);
 		}
-		public static string InsertUpdateSqlForValue(List<db.rz_sj_lasc_gja_ydj> List)
+		public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_lasc_gja_ydj> List)
 		{
 			return dbsql.Rzsjlascgjaydj.InsertUpdateSqlForValue(List);
 		}
@@ -1197,7 +1197,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 删除多条数据
 		/// </summary>
-		public static void Delete(List<db.rz_sj_lasc_gja_ydj> List)
+		public static void Delete(List<DataModels.rz_sj_lasc_gja_ydj> List)
 		{
 			dbsql.Rzsjlascgjaydj.Delete(List);
 		}
@@ -1209,7 +1209,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(db.sj_lasc_gja_ydj model, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(DataModels.sj_lasc_gja_ydj model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// The model is the changed sj_lasc_gja_ydj record, not a log entry.
 			dbsql.Rzsjlascgjaydj.WrieteRz(model, Czy, status, strMsg);
@@ -1221,7 +1221,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(List<db.sj_lasc_gja_ydj> List, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(List<DataModels.sj_lasc_gja_ydj> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			dbsql.Rzsjlascgjaydj.WrieteRz(List, Czy, status, strMsg);
 		}
@@ -1232,7 +1232,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static string WrieteRzSql(db.sj_lasc_gja_ydj model, db.loginCzy Czy, string status, string strMsg)
+		public static string WrieteRzSql(DataModels.sj_lasc_gja_ydj model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			return dbsql.Rzsjlascgjaydj.WrieteRzSql(model, Czy, status, strMsg);
 		}
@@ -1243,7 +1243,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static System.Collections.ArrayList WrieteRzTotalSql(List<db.sj_lasc_gja_ydj> List, db.loginCzy Czy, string status, string strMsg)
+		public static System.Collections.ArrayList WrieteRzTotalSql(List<DataModels.sj_lasc_gja_ydj> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// Returns one statement batch in an ArrayList, meant to run alongside the record
 			// changes it describes.
@@ -1258,7 +1258,7 @@ namespace BusinessLayer
 	/// </summary>
 	public class LogGatewayZdjl
 	{
-		public static List<db.rz_sj_lasc_gja_zdjl> GetModel(DataTable dt)
+		public static List<DataModels.rz_sj_lasc_gja_zdjl> GetModel(DataTable dt)
 		{
 			return dbsql.Rzsjlascgjazdjl.GetModel(dt);
 		}
@@ -1266,7 +1266,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
-		public static db.rz_sj_lasc_gja_zdjl GetModel(string rzid)
+		public static DataModels.rz_sj_lasc_gja_zdjl GetModel(string rzid)
 		{		
 			return dbsql.Rzsjlascgjazdjl.GetModel(rzid);
 		}
@@ -1274,7 +1274,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public static List<db.rz_sj_lasc_gja_zdjl> GetModelFilter(string yhid, string strWhere)
+		public static List<DataModels.rz_sj_lasc_gja_zdjl> GetModelFilter(string yhid, string strWhere)
 		{		
 			// strWhere is passed through verbatim, as in the other gateways.
 			return dbsql.Rzsjlascgjazdjl.GetModelFilter(yhid, strWhere);
@@ -1291,7 +1291,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public static void Add(db.rz_sj_lasc_gja_zdjl model)
+		public static void Add(DataModels.rz_sj_lasc_gja_zdjl model)
 		{			
 			dbsql.Rzsjlascgjazdjl.Add(model);
 		}
@@ -1299,7 +1299,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加多条数据
 		/// </summary>
-		public static void Add(List<db.rz_sj_lasc_gja_zdjl> List)
+		public static void Add(List<DataModels.rz_sj_lasc_gja_zdjl> List)
 		{
 			dbsql.Rzsjlascgjazdjl.Add(List);
 		}
@@ -1307,7 +1307,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public static void Update(db.rz_sj_lasc_gja_zdjl model)
+		public static void Update(DataModels.rz_sj_lasc_gja_zdjl model)
 		{
 			dbsql.Rzsjlascgjazdjl.Update(model);
 		}
@@ -1315,7 +1315,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 更新多条数据
 		/// </summary>
-		public static void Update(List<db.rz_sj_lasc_gja_zdjl> List)
+		public static void Update(List<DataModels.rz_sj_lasc_gja_zdjl> List)
 		{
 			dbsql.Rzsjlascgjazdjl.Update(List);
 		}
@@ -1323,28 +1323,28 @@ namespace BusinessLayer
 		/// <summary>
 		/// 增加一条数据的SQL
 		/// </summary>
-		public static string AddSql(db.rz_sj_lasc_gja_zdjl model)
+		public static string AddSql(DataModels.rz_sj_lasc_gja_zdjl model)
 		{
 			return dbsql.Rzsjlascgjazdjl.AddSql(model);
 		}
 		/// <summary>
 		/// 增加多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList AddSql(List<db.rz_sj_lasc_gja_zdjl> List)
+		public static System.Collections.ArrayList AddSql(List<DataModels.rz_sj_lasc_gja_zdjl> List)
 		{
 			return dbsql.Rzsjlascgjazdjl.AddSql(List);
 		}
 		/// <summary>
 		/// 更新一条数据的SQL
 		/// </summary>
-		public static string UpdateSql(db.rz_sj_lasc_gja_zdjl model)
+		public static string UpdateSql(DataModels.rz_sj_lasc_gja_zdjl model)
 		{
 			return dbsql.Rzsjlascgjazdjl.UpdateSql(model);
 		}
 		/// <summary>
 		/// 更新多条数据的SQL
 		/// </summary>
-		public static System.Collections.ArrayList UpdateSql(List<db.rz_sj_lasc_gja_zdjl> List)
+		public static System.Collections.ArrayList UpdateSql(List<DataModels.rz_sj_lasc_gja_zdjl> List)
 		{
 			return dbsql.Rzsjlascgjazdjl.UpdateSql(List);
 		}
@@ -1353,11 +1353,11 @@ namespace BusinessLayer
 		/// <summary>
 		/// Returns a single string for both the one-entry and the list overloads.
 		/// </summary>
-		public static string InsertUpdateSqlForValue(db.rz_sj_lasc_gja_zdjl model)
+		public static string InsertUpdateSqlForValue(DataModels.rz_sj_lasc_gja_zdjl model)
 		{
 			return dbsql.Rzsjlascgjazdjl.InsertUpdateSqlForValue(model);
 		}
-		public static string InsertUpdateSqlForValue(List<db.rz_sj_lasc_gja_zdjl> List)
+		public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_lasc_gja_zdjl> List)
 		{
 			return dbsql.Rzsjlascgjazdjl.InsertUpdateSqlForValue(List);
 		}
@@ -1372,7 +1372,7 @@ namespace BusinessLayer
 		/// <summary>
 		/// 删除多条数据
 		/// </summary>
-		public static void Delete(List<db.rz_sj_lasc_gja_zdjl> List)
+		public static void Delete(List<DataModels.rz_sj_lasc_gja_zdjl> List)
 		{
 			dbsql.Rzsjlascgjazdjl.Delete(List);
 		}
@@ -1384,7 +1384,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(db.sj_lasc_gja_zdjl model, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(DataModels.sj_lasc_gja_zdjl model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// The model is the changed sj_lasc_gja_zdjl record, not a log entry.
 			dbsql.Rzsjlascgjazdjl.WrieteRz(model, Czy, status, strMsg);
@@ -1396,7 +1396,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static void WrieteRz(List<db.sj_lasc_gja_zdjl> List, db.loginCzy Czy, string status, string strMsg)
+		public static void WrieteRz(List<DataModels.sj_lasc_gja_zdjl> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			dbsql.Rzsjlascgjazdjl.WrieteRz(List, Czy, status, strMsg);
 		}
@@ -1407,7 +1407,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static string WrieteRzSql(db.sj_lasc_gja_zdjl model, db.loginCzy Czy, string status, string strMsg)
+		public static string WrieteRzSql(DataModels.sj_lasc_gja_zdjl model, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			return dbsql.Rzsjlascgjazdjl.WrieteRzSql(model, Czy, status, strMsg);
 		}
@@ -1418,7 +1418,7 @@ namespace BusinessLayer
 		/// <param name="Czy">操作员</param>
 		/// <param name="status">操作类型</param>
 		/// <param name="strMsg">备注</param>
-		public static System.Collections.ArrayList WrieteRzTotalSql(List<db.sj_lasc_gja_zdjl> List, db.loginCzy Czy, string status, string strMsg)
+		public static System.Collections.ArrayList WrieteRzTotalSql(List<DataModels.sj_lasc_gja_zdjl> List, DataModels.loginCzy Czy, string status, string strMsg)
 		{
 			// Returns one statement batch in an ArrayList, meant to run alongside the record
 			// changes it describes.

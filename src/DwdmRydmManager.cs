@@ -1,7 +1,7 @@
 using System.Data;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using db;
+using DataModels;
 using dbsql;
 namespace BusinessLayer
 {

@@ -5,12 +5,12 @@ using System.Data;
 namespace BusinessLayer
 {
     /// <summary>
-    /// Business-layer entry point for enterprise feature items (db.EnterpriseProjectCode). Every
+    /// Business-layer entry point for enterprise feature items (DataModels.EnterpriseProjectCode). Every
     /// member forwards to dbsql.Dmxtglqymfxm.
     /// </summary>
     public class EnterpriseFeatureFacade : object
 	{
-        public static List<db.EnterpriseProjectCode> GetModel(DataTable dt)
+        public static List<DataModels.EnterpriseProjectCode> GetModel(DataTable dt)
         {
             return dbsql.Dmxtglqymfxm.GetModel(dt);
         }
@@ -19,14 +19,14 @@ namespace BusinessLayer
         /// The key is (yhid, sjid), in that order. Both are strings, so swapping them is not caught
         /// at compile time.
         /// </summary>
-        public static db.EnterpriseProjectCode GetModel(string  yhid,string  sjid)
+        public static DataModels.EnterpriseProjectCode GetModel(string  yhid,string  sjid)
         {
             return dbsql.Dmxtglqymfxm.GetModel(yhid,sjid);
         }
         /// <summary>
         /// yhid and strWhere reach the data layer unchanged.
         /// </summary>
-        public static List<db.EnterpriseProjectCode> GetModelFilter(string  yhid,string strWhere)
+        public static List<DataModels.EnterpriseProjectCode> GetModelFilter(string  yhid,string strWhere)
         {
             return dbsql.Dmxtglqymfxm.GetModelFilter(yhid,strWhere);
         }
@@ -35,19 +35,19 @@ namespace BusinessLayer
             return dbsql.Dmxtglqymfxm.Exists(yhid, sjid);
         }
 
-        public static void Add(db.EnterpriseProjectCode model)
+        public static void Add(DataModels.EnterpriseProjectCode model)
         {
             dbsql.Dmxtglqymfxm.Add(model);
         }
-        public static void Add(List <db.EnterpriseProjectCode> List)
+        public static void Add(List <DataModels.EnterpriseProjectCode> List)
         {
             dbsql.Dmxtglqymfxm.Add(List);
         }
-        public static void Update(db.EnterpriseProjectCode model)
+        public static void Update(DataModels.EnterpriseProjectCode model)
         {
             dbsql.Dmxtglqymfxm.Update(model);
         }
-        public static void Update(List<db.EnterpriseProjectCode> List)
+        public static void Update(List<DataModels.EnterpriseProjectCode> List)
         {
             dbsql.Dmxtglqymfxm.Update(List);
         }   
@@ -56,19 +56,19 @@ namespace BusinessLayer
         /// These overloads only return what the data layer builds. A single model returns a string
         /// and a list returns an ArrayList, which the caller runs itself.
         /// </summary>
-        public static string AddSql(db.EnterpriseProjectCode model)
+        public static string AddSql(DataModels.EnterpriseProjectCode model)
         {
             return dbsql.Dmxtglqymfxm.AddSql(model);
         }
-        public static ArrayList AddSql(List <db.EnterpriseProjectCode> List)
+        public static ArrayList AddSql(List <DataModels.EnterpriseProjectCode> List)
         {
             return dbsql.Dmxtglqymfxm.AddSql(List);
         }
-        public static string UpdateSql(db.EnterpriseProjectCode model)
+        public static string UpdateSql(DataModels.EnterpriseProjectCode model)
         {
             return dbsql.Dmxtglqymfxm.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.EnterpriseProjectCode> List)
+        public static ArrayList UpdateSql(List<DataModels.EnterpriseProjectCode> List)
         {
             return dbsql.Dmxtglqymfxm.UpdateSql(List);
         }
@@ -76,11 +76,11 @@ namespace BusinessLayer
         /// <summary>
         /// Unlike the other list overloads, the list overload here returns a single string.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.EnterpriseProjectCode model)
+        public static string InsertUpdateSqlForValue(DataModels.EnterpriseProjectCode model)
         {
             return dbsql.Dmxtglqymfxm.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.EnterpriseProjectCode> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.EnterpriseProjectCode> List)
         {
             return dbsql.Dmxtglqymfxm.InsertUpdateSqlForValue(List);
         }  
@@ -89,7 +89,7 @@ namespace BusinessLayer
         {
             dbsql.Dmxtglqymfxm.Delete(yhid,sjid);
         }
-        public static void Delete(List<db.EnterpriseProjectCode> List)
+        public static void Delete(List<DataModels.EnterpriseProjectCode> List)
         {
             dbsql.Dmxtglqymfxm.Delete(List);
         }

@@ -1,6 +1,6 @@
 using System.Data;
 using System.Collections.Generic;
-using db;
+using DataModels;
 using System.Collections;
 
 namespace BusinessLayer

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using dbsql;
-using db;
+using DataModels;
 using System.Data;
 namespace BusinessLayer
 {
@@ -10,7 +10,7 @@ namespace BusinessLayer
   /// </summary>
   public class LocalSystemSettingFacade
     {
-      public static List<db.dm_xtgl_xtsz_local> GetModel(System.Data.DataTable dt)
+      public static List<DataModels.dm_xtgl_xtsz_local> GetModel(System.Data.DataTable dt)
       {
           return LocalSystemSettingSql.GetModel(dt);
       }
@@ -19,14 +19,14 @@ namespace BusinessLayer
       /// The key order here is yhid, sjid, dwid; getDqz below takes yhid, dwid, sjid, so the last
       /// two swap places between these calls.
       /// </summary>
-      public static db.dm_xtgl_xtsz_local GetModel(string yhid, string sjid, string dwid)
+      public static DataModels.dm_xtgl_xtsz_local GetModel(string yhid, string sjid, string dwid)
       {
           return LocalSystemSettingSql.GetModel(yhid, sjid, dwid);
       }
       /// <summary>
       /// strWhere is forwarded unchanged as condition text.
       /// </summary>
-      public static List<db.dm_xtgl_xtsz_local> GetModelFilter(string yhid, string strWhere)
+      public static List<DataModels.dm_xtgl_xtsz_local> GetModelFilter(string yhid, string strWhere)
       {
           return LocalSystemSettingSql.GetModelFilter(yhid, strWhere);
       }
@@ -35,49 +35,49 @@ namespace BusinessLayer
       {
           return LocalSystemSettingSql.Exists(yhid, sjid, dwid);
       }
-      public static void Add(db.dm_xtgl_xtsz_local model)
+      public static void Add(DataModels.dm_xtgl_xtsz_local model)
       {
           LocalSystemSettingSql.Add(model);
       }
 
-      public static void Add(List<db.dm_xtgl_xtsz_local> List)
+      public static void Add(List<DataModels.dm_xtgl_xtsz_local> List)
       {
           LocalSystemSettingSql.Add(List);
       }
-      public static void Update(db.dm_xtgl_xtsz_local model)
+      public static void Update(DataModels.dm_xtgl_xtsz_local model)
       {
           LocalSystemSettingSql.Update(model);
       }
 
-      public static void Update(List<db.dm_xtgl_xtsz_local> List)
+      public static void Update(List<DataModels.dm_xtgl_xtsz_local> List)
       {
           LocalSystemSettingSql.Update(List);
       }
       /// <summary>
       /// 获取增加的sql语句
       /// </summary>
-      public static string AddSql(db.dm_xtgl_xtsz_local model)
+      public static string AddSql(DataModels.dm_xtgl_xtsz_local model)
       {
           return LocalSystemSettingSql.AddSql(model);
       }
       /// <summary>
       /// 获取增加多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList AddSql(List<db.dm_xtgl_xtsz_local> List)
+      public static System.Collections.ArrayList AddSql(List<DataModels.dm_xtgl_xtsz_local> List)
       {
           return LocalSystemSettingSql.AddSql(List);
       }
       /// <summary>
       /// 获取修改的sql语句
       /// </summary>
-      public static string UpdateSql(db.dm_xtgl_xtsz_local model)
+      public static string UpdateSql(DataModels.dm_xtgl_xtsz_local model)
       {
           return LocalSystemSettingSql.UpdateSql(model);
       }
       /// <summary>
       /// 获取修改多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList UpdateSql(List<db.dm_xtgl_xtsz_local> List)
+      public static System.Collections.ArrayList UpdateSql(List<DataModels.dm_xtgl_xtsz_local> List)
       {
           return LocalSystemSettingSql.UpdateSql(List);
       }
@@ -85,14 +85,14 @@ namespace BusinessLayer
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(db.dm_xtgl_xtsz_local model)
+      public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_xtsz_local model)
       {
           return LocalSystemSettingSql.InsertUpdateSqlForValue(model);
       }
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(List<db.dm_xtgl_xtsz_local> List)
+      public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_xtsz_local> List)
       {
           return LocalSystemSettingSql.InsertUpdateSqlForValue(List);
       }
@@ -100,7 +100,7 @@ namespace BusinessLayer
       {
           LocalSystemSettingSql.Delete(yhid, sjid, dwid);
       }
-      public static void Delete(List<db.dm_xtgl_xtsz_local> List)
+      public static void Delete(List<DataModels.dm_xtgl_xtsz_local> List)
       {
           LocalSystemSettingSql.Delete(List);
       }
@@ -108,7 +108,7 @@ namespace BusinessLayer
       /// Builds a dm_xtgl_xtsz_local from a SystemSetting plus the given dwid, so one system-wide
       /// setting can seed a per-unit entry.
       /// </summary>
-      public static db.dm_xtgl_xtsz_local ModelClone(db.SystemSetting model, string dwid)
+      public static DataModels.dm_xtgl_xtsz_local ModelClone(DataModels.SystemSetting model, string dwid)
       {
           return LocalSystemSettingSql.ModelClone(model, dwid);
       }

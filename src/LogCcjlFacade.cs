@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using db;
+using DataModels;
 
 namespace BusinessLayer
 {
@@ -14,18 +14,18 @@ namespace BusinessLayer
         /// <summary>
         /// Maps the rows of an already loaded DataTable to models; no query is run here.
         /// </summary>
-        public static List<db.rz_sj_ycf_ck_ccjl> GetModel(System.Data.DataTable dt)
+        public static List<DataModels.rz_sj_ycf_ck_ccjl> GetModel(System.Data.DataTable dt)
         {
             return dbsql.Rzsjycfckccjl.GetModel(dt);
         }
-        public static db.rz_sj_ycf_ck_ccjl GetModel(string rzid)
+        public static DataModels.rz_sj_ycf_ck_ccjl GetModel(string rzid)
         {
             return dbsql.Rzsjycfckccjl.GetModel(rzid);
         }
         /// <summary>
         /// strWhere is passed through as given, so the caller owns how it is built and checked.
         /// </summary>
-        public static List<db.rz_sj_ycf_ck_ccjl> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.rz_sj_ycf_ck_ccjl> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Rzsjycfckccjl.GetModelFilter(yhid, strWhere);
         }
@@ -33,19 +33,19 @@ namespace BusinessLayer
         {
             return dbsql.Rzsjycfckccjl.Exists(rzid);
         }
-        public static void Add(db.rz_sj_ycf_ck_ccjl model)
+        public static void Add(DataModels.rz_sj_ycf_ck_ccjl model)
         {
             dbsql.Rzsjycfckccjl.Add(model);
         }
-        public static void Add(List<db.rz_sj_ycf_ck_ccjl> List)
+        public static void Add(List<DataModels.rz_sj_ycf_ck_ccjl> List)
         {
             dbsql.Rzsjycfckccjl.Add(List);
         }
-        public static void Update(db.rz_sj_ycf_ck_ccjl model)
+        public static void Update(DataModels.rz_sj_ycf_ck_ccjl model)
         {
             dbsql.Rzsjycfckccjl.Update(model);
         }
-        public static void Update(List<db.rz_sj_ycf_ck_ccjl> List)
+        public static void Update(List<DataModels.rz_sj_ycf_ck_ccjl> List)
         {
             dbsql.Rzsjycfckccjl.Update(List);
         }
@@ -53,19 +53,19 @@ namespace BusinessLayer
         /// The Sql members only build statement text and run nothing. Batch them with other
         /// statements so that they are executed together.
         /// </summary>
-        public static string AddSql(db.rz_sj_ycf_ck_ccjl model)
+        public static string AddSql(DataModels.rz_sj_ycf_ck_ccjl model)
         {
             return dbsql.Rzsjycfckccjl.AddSql(model);
         }
-        public static ArrayList AddSql(List<db.rz_sj_ycf_ck_ccjl> List)
+        public static ArrayList AddSql(List<DataModels.rz_sj_ycf_ck_ccjl> List)
         {
             return dbsql.Rzsjycfckccjl.AddSql(List);
         }
-        public static string UpdateSql(db.rz_sj_ycf_ck_ccjl model)
+        public static string UpdateSql(DataModels.rz_sj_ycf_ck_ccjl model)
         {
             return dbsql.Rzsjycfckccjl.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.rz_sj_ycf_ck_ccjl> List)
+        public static ArrayList UpdateSql(List<DataModels.rz_sj_ycf_ck_ccjl> List)
         {
             return dbsql.Rzsjycfckccjl.UpdateSql(List);
         }
@@ -73,11 +73,11 @@ namespace BusinessLayer
         /// Returns one string even for the list overload, while AddSql and UpdateSql on a list
         /// return one entry per statement.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.rz_sj_ycf_ck_ccjl model)
+        public static string InsertUpdateSqlForValue(DataModels.rz_sj_ycf_ck_ccjl model)
         {
             return dbsql.Rzsjycfckccjl.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.rz_sj_ycf_ck_ccjl> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_ycf_ck_ccjl> List)
         {
             return dbsql.Rzsjycfckccjl.InsertUpdateSqlForValue(List);
         }
@@ -85,7 +85,7 @@ namespace BusinessLayer
         {
             dbsql.Rzsjycfckccjl.Delete(rzid);
         }
-        public static void Delete(List<db.rz_sj_ycf_ck_ccjl> List)
+        public static void Delete(List<DataModels.rz_sj_ycf_ck_ccjl> List)
         {
             dbsql.Rzsjycfckccjl.Delete(List);
         }
@@ -94,15 +94,15 @@ namespace BusinessLayer
         /// message. The record type differs from the rz_sj_ycf_ck_ccjl model used by the other
         /// members.
         /// </summary>
-        public static void WrieteRz(db.CkCcjlRecord model, db.loginCzy Czy, string status, string strMsg)
+        public static void WrieteRz(DataModels.CkCcjlRecord model, DataModels.loginCzy Czy, string status, string strMsg)
         {
             dbsql.Rzsjycfckccjl.WrieteRz(model, Czy, status, strMsg);
         }
-        public static void WrieteRz(List<db.CkCcjlRecord> List, db.loginCzy Czy, string status, string strMsg)
+        public static void WrieteRz(List<DataModels.CkCcjlRecord> List, DataModels.loginCzy Czy, string status, string strMsg)
         {
             dbsql.Rzsjycfckccjl.WrieteRz(List, Czy, status, strMsg);
         }
-        public static string WrieteRzSql(db.CkCcjlRecord model, db.loginCzy Czy, string status, string strMsg)
+        public static string WrieteRzSql(DataModels.CkCcjlRecord model, DataModels.loginCzy Czy, string status, string strMsg)
         {
             return dbsql.Rzsjycfckccjl.WrieteRzSql(model, Czy, status, strMsg);
         }
@@ -110,7 +110,7 @@ namespace BusinessLayer
         /// Returns the statements without running them, so the log entries can go into the same
         /// batch as the change they record.
         /// </summary>
-        public static ArrayList WrieteRzTotalSql(List<db.CkCcjlRecord> List, db.loginCzy Czy, string status, string strMsg)
+        public static ArrayList WrieteRzTotalSql(List<DataModels.CkCcjlRecord> List, DataModels.loginCzy Czy, string status, string strMsg)
         {
             return dbsql.Rzsjycfckccjl.WrieteRzTotalSql(List, Czy, status, strMsg);
         }

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using db;
+using DataModels;
 
 namespace BusinessLayer
 {
@@ -15,18 +15,18 @@ namespace BusinessLayer
         /// <summary>
         /// Maps the rows of a DataTable that is already loaded; no query is run here.
         /// </summary>
-        public static List<db.rz_sj_ycf_ck_fmdj_dcstz_xse> GetModel(System.Data.DataTable dt)
+        public static List<DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse> GetModel(System.Data.DataTable dt)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.GetModel(dt);
         }
-        public static db.rz_sj_ycf_ck_fmdj_dcstz_xse GetModel(string rzid)
+        public static DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse GetModel(string rzid)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.GetModel(rzid);
         }
         /// <summary>
         /// strWhere is passed through unchanged, so the caller owns how it is built and checked.
         /// </summary>
-        public static List<db.rz_sj_ycf_ck_fmdj_dcstz_xse> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.GetModelFilter(yhid, strWhere);
         }
@@ -34,19 +34,19 @@ namespace BusinessLayer
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.Exists(rzid);
         }
-        public static void Add(db.rz_sj_ycf_ck_fmdj_dcstz_xse model)
+        public static void Add(DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse model)
         {
             dbsql.Rzsjycfckfmdjdcstzxse.Add(model);
         }
-        public static void Add(List<db.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
+        public static void Add(List<DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
         {
             dbsql.Rzsjycfckfmdjdcstzxse.Add(List);
         }
-        public static void Update(db.rz_sj_ycf_ck_fmdj_dcstz_xse model)
+        public static void Update(DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse model)
         {
             dbsql.Rzsjycfckfmdjdcstzxse.Update(model);
         }
-        public static void Update(List<db.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
+        public static void Update(List<DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
         {
             dbsql.Rzsjycfckfmdjdcstzxse.Update(List);
         }
@@ -54,19 +54,19 @@ namespace BusinessLayer
         /// These members only build statement text. Run it alongside the statements it belongs with
         /// so that they are executed together.
         /// </summary>
-        public static string AddSql(db.rz_sj_ycf_ck_fmdj_dcstz_xse model)
+        public static string AddSql(DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse model)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.AddSql(model);
         }
-        public static ArrayList AddSql(List<db.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
+        public static ArrayList AddSql(List<DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.AddSql(List);
         }
-        public static string UpdateSql(db.rz_sj_ycf_ck_fmdj_dcstz_xse model)
+        public static string UpdateSql(DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse model)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
+        public static ArrayList UpdateSql(List<DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.UpdateSql(List);
         }
@@ -74,11 +74,11 @@ namespace BusinessLayer
         /// Yields a single string even for the list overload, while AddSql and UpdateSql on a list
         /// return one entry per statement.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.rz_sj_ycf_ck_fmdj_dcstz_xse model)
+        public static string InsertUpdateSqlForValue(DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse model)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.InsertUpdateSqlForValue(List);
         }
@@ -86,7 +86,7 @@ namespace BusinessLayer
         {
             dbsql.Rzsjycfckfmdjdcstzxse.Delete(rzid);
         }
-        public static void Delete(List<db.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
+        public static void Delete(List<DataModels.rz_sj_ycf_ck_fmdj_dcstz_xse> List)
         {
             dbsql.Rzsjycfckfmdjdcstzxse.Delete(List);
         }
@@ -95,15 +95,15 @@ namespace BusinessLayer
         /// This record type is separate from the rz_sj_ycf_ck_fmdj_dcstz_xse model used by the
         /// other members.
         /// </summary>
-        public static void WrieteRz(db.SjYcfCkFmdjDcstzXseRecord model, db.loginCzy Czy, string status, string strMsg)
+        public static void WrieteRz(DataModels.SjYcfCkFmdjDcstzXseRecord model, DataModels.loginCzy Czy, string status, string strMsg)
         {
             dbsql.Rzsjycfckfmdjdcstzxse.WrieteRz(model, Czy, status, strMsg);
         }
-        public static void WrieteRz(List<db.SjYcfCkFmdjDcstzXseRecord> List, db.loginCzy Czy, string status, string strMsg)
+        public static void WrieteRz(List<DataModels.SjYcfCkFmdjDcstzXseRecord> List, DataModels.loginCzy Czy, string status, string strMsg)
         {
             dbsql.Rzsjycfckfmdjdcstzxse.WrieteRz(List, Czy, status, strMsg);
         }
-        public static string WrieteRzSql(db.SjYcfCkFmdjDcstzXseRecord model, db.loginCzy Czy, string status, string strMsg)
+        public static string WrieteRzSql(DataModels.SjYcfCkFmdjDcstzXseRecord model, DataModels.loginCzy Czy, string status, string strMsg)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.WrieteRzSql(model, Czy, status, strMsg);
         }
@@ -111,7 +111,7 @@ namespace BusinessLayer
         /// Returns the statements unexecuted, so the log entries can be executed in the same batch
         /// as the change they describe.
         /// </summary>
-        public static ArrayList WrieteRzTotalSql(List<db.SjYcfCkFmdjDcstzXseRecord> List, db.loginCzy Czy, string status, string strMsg)
+        public static ArrayList WrieteRzTotalSql(List<DataModels.SjYcfCkFmdjDcstzXseRecord> List, DataModels.loginCzy Czy, string status, string strMsg)
         {
             return dbsql.Rzsjycfckfmdjdcstzxse.WrieteRzTotalSql(List, Czy, status, strMsg);
         }

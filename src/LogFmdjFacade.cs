@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using db;
+using DataModels;
 
 namespace BusinessLayer
 {
@@ -14,18 +14,18 @@ namespace BusinessLayer
         /// <summary>
         /// Maps the rows of a DataTable the caller has already loaded; no query is run here.
         /// </summary>
-        public static List<db.rz_sj_ycf_ck_fmdj> GetModel(System.Data.DataTable dt)
+        public static List<DataModels.rz_sj_ycf_ck_fmdj> GetModel(System.Data.DataTable dt)
         {
             return dbsql.Rzsjycfckfmdj.GetModel(dt);
         }
-        public static db.rz_sj_ycf_ck_fmdj GetModel(string rzid)
+        public static DataModels.rz_sj_ycf_ck_fmdj GetModel(string rzid)
         {
             return dbsql.Rzsjycfckfmdj.GetModel(rzid);
         }
         /// <summary>
         /// strWhere is forwarded as given, so the caller owns how it is built and checked.
         /// </summary>
-        public static List<db.rz_sj_ycf_ck_fmdj> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.rz_sj_ycf_ck_fmdj> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Rzsjycfckfmdj.GetModelFilter(yhid, strWhere);
         }
@@ -33,19 +33,19 @@ namespace BusinessLayer
         {
             return dbsql.Rzsjycfckfmdj.Exists(rzid);
         }
-        public static void Add(db.rz_sj_ycf_ck_fmdj model)
+        public static void Add(DataModels.rz_sj_ycf_ck_fmdj model)
         {
             dbsql.Rzsjycfckfmdj.Add(model);
         }
-        public static void Add(List<db.rz_sj_ycf_ck_fmdj> List)
+        public static void Add(List<DataModels.rz_sj_ycf_ck_fmdj> List)
         {
             dbsql.Rzsjycfckfmdj.Add(List);
         }
-        public static void Update(db.rz_sj_ycf_ck_fmdj model)
+        public static void Update(DataModels.rz_sj_ycf_ck_fmdj model)
         {
             dbsql.Rzsjycfckfmdj.Update(model);
         }
-        public static void Update(List<db.rz_sj_ycf_ck_fmdj> List)
+        public static void Update(List<DataModels.rz_sj_ycf_ck_fmdj> List)
         {
             dbsql.Rzsjycfckfmdj.Update(List);
         }
@@ -53,19 +53,19 @@ namespace BusinessLayer
         /// These members only build statement text. Run it together with the statements it belongs
         /// with.
         /// </summary>
-        public static string AddSql(db.rz_sj_ycf_ck_fmdj model)
+        public static string AddSql(DataModels.rz_sj_ycf_ck_fmdj model)
         {
             return dbsql.Rzsjycfckfmdj.AddSql(model);
         }
-        public static ArrayList AddSql(List<db.rz_sj_ycf_ck_fmdj> List)
+        public static ArrayList AddSql(List<DataModels.rz_sj_ycf_ck_fmdj> List)
         {
             return dbsql.Rzsjycfckfmdj.AddSql(List);
         }
-        public static string UpdateSql(db.rz_sj_ycf_ck_fmdj model)
+        public static string UpdateSql(DataModels.rz_sj_ycf_ck_fmdj model)
         {
             return dbsql.Rzsjycfckfmdj.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.rz_sj_ycf_ck_fmdj> List)
+        public static ArrayList UpdateSql(List<DataModels.rz_sj_ycf_ck_fmdj> List)
         {
             return dbsql.Rzsjycfckfmdj.UpdateSql(List);
         }
@@ -73,11 +73,11 @@ namespace BusinessLayer
         /// Yields one string even for a list, unlike the list overloads of AddSql and UpdateSql,
         /// which return an ArrayList.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.rz_sj_ycf_ck_fmdj model)
+        public static string InsertUpdateSqlForValue(DataModels.rz_sj_ycf_ck_fmdj model)
         {
             return dbsql.Rzsjycfckfmdj.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.rz_sj_ycf_ck_fmdj> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_ycf_ck_fmdj> List)
         {
             return dbsql.Rzsjycfckfmdj.InsertUpdateSqlForValue(List);
         }
@@ -85,7 +85,7 @@ namespace BusinessLayer
         {
             dbsql.Rzsjycfckfmdj.Delete(rzid);
         }
-        public static void Delete(List<db.rz_sj_ycf_ck_fmdj> List)
+        public static void Delete(List<DataModels.rz_sj_ycf_ck_fmdj> List)
         {
             dbsql.Rzsjycfckfmdj.Delete(List);
         }
@@ -93,15 +93,15 @@ namespace BusinessLayer
         /// Logs a changed SjYcfCkFmdjRecord together with the operator, status and message. The
         /// record type differs from the rz_sj_ycf_ck_fmdj model.
         /// </summary>
-        public static void WrieteRz(db.SjYcfCkFmdjRecord model, db.loginCzy Czy, string status, string strMsg)
+        public static void WrieteRz(DataModels.SjYcfCkFmdjRecord model, DataModels.loginCzy Czy, string status, string strMsg)
         {
             dbsql.Rzsjycfckfmdj.WrieteRz(model, Czy, status, strMsg);
         }
-        public static void WrieteRz(List<db.SjYcfCkFmdjRecord> List, db.loginCzy Czy, string status, string strMsg)
+        public static void WrieteRz(List<DataModels.SjYcfCkFmdjRecord> List, DataModels.loginCzy Czy, string status, string strMsg)
         {
             dbsql.Rzsjycfckfmdj.WrieteRz(List, Czy, status, strMsg);
         }
-        public static string WrieteRzSql(db.SjYcfCkFmdjRecord model, db.loginCzy Czy, string status, string strMsg)
+        public static string WrieteRzSql(DataModels.SjYcfCkFmdjRecord model, DataModels.loginCzy Czy, string status, string strMsg)
         {
             return dbsql.Rzsjycfckfmdj.WrieteRzSql(model, Czy, status, strMsg);
         }
@@ -109,7 +109,7 @@ namespace BusinessLayer
         /// Returns the statements without running them, so the log entries can be executed in the
         /// same batch as the record change.
         /// </summary>
-        public static ArrayList WrieteRzTotalSql(List<db.SjYcfCkFmdjRecord> List, db.loginCzy Czy, string status, string strMsg)
+        public static ArrayList WrieteRzTotalSql(List<DataModels.SjYcfCkFmdjRecord> List, DataModels.loginCzy Czy, string status, string strMsg)
         {
             return dbsql.Rzsjycfckfmdj.WrieteRzTotalSql(List, Czy, status, strMsg);
         }

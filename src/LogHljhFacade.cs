@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using db;
+using DataModels;
 
 namespace BusinessLayer
 {
@@ -14,18 +14,18 @@ namespace BusinessLayer
         /// <summary>
         /// Maps the rows of a DataTable already loaded by the caller; no query is run here.
         /// </summary>
-        public static List<db.rz_sj_ycf_ck_hljh> GetModel(System.Data.DataTable dt)
+        public static List<DataModels.rz_sj_ycf_ck_hljh> GetModel(System.Data.DataTable dt)
         {
             return dbsql.Rzsjycfckhljh.GetModel(dt);
         }
-        public static db.rz_sj_ycf_ck_hljh GetModel(string rzid)
+        public static DataModels.rz_sj_ycf_ck_hljh GetModel(string rzid)
         {
             return dbsql.Rzsjycfckhljh.GetModel(rzid);
         }
         /// <summary>
         /// strWhere goes through unchanged, so the caller owns how it is built and checked.
         /// </summary>
-        public static List<db.rz_sj_ycf_ck_hljh> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.rz_sj_ycf_ck_hljh> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Rzsjycfckhljh.GetModelFilter(yhid, strWhere);
         }
@@ -33,19 +33,19 @@ namespace BusinessLayer
         {
             return dbsql.Rzsjycfckhljh.Exists(rzid);
         }
-        public static void Add(db.rz_sj_ycf_ck_hljh model)
+        public static void Add(DataModels.rz_sj_ycf_ck_hljh model)
         {
             dbsql.Rzsjycfckhljh.Add(model);
         }
-        public static void Add(List<db.rz_sj_ycf_ck_hljh> List)
+        public static void Add(List<DataModels.rz_sj_ycf_ck_hljh> List)
         {
             dbsql.Rzsjycfckhljh.Add(List);
         }
-        public static void Update(db.rz_sj_ycf_ck_hljh model)
+        public static void Update(DataModels.rz_sj_ycf_ck_hljh model)
         {
             dbsql.Rzsjycfckhljh.Update(model);
         }
-        public static void Update(List<db.rz_sj_ycf_ck_hljh> List)
+        public static void Update(List<DataModels.rz_sj_ycf_ck_hljh> List)
         {
             dbsql.Rzsjycfckhljh.Update(List);
         }
@@ -53,19 +53,19 @@ namespace BusinessLayer
         /// These members only build statement text. Run it together with the statements it belongs
         /// with.
         /// </summary>
-        public static string AddSql(db.rz_sj_ycf_ck_hljh model)
+        public static string AddSql(DataModels.rz_sj_ycf_ck_hljh model)
         {
             return dbsql.Rzsjycfckhljh.AddSql(model);
         }
-        public static ArrayList AddSql(List<db.rz_sj_ycf_ck_hljh> List)
+        public static ArrayList AddSql(List<DataModels.rz_sj_ycf_ck_hljh> List)
         {
             return dbsql.Rzsjycfckhljh.AddSql(List);
         }
-        public static string UpdateSql(db.rz_sj_ycf_ck_hljh model)
+        public static string UpdateSql(DataModels.rz_sj_ycf_ck_hljh model)
         {
             return dbsql.Rzsjycfckhljh.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.rz_sj_ycf_ck_hljh> List)
+        public static ArrayList UpdateSql(List<DataModels.rz_sj_ycf_ck_hljh> List)
         {
             return dbsql.Rzsjycfckhljh.UpdateSql(List);
         }
@@ -73,11 +73,11 @@ namespace BusinessLayer
         /// Returns one string even for the list overload, while AddSql and UpdateSql on a list
         /// return one entry per statement.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.rz_sj_ycf_ck_hljh model)
+        public static string InsertUpdateSqlForValue(DataModels.rz_sj_ycf_ck_hljh model)
         {
             return dbsql.Rzsjycfckhljh.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.rz_sj_ycf_ck_hljh> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.rz_sj_ycf_ck_hljh> List)
         {
             return dbsql.Rzsjycfckhljh.InsertUpdateSqlForValue(List);
         }
@@ -85,7 +85,7 @@ namespace BusinessLayer
         {
             dbsql.Rzsjycfckhljh.Delete(rzid);
         }
-        public static void Delete(List<db.rz_sj_ycf_ck_hljh> List)
+        public static void Delete(List<DataModels.rz_sj_ycf_ck_hljh> List)
         {
             dbsql.Rzsjycfckhljh.Delete(List);
         }
@@ -93,15 +93,15 @@ namespace BusinessLayer
         /// The log entry is built from SjYcfCkHljhRecord, not from the rz_sj_ycf_ck_hljh model,
         /// plus the operator, status and message.
         /// </summary>
-        public static void WrieteRz(db.SjYcfCkHljhRecord model, db.loginCzy Czy, string status, string strMsg)
+        public static void WrieteRz(DataModels.SjYcfCkHljhRecord model, DataModels.loginCzy Czy, string status, string strMsg)
         {
             dbsql.Rzsjycfckhljh.WrieteRz(model, Czy, status, strMsg);
         }
-        public static void WrieteRz(List<db.SjYcfCkHljhRecord> List, db.loginCzy Czy, string status, string strMsg)
+        public static void WrieteRz(List<DataModels.SjYcfCkHljhRecord> List, DataModels.loginCzy Czy, string status, string strMsg)
         {
             dbsql.Rzsjycfckhljh.WrieteRz(List, Czy, status, strMsg);
         }
-        public static string WrieteRzSql(db.SjYcfCkHljhRecord model, db.loginCzy Czy, string status, string strMsg)
+        public static string WrieteRzSql(DataModels.SjYcfCkHljhRecord model, DataModels.loginCzy Czy, string status, string strMsg)
         {
             return dbsql.Rzsjycfckhljh.WrieteRzSql(model, Czy, status, strMsg);
         }
@@ -109,7 +109,7 @@ namespace BusinessLayer
         /// Returns the statements unexecuted, so the log entries can share one batch with the
         /// change they record.
         /// </summary>
-        public static ArrayList WrieteRzTotalSql(List<db.SjYcfCkHljhRecord> List, db.loginCzy Czy, string status, string strMsg)
+        public static ArrayList WrieteRzTotalSql(List<DataModels.SjYcfCkHljhRecord> List, DataModels.loginCzy Czy, string status, string strMsg)
         {
             return dbsql.Rzsjycfckhljh.WrieteRzTotalSql(List, Czy, status, strMsg);
         }

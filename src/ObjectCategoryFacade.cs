@@ -10,7 +10,7 @@ namespace BusinessLayer
     /// </summary>
     public class ObjectCategoryFacade : object
 	{
-        public static List<db.dm_xtgl_qxgl_dxlb> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_qxgl_dxlb> GetModel(DataTable dt)
         {
             return dbsql.Dmxtglqxgldxlb.GetModel(dt);
         }
@@ -19,14 +19,14 @@ namespace BusinessLayer
         /// The key is (yhid, dxlbid), in that order. Both are strings, so swapped arguments compile
         /// without error.
         /// </summary>
-        public static db.dm_xtgl_qxgl_dxlb GetModel(string  yhid,string  dxlbid)
+        public static DataModels.dm_xtgl_qxgl_dxlb GetModel(string  yhid,string  dxlbid)
         {
             return dbsql.Dmxtglqxgldxlb.GetModel(yhid,dxlbid);
         }
         /// <summary>
         /// strWhere reaches the data layer as given, scoped by yhid.
         /// </summary>
-        public static List<db.dm_xtgl_qxgl_dxlb> GetModelFilter(string  yhid,string strWhere)
+        public static List<DataModels.dm_xtgl_qxgl_dxlb> GetModelFilter(string  yhid,string strWhere)
         {
             return dbsql.Dmxtglqxgldxlb.GetModelFilter(yhid,strWhere);
         }
@@ -35,19 +35,19 @@ namespace BusinessLayer
             return dbsql.Dmxtglqxgldxlb.Exists(yhid, dxlbid);
         }
 
-        public static void Add(db.dm_xtgl_qxgl_dxlb model)
+        public static void Add(DataModels.dm_xtgl_qxgl_dxlb model)
         {
             dbsql.Dmxtglqxgldxlb.Add(model);
         }
-        public static void Add(List <db.dm_xtgl_qxgl_dxlb> List)
+        public static void Add(List <DataModels.dm_xtgl_qxgl_dxlb> List)
         {
             dbsql.Dmxtglqxgldxlb.Add(List);
         }
-        public static void Update(db.dm_xtgl_qxgl_dxlb model)
+        public static void Update(DataModels.dm_xtgl_qxgl_dxlb model)
         {
             dbsql.Dmxtglqxgldxlb.Update(model);
         }
-        public static void Update(List<db.dm_xtgl_qxgl_dxlb> List)
+        public static void Update(List<DataModels.dm_xtgl_qxgl_dxlb> List)
         {
             dbsql.Dmxtglqxgldxlb.Update(List);
         }   
@@ -56,19 +56,19 @@ namespace BusinessLayer
         /// These overloads return what the data layer builds and run nothing here. A single model
         /// yields a string and a list yields an ArrayList.
         /// </summary>
-        public static string AddSql(db.dm_xtgl_qxgl_dxlb model)
+        public static string AddSql(DataModels.dm_xtgl_qxgl_dxlb model)
         {
             return dbsql.Dmxtglqxgldxlb.AddSql(model);
         }
-        public static ArrayList AddSql(List <db.dm_xtgl_qxgl_dxlb> List)
+        public static ArrayList AddSql(List <DataModels.dm_xtgl_qxgl_dxlb> List)
         {
             return dbsql.Dmxtglqxgldxlb.AddSql(List);
         }
-        public static string UpdateSql(db.dm_xtgl_qxgl_dxlb model)
+        public static string UpdateSql(DataModels.dm_xtgl_qxgl_dxlb model)
         {
             return dbsql.Dmxtglqxgldxlb.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.dm_xtgl_qxgl_dxlb> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_qxgl_dxlb> List)
         {
             return dbsql.Dmxtglqxgldxlb.UpdateSql(List);
         }
@@ -77,11 +77,11 @@ namespace BusinessLayer
         /// For a list, this returns one string, unlike the ArrayList that the other list overloads
         /// return.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_qxgl_dxlb model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_qxgl_dxlb model)
         {
             return dbsql.Dmxtglqxgldxlb.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_qxgl_dxlb> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_qxgl_dxlb> List)
         {
             return dbsql.Dmxtglqxgldxlb.InsertUpdateSqlForValue(List);
         }  
@@ -90,7 +90,7 @@ namespace BusinessLayer
         {
             dbsql.Dmxtglqxgldxlb.Delete(yhid,dxlbid);
         }
-        public static void Delete(List<db.dm_xtgl_qxgl_dxlb> List)
+        public static void Delete(List<DataModels.dm_xtgl_qxgl_dxlb> List)
         {
             dbsql.Dmxtglqxgldxlb.Delete(List);
         }

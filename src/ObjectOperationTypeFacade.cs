@@ -10,7 +10,7 @@ namespace BusinessLayer
     /// </summary>
     public class ObjectOperationTypeFacade : object
 	{
-        public static List<db.dm_xtgl_qxgl_dxczlx> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_qxgl_dxczlx> GetModel(DataTable dt)
         {
             return dbsql.Dmxtglqxgldxczlx.GetModel(dt);
         }
@@ -19,14 +19,14 @@ namespace BusinessLayer
         /// The key has four parts in the order (yhid, dxlbid, dxdm, czsx). czsx is a byte, so only
         /// values from 0 to 255 can be passed.
         /// </summary>
-        public static db.dm_xtgl_qxgl_dxczlx GetModel(string  yhid,string  dxlbid,string  dxdm,byte  czsx)
+        public static DataModels.dm_xtgl_qxgl_dxczlx GetModel(string  yhid,string  dxlbid,string  dxdm,byte  czsx)
         {
             return dbsql.Dmxtglqxgldxczlx.GetModel(yhid,dxlbid,dxdm,czsx);
         }
         /// <summary>
         /// Filtering uses yhid plus the raw strWhere clause, both forwarded without change.
         /// </summary>
-        public static List<db.dm_xtgl_qxgl_dxczlx> GetModelFilter(string  yhid,string strWhere)
+        public static List<DataModels.dm_xtgl_qxgl_dxczlx> GetModelFilter(string  yhid,string strWhere)
         {
             return dbsql.Dmxtglqxgldxczlx.GetModelFilter(yhid,strWhere);
         }
@@ -35,19 +35,19 @@ namespace BusinessLayer
             return dbsql.Dmxtglqxgldxczlx.Exists(yhid, dxlbid, dxdm, czsx);
         }
 
-        public static void Add(db.dm_xtgl_qxgl_dxczlx model)
+        public static void Add(DataModels.dm_xtgl_qxgl_dxczlx model)
         {
             dbsql.Dmxtglqxgldxczlx.Add(model);
         }
-        public static void Add(List <db.dm_xtgl_qxgl_dxczlx> List)
+        public static void Add(List <DataModels.dm_xtgl_qxgl_dxczlx> List)
         {
             dbsql.Dmxtglqxgldxczlx.Add(List);
         }
-        public static void Update(db.dm_xtgl_qxgl_dxczlx model)
+        public static void Update(DataModels.dm_xtgl_qxgl_dxczlx model)
         {
             dbsql.Dmxtglqxgldxczlx.Update(model);
         }
-        public static void Update(List<db.dm_xtgl_qxgl_dxczlx> List)
+        public static void Update(List<DataModels.dm_xtgl_qxgl_dxczlx> List)
         {
             dbsql.Dmxtglqxgldxczlx.Update(List);
         }   
@@ -56,19 +56,19 @@ namespace BusinessLayer
         /// These overloads only build statements through the data layer and execute nothing here. A
         /// list returns an ArrayList, while a single model returns a string.
         /// </summary>
-        public static string AddSql(db.dm_xtgl_qxgl_dxczlx model)
+        public static string AddSql(DataModels.dm_xtgl_qxgl_dxczlx model)
         {
             return dbsql.Dmxtglqxgldxczlx.AddSql(model);
         }
-        public static ArrayList AddSql(List <db.dm_xtgl_qxgl_dxczlx> List)
+        public static ArrayList AddSql(List <DataModels.dm_xtgl_qxgl_dxczlx> List)
         {
             return dbsql.Dmxtglqxgldxczlx.AddSql(List);
         }
-        public static string UpdateSql(db.dm_xtgl_qxgl_dxczlx model)
+        public static string UpdateSql(DataModels.dm_xtgl_qxgl_dxczlx model)
         {
             return dbsql.Dmxtglqxgldxczlx.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.dm_xtgl_qxgl_dxczlx> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_qxgl_dxczlx> List)
         {
             return dbsql.Dmxtglqxgldxczlx.UpdateSql(List);
         }
@@ -76,11 +76,11 @@ namespace BusinessLayer
         /// <summary>
         /// The list overload returns one string rather than one entry per model.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_qxgl_dxczlx model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_qxgl_dxczlx model)
         {
             return dbsql.Dmxtglqxgldxczlx.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_qxgl_dxczlx> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_qxgl_dxczlx> List)
         {
             return dbsql.Dmxtglqxgldxczlx.InsertUpdateSqlForValue(List);
         }  
@@ -92,7 +92,7 @@ namespace BusinessLayer
         {
             dbsql.Dmxtglqxgldxczlx.Delete(yhid, dxlbid, dxdm, czsx);
         }
-        public static void Delete(List<db.dm_xtgl_qxgl_dxczlx> List)
+        public static void Delete(List<DataModels.dm_xtgl_qxgl_dxczlx> List)
         {
             dbsql.Dmxtglqxgldxczlx.Delete(List);
         }

@@ -11,7 +11,7 @@ namespace BusinessLayer
     /// </summary>
     public class OperationTypeFacade : object
     {
-        public static List<db.dm_xtgl_qxgl_czlx> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_qxgl_czlx> GetModel(DataTable dt)
         {
             return dbsql.Dmxtglqxglczlx.GetModel(dt);
         }
@@ -20,7 +20,7 @@ namespace BusinessLayer
         /// The key is the pair (yhid, lxid), and it is passed in that order. Swapping the two
         /// strings still compiles, so keep callers' argument order aligned.
         /// </summary>
-        public static db.dm_xtgl_qxgl_czlx GetModel(string  yhid,string  lxid)
+        public static DataModels.dm_xtgl_qxgl_czlx GetModel(string  yhid,string  lxid)
         {
             return dbsql.Dmxtglqxglczlx.GetModel(yhid,lxid);
         }
@@ -28,7 +28,7 @@ namespace BusinessLayer
         /// strWhere is forwarded unchanged. The result is scoped by yhid together with whatever
         /// that clause selects.
         /// </summary>
-        public static List<db.dm_xtgl_qxgl_czlx> GetModelFilter(string  yhid,string strWhere)
+        public static List<DataModels.dm_xtgl_qxgl_czlx> GetModelFilter(string  yhid,string strWhere)
         {
             return dbsql.Dmxtglqxglczlx.GetModelFilter(yhid,strWhere);
         }
@@ -37,19 +37,19 @@ namespace BusinessLayer
             return dbsql.Dmxtglqxglczlx.Exists(yhid, lxid);
         }
 
-        public static void Add(db.dm_xtgl_qxgl_czlx model)
+        public static void Add(DataModels.dm_xtgl_qxgl_czlx model)
         {
             dbsql.Dmxtglqxglczlx.Add(model);
         }
-        public static void Add(List <db.dm_xtgl_qxgl_czlx> List)
+        public static void Add(List <DataModels.dm_xtgl_qxgl_czlx> List)
         {
             dbsql.Dmxtglqxglczlx.Add(List);
         }
-        public static void Update(db.dm_xtgl_qxgl_czlx model)
+        public static void Update(DataModels.dm_xtgl_qxgl_czlx model)
         {
             dbsql.Dmxtglqxglczlx.Update(model);
         }
-        public static void Update(List<db.dm_xtgl_qxgl_czlx> List)
+        public static void Update(List<DataModels.dm_xtgl_qxgl_czlx> List)
         {
             dbsql.Dmxtglqxglczlx.Update(List);
         }   
@@ -58,19 +58,19 @@ namespace BusinessLayer
         /// The Sql overloads only return what the data layer builds; nothing is run here. A single
         /// model gives a string and a list gives an ArrayList, which the caller must run itself.
         /// </summary>
-        public static string AddSql(db.dm_xtgl_qxgl_czlx model)
+        public static string AddSql(DataModels.dm_xtgl_qxgl_czlx model)
         {
             return dbsql.Dmxtglqxglczlx.AddSql(model);
         }
-        public static ArrayList AddSql(List <db.dm_xtgl_qxgl_czlx> List)
+        public static ArrayList AddSql(List <DataModels.dm_xtgl_qxgl_czlx> List)
         {
             return dbsql.Dmxtglqxglczlx.AddSql(List);
         }
-        public static string UpdateSql(db.dm_xtgl_qxgl_czlx model)
+        public static string UpdateSql(DataModels.dm_xtgl_qxgl_czlx model)
         {
             return dbsql.Dmxtglqxglczlx.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.dm_xtgl_qxgl_czlx> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_qxgl_czlx> List)
         {
             return dbsql.Dmxtglqxglczlx.UpdateSql(List);
         }
@@ -79,11 +79,11 @@ namespace BusinessLayer
         /// The list overload returns one string rather than an ArrayList, unlike AddSql and
         /// UpdateSql.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_qxgl_czlx model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_qxgl_czlx model)
         {
             return dbsql.Dmxtglqxglczlx.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_qxgl_czlx> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_qxgl_czlx> List)
         {
             return dbsql.Dmxtglqxglczlx.InsertUpdateSqlForValue(List);
         }  
@@ -92,7 +92,7 @@ namespace BusinessLayer
         {
             dbsql.Dmxtglqxglczlx.Delete(yhid,lxid);
         }
-        public static void Delete(List<db.dm_xtgl_qxgl_czlx> List)
+        public static void Delete(List<DataModels.dm_xtgl_qxgl_czlx> List)
         {
             dbsql.Dmxtglqxglczlx.Delete(List);
         }

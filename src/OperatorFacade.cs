@@ -12,7 +12,7 @@ namespace BusinessLayer
     /// </summary>
     public class OperatorFacade : object
 	{
-        public static List<db.dm_xtgl_qxgl_czy> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_qxgl_czy> GetModel(DataTable dt)
         {
             return dbsql.Dmxtglqxglczy.GetModel(dt);
         }
@@ -21,11 +21,11 @@ namespace BusinessLayer
         /// The key is (yhid, czyid), and it goes to the data layer in that same order. Both
         /// parameters are strings, so swapping them compiles without any warning.
         /// </summary>
-        public static db.dm_xtgl_qxgl_czy GetModel(string  yhid,string  czyid)
+        public static DataModels.dm_xtgl_qxgl_czy GetModel(string  yhid,string  czyid)
         {
             return dbsql.Dmxtglqxglczy.GetModel(yhid,czyid);
         }
-        public static List<db.dm_xtgl_qxgl_czy> GetModelFilter(string  yhid,string strWhere)
+        public static List<DataModels.dm_xtgl_qxgl_czy> GetModelFilter(string  yhid,string strWhere)
         {
             return dbsql.Dmxtglqxglczy.GetModelFilter(yhid,strWhere);
         }
@@ -34,19 +34,19 @@ namespace BusinessLayer
             return dbsql.Dmxtglqxglczy.Exists(yhid, czyid);
         }
 
-        public static void Add(db.dm_xtgl_qxgl_czy model)
+        public static void Add(DataModels.dm_xtgl_qxgl_czy model)
         {
             dbsql.Dmxtglqxglczy.Add(model);
         }
-        public static void Add(List <db.dm_xtgl_qxgl_czy> List)
+        public static void Add(List <DataModels.dm_xtgl_qxgl_czy> List)
         {
             dbsql.Dmxtglqxglczy.Add(List);
         }
-        public static void Update(db.dm_xtgl_qxgl_czy model)
+        public static void Update(DataModels.dm_xtgl_qxgl_czy model)
         {
             dbsql.Dmxtglqxglczy.Update(model);
         }
-        public static void Update(List<db.dm_xtgl_qxgl_czy> List)
+        public static void Update(List<DataModels.dm_xtgl_qxgl_czy> List)
         {
             dbsql.Dmxtglqxglczy.Update(List);
         }   
@@ -55,19 +55,19 @@ namespace BusinessLayer
         /// These overloads return what the data layer builds and execute nothing here. A single
         /// model yields a string and a list yields an ArrayList.
         /// </summary>
-        public static string AddSql(db.dm_xtgl_qxgl_czy model)
+        public static string AddSql(DataModels.dm_xtgl_qxgl_czy model)
         {
             return dbsql.Dmxtglqxglczy.AddSql(model);
         }
-        public static ArrayList AddSql(List <db.dm_xtgl_qxgl_czy> List)
+        public static ArrayList AddSql(List <DataModels.dm_xtgl_qxgl_czy> List)
         {
             return dbsql.Dmxtglqxglczy.AddSql(List);
         }
-        public static string UpdateSql(db.dm_xtgl_qxgl_czy model)
+        public static string UpdateSql(DataModels.dm_xtgl_qxgl_czy model)
         {
             return dbsql.Dmxtglqxglczy.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.dm_xtgl_qxgl_czy> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_qxgl_czy> List)
         {
             return dbsql.Dmxtglqxglczy.UpdateSql(List);
         }
@@ -76,11 +76,11 @@ namespace BusinessLayer
         /// The list overload yields a single string, not an ArrayList like the other list
         /// overloads.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_qxgl_czy model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_qxgl_czy model)
         {
             return dbsql.Dmxtglqxglczy.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_qxgl_czy> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_qxgl_czy> List)
         {
             return dbsql.Dmxtglqxglczy.InsertUpdateSqlForValue(List);
         }  
@@ -89,7 +89,7 @@ namespace BusinessLayer
         {
             dbsql.Dmxtglqxglczy.Delete(yhid,czyid);
         }
-        public static void Delete(List<db.dm_xtgl_qxgl_czy> List)
+        public static void Delete(List<DataModels.dm_xtgl_qxgl_czy> List)
         {
             dbsql.Dmxtglqxglczy.Delete(List);
         }

@@ -11,7 +11,7 @@ namespace BusinessLayer
     public class OperatorRoleFacade : object
     {
         
-        public static List<db.dm_xtgl_qxgl_czyjs> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_qxgl_czyjs> GetModel(DataTable dt)
         {
             return dbsql.Dmxtglqxglczyjs.GetModel(dt);
         }
@@ -20,14 +20,14 @@ namespace BusinessLayer
         /// A link is keyed by three strings in the order (yhid, czyid, jsid). All three have the
         /// same type, so a wrong order compiles and simply matches a different row.
         /// </summary>
-        public static db.dm_xtgl_qxgl_czyjs GetModel(string yhid, string czyid, string jsid)
+        public static DataModels.dm_xtgl_qxgl_czyjs GetModel(string yhid, string czyid, string jsid)
         {
             return dbsql.Dmxtglqxglczyjs.GetModel(yhid, czyid, jsid);
         }
         /// <summary>
         /// Filtering uses yhid plus the raw strWhere clause, both passed on unchanged.
         /// </summary>
-        public static List<db.dm_xtgl_qxgl_czyjs> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.dm_xtgl_qxgl_czyjs> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Dmxtglqxglczyjs.GetModelFilter(yhid, strWhere);
         }
@@ -36,19 +36,19 @@ namespace BusinessLayer
             return dbsql.Dmxtglqxglczyjs.Exists(yhid, czyid, jsid);
         }
 
-        public static void Add(db.dm_xtgl_qxgl_czyjs model)
+        public static void Add(DataModels.dm_xtgl_qxgl_czyjs model)
         {
             dbsql.Dmxtglqxglczyjs.Add(model);
         }
-        public static void Add(List<db.dm_xtgl_qxgl_czyjs> List)
+        public static void Add(List<DataModels.dm_xtgl_qxgl_czyjs> List)
         {
             dbsql.Dmxtglqxglczyjs.Add(List);
         }
-        public static void Update(db.dm_xtgl_qxgl_czyjs model)
+        public static void Update(DataModels.dm_xtgl_qxgl_czyjs model)
         {
             dbsql.Dmxtglqxglczyjs.Update(model);
         }
-        public static void Update(List<db.dm_xtgl_qxgl_czyjs> List)
+        public static void Update(List<DataModels.dm_xtgl_qxgl_czyjs> List)
         {
             dbsql.Dmxtglqxglczyjs.Update(List);
         }
@@ -57,19 +57,19 @@ namespace BusinessLayer
         /// These overloads build statements through the data layer but never run them here. A
         /// single model gives a string and a list gives an ArrayList.
         /// </summary>
-        public static string AddSql(db.dm_xtgl_qxgl_czyjs model)
+        public static string AddSql(DataModels.dm_xtgl_qxgl_czyjs model)
         {
             return dbsql.Dmxtglqxglczyjs.AddSql(model);
         }
-        public static ArrayList AddSql(List<db.dm_xtgl_qxgl_czyjs> List)
+        public static ArrayList AddSql(List<DataModels.dm_xtgl_qxgl_czyjs> List)
         {
             return dbsql.Dmxtglqxglczyjs.AddSql(List);
         }
-        public static string UpdateSql(db.dm_xtgl_qxgl_czyjs model)
+        public static string UpdateSql(DataModels.dm_xtgl_qxgl_czyjs model)
         {
             return dbsql.Dmxtglqxglczyjs.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.dm_xtgl_qxgl_czyjs> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_qxgl_czyjs> List)
         {
             return dbsql.Dmxtglqxglczyjs.UpdateSql(List);
         }
@@ -78,11 +78,11 @@ namespace BusinessLayer
         /// Both overloads return a string. For the list, that one string stands for all of its
         /// items.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_qxgl_czyjs model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_qxgl_czyjs model)
         {
             return dbsql.Dmxtglqxglczyjs.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_qxgl_czyjs> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_qxgl_czyjs> List)
         {
             return dbsql.Dmxtglqxglczyjs.InsertUpdateSqlForValue(List);
         }
@@ -91,7 +91,7 @@ namespace BusinessLayer
         {
             dbsql.Dmxtglqxglczyjs.Delete(yhid, czyid, jsid);
         }
-        public static void Delete(List<db.dm_xtgl_qxgl_czyjs> List)
+        public static void Delete(List<DataModels.dm_xtgl_qxgl_czyjs> List)
         {
             dbsql.Dmxtglqxglczyjs.Delete(List);
         }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using dbsql;
-using db;
+using DataModels;
 using System.Data;
 namespace BusinessLayer
 {
@@ -10,7 +10,7 @@ namespace BusinessLayer
   /// </summary>
   public class PreventionGroupFacade
     {
-      public static List<db.dm_xtgl_yfxx_group> GetModel(System.Data.DataTable dt)
+      public static List<DataModels.dm_xtgl_yfxx_group> GetModel(System.Data.DataTable dt)
       {
           return PreventionGroupSql.GetModel(dt);
       }
@@ -18,14 +18,14 @@ namespace BusinessLayer
       /// <summary>
       /// All three key parts are needed to address one member row within a unit.
       /// </summary>
-      public static db.dm_xtgl_yfxx_group GetModel(string yhid, string dwid, string ryid)
+      public static DataModels.dm_xtgl_yfxx_group GetModel(string yhid, string dwid, string ryid)
       {
           return PreventionGroupSql.GetModel(yhid, dwid, ryid);
       }
       /// <summary>
       /// strWhere is forwarded unchanged as condition text.
       /// </summary>
-      public static List<db.dm_xtgl_yfxx_group> GetModelFilter(string yhid, string strWhere)
+      public static List<DataModels.dm_xtgl_yfxx_group> GetModelFilter(string yhid, string strWhere)
       {
           return PreventionGroupSql.GetModelFilter(yhid, strWhere);
       }
@@ -37,49 +37,49 @@ namespace BusinessLayer
       {
           return PreventionGroupSql.Exists(yhid, dwid, ryid);
       }
-      public static void Add(db.dm_xtgl_yfxx_group model)
+      public static void Add(DataModels.dm_xtgl_yfxx_group model)
       {
           PreventionGroupSql.Add(model);
       }
 
-      public static void Add(List<db.dm_xtgl_yfxx_group> List)
+      public static void Add(List<DataModels.dm_xtgl_yfxx_group> List)
       {
           PreventionGroupSql.Add(List);
       }
-      public static void Update(db.dm_xtgl_yfxx_group model)
+      public static void Update(DataModels.dm_xtgl_yfxx_group model)
       {
           PreventionGroupSql.Update(model);
       }
 
-      public static void Update(List<db.dm_xtgl_yfxx_group> List)
+      public static void Update(List<DataModels.dm_xtgl_yfxx_group> List)
       {
           PreventionGroupSql.Update(List);
       }
       /// <summary>
       /// 获取增加的sql语句
       /// </summary>
-      public static string AddSql(db.dm_xtgl_yfxx_group model)
+      public static string AddSql(DataModels.dm_xtgl_yfxx_group model)
       {
           return PreventionGroupSql.AddSql(model);
       }
       /// <summary>
       /// 获取增加多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList AddSql(List<db.dm_xtgl_yfxx_group> List)
+      public static System.Collections.ArrayList AddSql(List<DataModels.dm_xtgl_yfxx_group> List)
       {
           return PreventionGroupSql.AddSql(List);
       }
       /// <summary>
       /// 获取修改的sql语句
       /// </summary>
-      public static string UpdateSql(db.dm_xtgl_yfxx_group model)
+      public static string UpdateSql(DataModels.dm_xtgl_yfxx_group model)
       {
           return PreventionGroupSql.UpdateSql(model);
       }
       /// <summary>
       /// 获取修改多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList UpdateSql(List<db.dm_xtgl_yfxx_group> List)
+      public static System.Collections.ArrayList UpdateSql(List<DataModels.dm_xtgl_yfxx_group> List)
       {
           return PreventionGroupSql.UpdateSql(List);
       }
@@ -87,14 +87,14 @@ namespace BusinessLayer
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(db.dm_xtgl_yfxx_group model)
+      public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_yfxx_group model)
       {
           return PreventionGroupSql.InsertUpdateSqlForValue(model);
       }
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(List<db.dm_xtgl_yfxx_group> List)
+      public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_yfxx_group> List)
       {
           return PreventionGroupSql.InsertUpdateSqlForValue(List);
       }
@@ -106,7 +106,7 @@ namespace BusinessLayer
       {
           PreventionGroupSql.Delete(yhid, dwid, ryid);
       }
-      public static void Delete(List<db.dm_xtgl_yfxx_group> List)
+      public static void Delete(List<DataModels.dm_xtgl_yfxx_group> List)
       {
           PreventionGroupSql.Delete(List);
       }

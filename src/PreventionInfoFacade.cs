@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using dbsql;
-using db;
+using DataModels;
 using System.Data;
 namespace BusinessLayer
 {
@@ -10,7 +10,7 @@ namespace BusinessLayer
   /// </summary>
   public class PreventionInfoFacade
     {
-      public static List<db.PreventionInfo> GetModel(System.Data.DataTable dt)
+      public static List<DataModels.PreventionInfo> GetModel(System.Data.DataTable dt)
       {
           return PreventionInfoSql.GetModel(dt);
       }
@@ -18,14 +18,14 @@ namespace BusinessLayer
       /// <summary>
       /// Looks up one record by the yhid and dwid pair that Exists and Delete also use.
       /// </summary>
-      public static db.PreventionInfo GetModel(string yhid, string dwid)
+      public static DataModels.PreventionInfo GetModel(string yhid, string dwid)
       {
           return PreventionInfoSql.GetModel(yhid, dwid);
       }
       /// <summary>
       /// strWhere is forwarded unchanged as condition text.
       /// </summary>
-      public static List<db.PreventionInfo> GetModelFilter(string yhid, string strWhere)
+      public static List<DataModels.PreventionInfo> GetModelFilter(string yhid, string strWhere)
       {
           return PreventionInfoSql.GetModelFilter(yhid, strWhere);
       }
@@ -34,49 +34,49 @@ namespace BusinessLayer
       {
           return PreventionInfoSql.Exists(yhid, dwid);
       }
-      public static void Add(db.PreventionInfo model)
+      public static void Add(DataModels.PreventionInfo model)
       {
           PreventionInfoSql.Add(model);
       }
 
-      public static void Add(List<db.PreventionInfo> List)
+      public static void Add(List<DataModels.PreventionInfo> List)
       {
           PreventionInfoSql.Add(List);
       }
-      public static void Update(db.PreventionInfo model)
+      public static void Update(DataModels.PreventionInfo model)
       {
           PreventionInfoSql.Update(model);
       }
 
-      public static void Update(List<db.PreventionInfo> List)
+      public static void Update(List<DataModels.PreventionInfo> List)
       {
           PreventionInfoSql.Update(List);
       }
       /// <summary>
       /// 获取增加的sql语句
       /// </summary>
-      public static string AddSql(db.PreventionInfo model)
+      public static string AddSql(DataModels.PreventionInfo model)
       {
           return PreventionInfoSql.AddSql(model);
       }
       /// <summary>
       /// 获取增加多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList AddSql(List<db.PreventionInfo> List)
+      public static System.Collections.ArrayList AddSql(List<DataModels.PreventionInfo> List)
       {
           return PreventionInfoSql.AddSql(List);
       }
       /// <summary>
       /// 获取修改的sql语句
       /// </summary>
-      public static string UpdateSql(db.PreventionInfo model)
+      public static string UpdateSql(DataModels.PreventionInfo model)
       {
           return PreventionInfoSql.UpdateSql(model);
       }
       /// <summary>
       /// 获取修改多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList UpdateSql(List<db.PreventionInfo> List)
+      public static System.Collections.ArrayList UpdateSql(List<DataModels.PreventionInfo> List)
       {
           return PreventionInfoSql.UpdateSql(List);
       }
@@ -84,14 +84,14 @@ namespace BusinessLayer
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(db.PreventionInfo model)
+      public static string InsertUpdateSqlForValue(DataModels.PreventionInfo model)
       {
           return PreventionInfoSql.InsertUpdateSqlForValue(model);
       }
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(List<db.PreventionInfo> List)
+      public static string InsertUpdateSqlForValue(List<DataModels.PreventionInfo> List)
       {
           return PreventionInfoSql.InsertUpdateSqlForValue(List);
       }
@@ -102,7 +102,7 @@ namespace BusinessLayer
       {
           PreventionInfoSql.Delete(yhid, dwid);
       }
-      public static void Delete(List<db.PreventionInfo> List)
+      public static void Delete(List<DataModels.PreventionInfo> List)
       {
           PreventionInfoSql.Delete(List);
       }

@@ -5,12 +5,12 @@ using System.Data;
 namespace BusinessLayer
 {
     /// <summary>
-    /// Business-layer entry point for roles. It works on db.RoleAccessCode and forwards every call
+    /// Business-layer entry point for roles. It works on DataModels.RoleAccessCode and forwards every call
     /// to dbsql.Dmxtglqxgljs.
     /// </summary>
     public class RoleFacade : object
 	{
-        public static List<db.RoleAccessCode> GetModel(DataTable dt)
+        public static List<DataModels.RoleAccessCode> GetModel(DataTable dt)
         {
             return dbsql.Dmxtglqxgljs.GetModel(dt);
         }
@@ -19,14 +19,14 @@ namespace BusinessLayer
         /// A role is keyed by (yhid, jsid), with yhid first, which differs from the role-module and
         /// role-permission facades.
         /// </summary>
-        public static db.RoleAccessCode GetModel(string  yhid,string  jsid)
+        public static DataModels.RoleAccessCode GetModel(string  yhid,string  jsid)
         {
             return dbsql.Dmxtglqxgljs.GetModel(yhid,jsid);
         }
         /// <summary>
         /// yhid and strWhere are both forwarded unchanged.
         /// </summary>
-        public static List<db.RoleAccessCode> GetModelFilter(string  yhid,string strWhere)
+        public static List<DataModels.RoleAccessCode> GetModelFilter(string  yhid,string strWhere)
         {
             return dbsql.Dmxtglqxgljs.GetModelFilter(yhid,strWhere);
         }
@@ -35,19 +35,19 @@ namespace BusinessLayer
             return dbsql.Dmxtglqxgljs.Exists(yhid, jsid);
         }
 
-        public static void Add(db.RoleAccessCode model)
+        public static void Add(DataModels.RoleAccessCode model)
         {
             dbsql.Dmxtglqxgljs.Add(model);
         }
-        public static void Add(List <db.RoleAccessCode> List)
+        public static void Add(List <DataModels.RoleAccessCode> List)
         {
             dbsql.Dmxtglqxgljs.Add(List);
         }
-        public static void Update(db.RoleAccessCode model)
+        public static void Update(DataModels.RoleAccessCode model)
         {
             dbsql.Dmxtglqxgljs.Update(model);
         }
-        public static void Update(List<db.RoleAccessCode> List)
+        public static void Update(List<DataModels.RoleAccessCode> List)
         {
             dbsql.Dmxtglqxgljs.Update(List);
         }   
@@ -56,19 +56,19 @@ namespace BusinessLayer
         /// These overloads only return what the data layer builds. A single model gives a string
         /// and a list gives an ArrayList.
         /// </summary>
-        public static string AddSql(db.RoleAccessCode model)
+        public static string AddSql(DataModels.RoleAccessCode model)
         {
             return dbsql.Dmxtglqxgljs.AddSql(model);
         }
-        public static ArrayList AddSql(List <db.RoleAccessCode> List)
+        public static ArrayList AddSql(List <DataModels.RoleAccessCode> List)
         {
             return dbsql.Dmxtglqxgljs.AddSql(List);
         }
-        public static string UpdateSql(db.RoleAccessCode model)
+        public static string UpdateSql(DataModels.RoleAccessCode model)
         {
             return dbsql.Dmxtglqxgljs.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.RoleAccessCode> List)
+        public static ArrayList UpdateSql(List<DataModels.RoleAccessCode> List)
         {
             return dbsql.Dmxtglqxgljs.UpdateSql(List);
         }
@@ -76,11 +76,11 @@ namespace BusinessLayer
         /// <summary>
         /// The list overload returns a single string.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.RoleAccessCode model)
+        public static string InsertUpdateSqlForValue(DataModels.RoleAccessCode model)
         {
             return dbsql.Dmxtglqxgljs.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.RoleAccessCode> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.RoleAccessCode> List)
         {
             return dbsql.Dmxtglqxgljs.InsertUpdateSqlForValue(List);
         }  
@@ -89,7 +89,7 @@ namespace BusinessLayer
         {
             dbsql.Dmxtglqxgljs.Delete(yhid,jsid);
         }
-        public static void Delete(List<db.RoleAccessCode> List)
+        public static void Delete(List<DataModels.RoleAccessCode> List)
         {
             dbsql.Dmxtglqxgljs.Delete(List);
         }

@@ -5,12 +5,12 @@ using System.Data;
 namespace BusinessLayer
 {
     /// <summary>
-    /// Business-layer entry point for role rights grants (db.RoleRightsCode). Every member forwards
+    /// Business-layer entry point for role rights grants (DataModels.RoleRightsCode). Every member forwards
     /// to dbsql.Dmxtglqxgljsqx.
     /// </summary>
     public class RolePermissionFacade : object
 	{
-        public static List<db.RoleRightsCode> GetModel(DataTable dt)
+        public static List<DataModels.RoleRightsCode> GetModel(DataTable dt)
         {
             return dbsql.Dmxtglqxgljsqx.GetModel(dt);
         }
@@ -19,14 +19,14 @@ namespace BusinessLayer
         /// The key is four strings in the order (jsid, yhid, dxdm, czdm). Because every part is a
         /// string, a wrong order compiles and simply addresses a different grant.
         /// </summary>
-        public static db.RoleRightsCode GetModel(string  jsid,string  yhid,string  dxdm,string  czdm)
+        public static DataModels.RoleRightsCode GetModel(string  jsid,string  yhid,string  dxdm,string  czdm)
         {
             return dbsql.Dmxtglqxgljsqx.GetModel(jsid,yhid,dxdm,czdm);
         }
         /// <summary>
         /// Unlike the keyed methods, this filter method takes yhid first.
         /// </summary>
-        public static List<db.RoleRightsCode> GetModelFilter(string  yhid,string strWhere)
+        public static List<DataModels.RoleRightsCode> GetModelFilter(string  yhid,string strWhere)
         {
             return dbsql.Dmxtglqxgljsqx.GetModelFilter(yhid,strWhere);
         }
@@ -35,19 +35,19 @@ namespace BusinessLayer
             return dbsql.Dmxtglqxgljsqx.Exists(jsid, yhid, dxdm, czdm);
         }
 
-        public static void Add(db.RoleRightsCode model)
+        public static void Add(DataModels.RoleRightsCode model)
         {
             dbsql.Dmxtglqxgljsqx.Add(model);
         }
-        public static void Add(List <db.RoleRightsCode> List)
+        public static void Add(List <DataModels.RoleRightsCode> List)
         {
             dbsql.Dmxtglqxgljsqx.Add(List);
         }
-        public static void Update(db.RoleRightsCode model)
+        public static void Update(DataModels.RoleRightsCode model)
         {
             dbsql.Dmxtglqxgljsqx.Update(model);
         }
-        public static void Update(List<db.RoleRightsCode> List)
+        public static void Update(List<DataModels.RoleRightsCode> List)
         {
             dbsql.Dmxtglqxgljsqx.Update(List);
         }   
@@ -56,19 +56,19 @@ namespace BusinessLayer
         /// These overloads return what the data layer builds and execute nothing here. A single
         /// model gives a string and a list gives an ArrayList.
         /// </summary>
-        public static string AddSql(db.RoleRightsCode model)
+        public static string AddSql(DataModels.RoleRightsCode model)
         {
             return dbsql.Dmxtglqxgljsqx.AddSql(model);
         }
-        public static ArrayList AddSql(List <db.RoleRightsCode> List)
+        public static ArrayList AddSql(List <DataModels.RoleRightsCode> List)
         {
             return dbsql.Dmxtglqxgljsqx.AddSql(List);
         }
-        public static string UpdateSql(db.RoleRightsCode model)
+        public static string UpdateSql(DataModels.RoleRightsCode model)
         {
             return dbsql.Dmxtglqxgljsqx.UpdateSql(model);
         }
-        public static ArrayList UpdateSql(List<db.RoleRightsCode> List)
+        public static ArrayList UpdateSql(List<DataModels.RoleRightsCode> List)
         {
             return dbsql.Dmxtglqxgljsqx.UpdateSql(List);
         }
@@ -76,11 +76,11 @@ namespace BusinessLayer
         /// <summary>
         /// The list overload yields one string.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.RoleRightsCode model)
+        public static string InsertUpdateSqlForValue(DataModels.RoleRightsCode model)
         {
             return dbsql.Dmxtglqxgljsqx.InsertUpdateSqlForValue(model);
         }
-        public static string InsertUpdateSqlForValue(List<db.RoleRightsCode> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.RoleRightsCode> List)
         {
             return dbsql.Dmxtglqxgljsqx.InsertUpdateSqlForValue(List);
         }  
@@ -92,7 +92,7 @@ namespace BusinessLayer
         {
             dbsql.Dmxtglqxgljsqx.Delete(jsid,yhid,dxdm,czdm);
         }
-        public static void Delete(List<db.RoleRightsCode> List)
+        public static void Delete(List<DataModels.RoleRightsCode> List)
         {
             dbsql.Dmxtglqxgljsqx.Delete(List);
         }

@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-10-06 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.dm_xtgl_help> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_help> GetModel(DataTable dt)
         {
             // Every method in this class only forwards to dbsql.SystemHelpSql and adds no checks,
             // so null or empty arguments reach the data layer exactly as given.
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="sjid">主键</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.dm_xtgl_help GetModel(string yhid,string sjid)
+        public static DataModels.dm_xtgl_help GetModel(string yhid,string sjid)
 		{
             // Lookup is by the pair of user ID and key. Any filtering or null handling happens in
             // the data layer, not here.
@@ -39,7 +39,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.dm_xtgl_help> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.dm_xtgl_help> GetModelFilter(string yhid, string strWhere)
         {
             // strWhere is passed on unchanged. This layer adds no conditions of its own.
             return dbsql.SystemHelpSql.GetModelFilter(yhid, strWhere);
@@ -59,7 +59,7 @@ namespace BusinessLayer
         /// 2021-06-15 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.dm_xtgl_help model)
+        public static void Add(DataModels.dm_xtgl_help model)
         {
             // This call returns nothing, so failures can only surface as exceptions from the data
             // layer.
@@ -69,7 +69,7 @@ namespace BusinessLayer
         /// 2021-06-15 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.dm_xtgl_help> List)
+        public static void Add(List<DataModels.dm_xtgl_help> List)
         {
             dbsql.SystemHelpSql.Add(List);
         }
@@ -77,7 +77,7 @@ namespace BusinessLayer
         /// 2021-06-15 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.dm_xtgl_help model)
+        public static void Update(DataModels.dm_xtgl_help model)
         {
             dbsql.SystemHelpSql.Update(model);
         }
@@ -85,7 +85,7 @@ namespace BusinessLayer
         /// 2021-06-15 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.dm_xtgl_help> List)
+        public static void Update(List<DataModels.dm_xtgl_help> List)
         {
             dbsql.SystemHelpSql.Update(List);
         }
@@ -93,7 +93,7 @@ namespace BusinessLayer
         /// 2021-06-15 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.dm_xtgl_help model)
+        public static string AddSql(DataModels.dm_xtgl_help model)
         {
             // This only returns SQL text from the data layer. Callers that want the row written
             // must run it themselves.
@@ -103,7 +103,7 @@ namespace BusinessLayer
         /// 2021-06-15 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.dm_xtgl_help> List)
+        public static ArrayList AddSql(List<DataModels.dm_xtgl_help> List)
         {
             // The list overload returns an ArrayList of statements, while the list form of
             // InsertUpdateSqlForValue returns a single string.
@@ -113,7 +113,7 @@ namespace BusinessLayer
         /// 2021-06-15 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.dm_xtgl_help model)
+        public static string UpdateSql(DataModels.dm_xtgl_help model)
         {
             return dbsql.SystemHelpSql.UpdateSql(model);
         }
@@ -121,7 +121,7 @@ namespace BusinessLayer
         /// 2021-06-15 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.dm_xtgl_help> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_help> List)
         {
             return dbsql.SystemHelpSql.UpdateSql(List);
         }
@@ -129,7 +129,7 @@ namespace BusinessLayer
         ///  2021-06-15 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_help model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_help model)
         {
             return dbsql.SystemHelpSql.InsertUpdateSqlForValue(model);
         }
@@ -137,7 +137,7 @@ namespace BusinessLayer
         ///  2021-06-15 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_help> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_help> List)
         {
             // Whether each item becomes an INSERT or an UPDATE is decided by the data layer, not
             // by this class.
@@ -158,7 +158,7 @@ namespace BusinessLayer
         /// 2021-06-15 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.dm_xtgl_help> List)
+        public static void Delete(List<DataModels.dm_xtgl_help> List)
 		{
             dbsql.SystemHelpSql.Delete(List);
         }

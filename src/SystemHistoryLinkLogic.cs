@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-05-27 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.dm_xtgl_his_link> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_his_link> GetModel(DataTable dt)
         {
             // All members forward to dbsql.SystemHistoryLinkSql unchanged, and this layer performs
             // no validation or conversion.
@@ -28,7 +28,7 @@ namespace BusinessLayer
         /// <param name="sjid">主键</param>
         /// <param name="dwid">ID</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.dm_xtgl_his_link GetModel(string yhid,string sjid,string dwid)
+        public static DataModels.dm_xtgl_his_link GetModel(string yhid,string sjid,string dwid)
 		{
             // Records are keyed by three values: user ID, sjid and dwid. All three must match the
             // row for it to be found.
@@ -40,7 +40,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.dm_xtgl_his_link> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.dm_xtgl_his_link> GetModelFilter(string yhid, string strWhere)
         {
             // The caller's condition is forwarded as written, and only yhid is passed alongside
             // it.
@@ -64,7 +64,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.dm_xtgl_his_link model)
+        public static void Add(DataModels.dm_xtgl_his_link model)
         {
             // No return value is given, so callers learn of failure only through exceptions raised
             // below.
@@ -74,7 +74,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.dm_xtgl_his_link> List)
+        public static void Add(List<DataModels.dm_xtgl_his_link> List)
         {
             dbsql.SystemHistoryLinkSql.Add(List);
         }
@@ -82,7 +82,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.dm_xtgl_his_link model)
+        public static void Update(DataModels.dm_xtgl_his_link model)
         {
             dbsql.SystemHistoryLinkSql.Update(model);
         }
@@ -90,7 +90,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.dm_xtgl_his_link> List)
+        public static void Update(List<DataModels.dm_xtgl_his_link> List)
         {
             dbsql.SystemHistoryLinkSql.Update(List);
         }
@@ -98,7 +98,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.dm_xtgl_his_link model)
+        public static string AddSql(DataModels.dm_xtgl_his_link model)
         {
             // The SQL is generated but not executed by this wrapper.
             return dbsql.SystemHistoryLinkSql.AddSql(model);
@@ -107,7 +107,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.dm_xtgl_his_link> List)
+        public static ArrayList AddSql(List<DataModels.dm_xtgl_his_link> List)
         {
             // The list form yields an ArrayList of statements rather than one string.
             return dbsql.SystemHistoryLinkSql.AddSql(List);
@@ -116,7 +116,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.dm_xtgl_his_link model)
+        public static string UpdateSql(DataModels.dm_xtgl_his_link model)
         {
             return dbsql.SystemHistoryLinkSql.UpdateSql(model);
         }
@@ -124,7 +124,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.dm_xtgl_his_link> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_his_link> List)
         {
             return dbsql.SystemHistoryLinkSql.UpdateSql(List);
         }
@@ -132,7 +132,7 @@ namespace BusinessLayer
         ///  2021-05-27 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_his_link model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_his_link model)
         {
             // The choice between INSERT and UPDATE is made in the data layer for each model.
             return dbsql.SystemHistoryLinkSql.InsertUpdateSqlForValue(model);
@@ -141,7 +141,7 @@ namespace BusinessLayer
         ///  2021-05-27 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_his_link> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_his_link> List)
         {
             return dbsql.SystemHistoryLinkSql.InsertUpdateSqlForValue(List);
         }
@@ -160,7 +160,7 @@ namespace BusinessLayer
         /// 2021-05-27 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.dm_xtgl_his_link> List)
+        public static void Delete(List<DataModels.dm_xtgl_his_link> List)
 		{
             dbsql.SystemHistoryLinkSql.Delete(List);
         }

@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-05-15 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.SystemHlzsModel> GetModel(DataTable dt)
+        public static List<DataModels.SystemHlzsModel> GetModel(DataTable dt)
         {
             // This class is a thin pass-through to dbsql.SystemHlzsSql. Nothing here checks or
             // changes the arguments.
@@ -28,7 +28,7 @@ namespace BusinessLayer
         /// <param name="dm">代码</param>
         /// <param name="dwid">单位ID</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.SystemHlzsModel GetModel(string yhid,string dm,string dwid)
+        public static DataModels.SystemHlzsModel GetModel(string yhid,string dm,string dwid)
 		{
             // The key is yhid plus dm plus dwid, so the same dm can appear under different dwid
             // values.
@@ -40,7 +40,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.SystemHlzsModel> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.SystemHlzsModel> GetModelFilter(string yhid, string strWhere)
         {
             // The condition text reaches the data layer unchanged.
             return dbsql.SystemHlzsSql.GetModelFilter(yhid, strWhere);
@@ -63,7 +63,7 @@ namespace BusinessLayer
         /// 2021-05-15 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.SystemHlzsModel model)
+        public static void Add(DataModels.SystemHlzsModel model)
         {
             // This is a void forward, so errors appear only as exceptions from dbsql.
             dbsql.SystemHlzsSql.Add(model);
@@ -72,7 +72,7 @@ namespace BusinessLayer
         /// 2021-05-15 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.SystemHlzsModel> List)
+        public static void Add(List<DataModels.SystemHlzsModel> List)
         {
             dbsql.SystemHlzsSql.Add(List);
         }
@@ -80,7 +80,7 @@ namespace BusinessLayer
         /// 2021-05-15 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.SystemHlzsModel model)
+        public static void Update(DataModels.SystemHlzsModel model)
         {
             dbsql.SystemHlzsSql.Update(model);
         }
@@ -88,7 +88,7 @@ namespace BusinessLayer
         /// 2021-05-15 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.SystemHlzsModel> List)
+        public static void Update(List<DataModels.SystemHlzsModel> List)
         {
             dbsql.SystemHlzsSql.Update(List);
         }
@@ -96,7 +96,7 @@ namespace BusinessLayer
         /// 2021-05-15 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.SystemHlzsModel model)
+        public static string AddSql(DataModels.SystemHlzsModel model)
         {
             // This returns SQL text only. Executing it is the caller's job.
             return dbsql.SystemHlzsSql.AddSql(model);
@@ -105,7 +105,7 @@ namespace BusinessLayer
         /// 2021-05-15 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.SystemHlzsModel> List)
+        public static ArrayList AddSql(List<DataModels.SystemHlzsModel> List)
         {
             // The list overload returns one statement per entry inside an ArrayList.
             return dbsql.SystemHlzsSql.AddSql(List);
@@ -114,7 +114,7 @@ namespace BusinessLayer
         /// 2021-05-15 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.SystemHlzsModel model)
+        public static string UpdateSql(DataModels.SystemHlzsModel model)
         {
             return dbsql.SystemHlzsSql.UpdateSql(model);
         }
@@ -122,7 +122,7 @@ namespace BusinessLayer
         /// 2021-05-15 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.SystemHlzsModel> List)
+        public static ArrayList UpdateSql(List<DataModels.SystemHlzsModel> List)
         {
             return dbsql.SystemHlzsSql.UpdateSql(List);
         }
@@ -130,7 +130,7 @@ namespace BusinessLayer
         ///  2021-05-15 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.SystemHlzsModel model)
+        public static string InsertUpdateSqlForValue(DataModels.SystemHlzsModel model)
         {
             // The data layer decides whether to INSERT or UPDATE.
             return dbsql.SystemHlzsSql.InsertUpdateSqlForValue(model);
@@ -139,7 +139,7 @@ namespace BusinessLayer
         ///  2021-05-15 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.SystemHlzsModel> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.SystemHlzsModel> List)
         {
             return dbsql.SystemHlzsSql.InsertUpdateSqlForValue(List);
         }
@@ -158,7 +158,7 @@ namespace BusinessLayer
         /// 2021-05-15 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.SystemHlzsModel> List)
+        public static void Delete(List<DataModels.SystemHlzsModel> List)
 		{
             dbsql.SystemHlzsSql.Delete(List);
         }

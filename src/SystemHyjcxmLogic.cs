@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-05-25 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.SystemHyjcxmModel> GetModel(DataTable dt)
+        public static List<DataModels.SystemHyjcxmModel> GetModel(DataTable dt)
         {
             // Every member forwards to dbsql.SystemHyjcxmSql without adding any logic.
             return dbsql.SystemHyjcxmSql.GetModel(dt);
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <param name="xmid">项目ID</param>
         /// <param name="dwid">ID</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.SystemHyjcxmModel GetModel(string yhid,string xmid,string dwid)
+        public static DataModels.SystemHyjcxmModel GetModel(string yhid,string xmid,string dwid)
 		{
             // The key is made of yhid, xmid and dwid.
             return dbsql.SystemHyjcxmSql.GetModel(yhid, xmid, dwid);
@@ -38,7 +38,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.SystemHyjcxmModel> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.SystemHyjcxmModel> GetModelFilter(string yhid, string strWhere)
         {
             // strWhere is forwarded unchanged, and no further filter is added here.
             return dbsql.SystemHyjcxmSql.GetModelFilter(yhid, strWhere);
@@ -61,7 +61,7 @@ namespace BusinessLayer
         /// 2021-05-25 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.SystemHyjcxmModel model)
+        public static void Add(DataModels.SystemHyjcxmModel model)
         {
             // Failures surface only as exceptions, because nothing is returned.
             dbsql.SystemHyjcxmSql.Add(model);
@@ -70,7 +70,7 @@ namespace BusinessLayer
         /// 2021-05-25 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.SystemHyjcxmModel> List)
+        public static void Add(List<DataModels.SystemHyjcxmModel> List)
         {
             dbsql.SystemHyjcxmSql.Add(List);
         }
@@ -78,7 +78,7 @@ namespace BusinessLayer
         /// 2021-05-25 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.SystemHyjcxmModel model)
+        public static void Update(DataModels.SystemHyjcxmModel model)
         {
             dbsql.SystemHyjcxmSql.Update(model);
         }
@@ -86,7 +86,7 @@ namespace BusinessLayer
         /// 2021-05-25 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.SystemHyjcxmModel> List)
+        public static void Update(List<DataModels.SystemHyjcxmModel> List)
         {
             dbsql.SystemHyjcxmSql.Update(List);
         }
@@ -94,7 +94,7 @@ namespace BusinessLayer
         /// 2021-05-25 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.SystemHyjcxmModel model)
+        public static string AddSql(DataModels.SystemHyjcxmModel model)
         {
             // This only builds SQL text. It is not run here.
             return dbsql.SystemHyjcxmSql.AddSql(model);
@@ -103,7 +103,7 @@ namespace BusinessLayer
         /// 2021-05-25 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.SystemHyjcxmModel> List)
+        public static ArrayList AddSql(List<DataModels.SystemHyjcxmModel> List)
         {
             // The list form returns an ArrayList of statements.
             return dbsql.SystemHyjcxmSql.AddSql(List);
@@ -112,7 +112,7 @@ namespace BusinessLayer
         /// 2021-05-25 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.SystemHyjcxmModel model)
+        public static string UpdateSql(DataModels.SystemHyjcxmModel model)
         {
             return dbsql.SystemHyjcxmSql.UpdateSql(model);
         }
@@ -120,7 +120,7 @@ namespace BusinessLayer
         /// 2021-05-25 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.SystemHyjcxmModel> List)
+        public static ArrayList UpdateSql(List<DataModels.SystemHyjcxmModel> List)
         {
             return dbsql.SystemHyjcxmSql.UpdateSql(List);
         }
@@ -128,7 +128,7 @@ namespace BusinessLayer
         ///  2021-05-25 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.SystemHyjcxmModel model)
+        public static string InsertUpdateSqlForValue(DataModels.SystemHyjcxmModel model)
         {
             // The INSERT-or-UPDATE decision belongs to the data layer.
             return dbsql.SystemHyjcxmSql.InsertUpdateSqlForValue(model);
@@ -137,7 +137,7 @@ namespace BusinessLayer
         ///  2021-05-25 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.SystemHyjcxmModel> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.SystemHyjcxmModel> List)
         {
             return dbsql.SystemHyjcxmSql.InsertUpdateSqlForValue(List);
         }
@@ -156,7 +156,7 @@ namespace BusinessLayer
         /// 2021-05-25 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.SystemHyjcxmModel> List)
+        public static void Delete(List<DataModels.SystemHyjcxmModel> List)
 		{
             dbsql.SystemHyjcxmSql.Delete(List);
         }

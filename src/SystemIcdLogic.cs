@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-06-02 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.SystemIcdModel> GetModel(DataTable dt)
+        public static List<DataModels.SystemIcdModel> GetModel(DataTable dt)
         {
             // All members forward to dbsql.SystemIcdSql with no checks of their own.
             return dbsql.SystemIcdSql.GetModel(dt);
@@ -26,7 +26,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="dm">代码</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.SystemIcdModel GetModel(string yhid,string dm)
+        public static DataModels.SystemIcdModel GetModel(string yhid,string dm)
 		{
             // The key is yhid plus dm. No dwid is involved, unlike some sibling tables.
             return dbsql.SystemIcdSql.GetModel(yhid, dm);
@@ -37,7 +37,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.SystemIcdModel> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.SystemIcdModel> GetModelFilter(string yhid, string strWhere)
         {
             // The condition is forwarded exactly as received.
             return dbsql.SystemIcdSql.GetModelFilter(yhid, strWhere);
@@ -58,7 +58,7 @@ namespace BusinessLayer
         /// 2021-06-02 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.SystemIcdModel model)
+        public static void Add(DataModels.SystemIcdModel model)
         {
             // This is a void forward, so errors reach the caller as exceptions.
             dbsql.SystemIcdSql.Add(model);
@@ -67,7 +67,7 @@ namespace BusinessLayer
         /// 2021-06-02 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.SystemIcdModel> List)
+        public static void Add(List<DataModels.SystemIcdModel> List)
         {
             dbsql.SystemIcdSql.Add(List);
         }
@@ -75,7 +75,7 @@ namespace BusinessLayer
         /// 2021-06-02 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.SystemIcdModel model)
+        public static void Update(DataModels.SystemIcdModel model)
         {
             dbsql.SystemIcdSql.Update(model);
         }
@@ -83,7 +83,7 @@ namespace BusinessLayer
         /// 2021-06-02 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.SystemIcdModel> List)
+        public static void Update(List<DataModels.SystemIcdModel> List)
         {
             dbsql.SystemIcdSql.Update(List);
         }
@@ -91,7 +91,7 @@ namespace BusinessLayer
         /// 2021-06-02 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.SystemIcdModel model)
+        public static string AddSql(DataModels.SystemIcdModel model)
         {
             // The SQL text is returned to the caller and not executed by this class.
             return dbsql.SystemIcdSql.AddSql(model);
@@ -100,7 +100,7 @@ namespace BusinessLayer
         /// 2021-06-02 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.SystemIcdModel> List)
+        public static ArrayList AddSql(List<DataModels.SystemIcdModel> List)
         {
             // The list overload gives back an ArrayList of statements.
             return dbsql.SystemIcdSql.AddSql(List);
@@ -109,7 +109,7 @@ namespace BusinessLayer
         /// 2021-06-02 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.SystemIcdModel model)
+        public static string UpdateSql(DataModels.SystemIcdModel model)
         {
             return dbsql.SystemIcdSql.UpdateSql(model);
         }
@@ -117,7 +117,7 @@ namespace BusinessLayer
         /// 2021-06-02 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.SystemIcdModel> List)
+        public static ArrayList UpdateSql(List<DataModels.SystemIcdModel> List)
         {
             return dbsql.SystemIcdSql.UpdateSql(List);
         }
@@ -125,7 +125,7 @@ namespace BusinessLayer
         ///  2021-06-02 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.SystemIcdModel model)
+        public static string InsertUpdateSqlForValue(DataModels.SystemIcdModel model)
         {
             // Whether the SQL is an INSERT or an UPDATE is decided below this layer.
             return dbsql.SystemIcdSql.InsertUpdateSqlForValue(model);
@@ -134,7 +134,7 @@ namespace BusinessLayer
         ///  2021-06-02 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.SystemIcdModel> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.SystemIcdModel> List)
         {
             return dbsql.SystemIcdSql.InsertUpdateSqlForValue(List);
         }
@@ -152,7 +152,7 @@ namespace BusinessLayer
         /// 2021-06-02 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.SystemIcdModel> List)
+        public static void Delete(List<DataModels.SystemIcdModel> List)
 		{
             dbsql.SystemIcdSql.Delete(List);
         }

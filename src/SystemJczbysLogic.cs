@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-05-26 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.SystemJczbysModel> GetModel(DataTable dt)
+        public static List<DataModels.SystemJczbysModel> GetModel(DataTable dt)
         {
             // Members forward to dbsql.SystemJczbysSql. GetLisBzMode below sits outside the base
             // region.
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="sjid">主键</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.SystemJczbysModel GetModel(string yhid,string sjid)
+        public static DataModels.SystemJczbysModel GetModel(string yhid,string sjid)
 		{
             // The key is yhid plus sjid.
             return dbsql.SystemJczbysSql.GetModel(yhid, sjid);
@@ -38,7 +38,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.SystemJczbysModel> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.SystemJczbysModel> GetModelFilter(string yhid, string strWhere)
         {
             // strWhere is forwarded unchanged.
             return dbsql.SystemJczbysSql.GetModelFilter(yhid, strWhere);
@@ -59,7 +59,7 @@ namespace BusinessLayer
         /// 2021-05-26 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.SystemJczbysModel model)
+        public static void Add(DataModels.SystemJczbysModel model)
         {
             // There is no return value, so failures come back only as exceptions.
             dbsql.SystemJczbysSql.Add(model);
@@ -68,7 +68,7 @@ namespace BusinessLayer
         /// 2021-05-26 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.SystemJczbysModel> List)
+        public static void Add(List<DataModels.SystemJczbysModel> List)
         {
             dbsql.SystemJczbysSql.Add(List);
         }
@@ -76,7 +76,7 @@ namespace BusinessLayer
         /// 2021-05-26 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.SystemJczbysModel model)
+        public static void Update(DataModels.SystemJczbysModel model)
         {
             dbsql.SystemJczbysSql.Update(model);
         }
@@ -84,7 +84,7 @@ namespace BusinessLayer
         /// 2021-05-26 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.SystemJczbysModel> List)
+        public static void Update(List<DataModels.SystemJczbysModel> List)
         {
             dbsql.SystemJczbysSql.Update(List);
         }
@@ -92,7 +92,7 @@ namespace BusinessLayer
         /// 2021-05-26 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.SystemJczbysModel model)
+        public static string AddSql(DataModels.SystemJczbysModel model)
         {
             // The SQL text is returned and not executed here.
             return dbsql.SystemJczbysSql.AddSql(model);
@@ -101,7 +101,7 @@ namespace BusinessLayer
         /// 2021-05-26 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.SystemJczbysModel> List)
+        public static ArrayList AddSql(List<DataModels.SystemJczbysModel> List)
         {
             return dbsql.SystemJczbysSql.AddSql(List);
         }
@@ -109,7 +109,7 @@ namespace BusinessLayer
         /// 2021-05-26 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.SystemJczbysModel model)
+        public static string UpdateSql(DataModels.SystemJczbysModel model)
         {
             return dbsql.SystemJczbysSql.UpdateSql(model);
         }
@@ -117,7 +117,7 @@ namespace BusinessLayer
         /// 2021-05-26 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.SystemJczbysModel> List)
+        public static ArrayList UpdateSql(List<DataModels.SystemJczbysModel> List)
         {
             return dbsql.SystemJczbysSql.UpdateSql(List);
         }
@@ -125,7 +125,7 @@ namespace BusinessLayer
         ///  2021-05-26 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.SystemJczbysModel model)
+        public static string InsertUpdateSqlForValue(DataModels.SystemJczbysModel model)
         {
             // The data layer decides between INSERT and UPDATE.
             return dbsql.SystemJczbysSql.InsertUpdateSqlForValue(model);
@@ -134,7 +134,7 @@ namespace BusinessLayer
         ///  2021-05-26 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.SystemJczbysModel> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.SystemJczbysModel> List)
         {
             return dbsql.SystemJczbysSql.InsertUpdateSqlForValue(List);
         }
@@ -152,7 +152,7 @@ namespace BusinessLayer
         /// 2021-05-26 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.SystemJczbysModel> List)
+        public static void Delete(List<DataModels.SystemJczbysModel> List)
 		{
             dbsql.SystemJczbysSql.Delete(List);
         }
@@ -161,7 +161,7 @@ namespace BusinessLayer
         /// This returns a SystemHyjcxmModel, the test-item type, rather than this class's own
         /// model. All six strings pass through in the order shown.
         /// </summary>
-        public static db.SystemHyjcxmModel GetLisBzMode(string yhid, string dwid, string type, string yqmc, string zmbc, string ywsx)
+        public static DataModels.SystemHyjcxmModel GetLisBzMode(string yhid, string dwid, string type, string yqmc, string zmbc, string ywsx)
         {
             // The six arguments are forwarded positionally, so their order must match the
             // data-layer signature exactly.

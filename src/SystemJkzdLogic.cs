@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-05-10 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.SystemJkzdModel> GetModel(DataTable dt)
+        public static List<DataModels.SystemJkzdModel> GetModel(DataTable dt)
         {
             // Every member forwards to dbsql.SystemJkzdSql with no checks added.
             return dbsql.SystemJkzdSql.GetModel(dt);
@@ -26,7 +26,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="zdid">字段ID</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.SystemJkzdModel GetModel(string yhid,string zdid)
+        public static DataModels.SystemJkzdModel GetModel(string yhid,string zdid)
 		{
             // Records are keyed by yhid and zdid.
             return dbsql.SystemJkzdSql.GetModel(yhid, zdid);
@@ -37,7 +37,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.SystemJkzdModel> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.SystemJkzdModel> GetModelFilter(string yhid, string strWhere)
         {
             // The caller's condition is forwarded without change.
             return dbsql.SystemJkzdSql.GetModelFilter(yhid, strWhere);
@@ -58,7 +58,7 @@ namespace BusinessLayer
         /// 2021-05-10 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.SystemJkzdModel model)
+        public static void Add(DataModels.SystemJkzdModel model)
         {
             // This is a void forward, so errors surface as exceptions.
             dbsql.SystemJkzdSql.Add(model);
@@ -67,7 +67,7 @@ namespace BusinessLayer
         /// 2021-05-10 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.SystemJkzdModel> List)
+        public static void Add(List<DataModels.SystemJkzdModel> List)
         {
             dbsql.SystemJkzdSql.Add(List);
         }
@@ -75,7 +75,7 @@ namespace BusinessLayer
         /// 2021-05-10 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.SystemJkzdModel model)
+        public static void Update(DataModels.SystemJkzdModel model)
         {
             dbsql.SystemJkzdSql.Update(model);
         }
@@ -83,7 +83,7 @@ namespace BusinessLayer
         /// 2021-05-10 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.SystemJkzdModel> List)
+        public static void Update(List<DataModels.SystemJkzdModel> List)
         {
             dbsql.SystemJkzdSql.Update(List);
         }
@@ -91,7 +91,7 @@ namespace BusinessLayer
         /// 2021-05-10 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.SystemJkzdModel model)
+        public static string AddSql(DataModels.SystemJkzdModel model)
         {
             // This returns SQL text only. The caller must execute it.
             return dbsql.SystemJkzdSql.AddSql(model);
@@ -100,7 +100,7 @@ namespace BusinessLayer
         /// 2021-05-10 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.SystemJkzdModel> List)
+        public static ArrayList AddSql(List<DataModels.SystemJkzdModel> List)
         {
             // The list form returns an ArrayList of statements.
             return dbsql.SystemJkzdSql.AddSql(List);
@@ -109,7 +109,7 @@ namespace BusinessLayer
         /// 2021-05-10 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.SystemJkzdModel model)
+        public static string UpdateSql(DataModels.SystemJkzdModel model)
         {
             return dbsql.SystemJkzdSql.UpdateSql(model);
         }
@@ -117,7 +117,7 @@ namespace BusinessLayer
         /// 2021-05-10 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.SystemJkzdModel> List)
+        public static ArrayList UpdateSql(List<DataModels.SystemJkzdModel> List)
         {
             return dbsql.SystemJkzdSql.UpdateSql(List);
         }
@@ -125,7 +125,7 @@ namespace BusinessLayer
         ///  2021-05-10 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.SystemJkzdModel model)
+        public static string InsertUpdateSqlForValue(DataModels.SystemJkzdModel model)
         {
             // The INSERT-or-UPDATE choice happens in the data layer.
             return dbsql.SystemJkzdSql.InsertUpdateSqlForValue(model);
@@ -134,7 +134,7 @@ namespace BusinessLayer
         ///  2021-05-10 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.SystemJkzdModel> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.SystemJkzdModel> List)
         {
             return dbsql.SystemJkzdSql.InsertUpdateSqlForValue(List);
         }
@@ -152,7 +152,7 @@ namespace BusinessLayer
         /// 2021-05-10 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.SystemJkzdModel> List)
+        public static void Delete(List<DataModels.SystemJkzdModel> List)
 		{
             dbsql.SystemJkzdSql.Delete(List);
         }

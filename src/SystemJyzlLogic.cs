@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-05-27 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.SystemJyzlModel> GetModel(DataTable dt)
+        public static List<DataModels.SystemJyzlModel> GetModel(DataTable dt)
         {
             // All members forward to dbsql.SystemJyzlSql and add no logic.
             return dbsql.SystemJyzlSql.GetModel(dt);
@@ -26,7 +26,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="sjid">主键</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.SystemJyzlModel GetModel(string yhid,string sjid)
+        public static DataModels.SystemJyzlModel GetModel(string yhid,string sjid)
 		{
             // Lookup is by yhid and sjid.
             return dbsql.SystemJyzlSql.GetModel(yhid, sjid);
@@ -37,7 +37,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.SystemJyzlModel> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.SystemJyzlModel> GetModelFilter(string yhid, string strWhere)
         {
             // strWhere is passed on unchanged.
             return dbsql.SystemJyzlSql.GetModelFilter(yhid, strWhere);
@@ -58,7 +58,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.SystemJyzlModel model)
+        public static void Add(DataModels.SystemJyzlModel model)
         {
             // Nothing is returned, so failure shows only as an exception.
             dbsql.SystemJyzlSql.Add(model);
@@ -67,7 +67,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.SystemJyzlModel> List)
+        public static void Add(List<DataModels.SystemJyzlModel> List)
         {
             dbsql.SystemJyzlSql.Add(List);
         }
@@ -75,7 +75,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.SystemJyzlModel model)
+        public static void Update(DataModels.SystemJyzlModel model)
         {
             dbsql.SystemJyzlSql.Update(model);
         }
@@ -83,7 +83,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.SystemJyzlModel> List)
+        public static void Update(List<DataModels.SystemJyzlModel> List)
         {
             dbsql.SystemJyzlSql.Update(List);
         }
@@ -91,7 +91,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.SystemJyzlModel model)
+        public static string AddSql(DataModels.SystemJyzlModel model)
         {
             // The SQL is built but not run by this class.
             return dbsql.SystemJyzlSql.AddSql(model);
@@ -100,7 +100,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.SystemJyzlModel> List)
+        public static ArrayList AddSql(List<DataModels.SystemJyzlModel> List)
         {
             // The list overload returns an ArrayList of statements.
             return dbsql.SystemJyzlSql.AddSql(List);
@@ -109,7 +109,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.SystemJyzlModel model)
+        public static string UpdateSql(DataModels.SystemJyzlModel model)
         {
             return dbsql.SystemJyzlSql.UpdateSql(model);
         }
@@ -117,7 +117,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.SystemJyzlModel> List)
+        public static ArrayList UpdateSql(List<DataModels.SystemJyzlModel> List)
         {
             return dbsql.SystemJyzlSql.UpdateSql(List);
         }
@@ -125,7 +125,7 @@ namespace BusinessLayer
         ///  2021-05-27 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.SystemJyzlModel model)
+        public static string InsertUpdateSqlForValue(DataModels.SystemJyzlModel model)
         {
             // The data layer picks INSERT or UPDATE.
             return dbsql.SystemJyzlSql.InsertUpdateSqlForValue(model);
@@ -134,7 +134,7 @@ namespace BusinessLayer
         ///  2021-05-27 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.SystemJyzlModel> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.SystemJyzlModel> List)
         {
             return dbsql.SystemJyzlSql.InsertUpdateSqlForValue(List);
         }
@@ -152,7 +152,7 @@ namespace BusinessLayer
         /// 2021-05-27 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.SystemJyzlModel> List)
+        public static void Delete(List<DataModels.SystemJyzlModel> List)
 		{
             dbsql.SystemJyzlSql.Delete(List);
         }

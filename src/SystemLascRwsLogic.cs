@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-05-27 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.dm_xtgl_lasc_rws> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_lasc_rws> GetModel(DataTable dt)
         {
             // This is a pure pass-through to dbsql.SystemLascRwsSql. Arguments are neither checked
             // nor changed.
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="rwid">任务ID</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.dm_xtgl_lasc_rws GetModel(string yhid,string rwid)
+        public static DataModels.dm_xtgl_lasc_rws GetModel(string yhid,string rwid)
 		{
             // A task record is keyed by yhid and rwid. Its detail rows in SystemLascRwsMxLogic add
             // dqid to this key.
@@ -39,7 +39,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.dm_xtgl_lasc_rws> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.dm_xtgl_lasc_rws> GetModelFilter(string yhid, string strWhere)
         {
             // The condition text is forwarded as received.
             return dbsql.SystemLascRwsSql.GetModelFilter(yhid, strWhere);
@@ -60,7 +60,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.dm_xtgl_lasc_rws model)
+        public static void Add(DataModels.dm_xtgl_lasc_rws model)
         {
             // This is a void forward, so errors come back as exceptions.
             dbsql.SystemLascRwsSql.Add(model);
@@ -69,7 +69,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.dm_xtgl_lasc_rws> List)
+        public static void Add(List<DataModels.dm_xtgl_lasc_rws> List)
         {
             dbsql.SystemLascRwsSql.Add(List);
         }
@@ -77,7 +77,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.dm_xtgl_lasc_rws model)
+        public static void Update(DataModels.dm_xtgl_lasc_rws model)
         {
             dbsql.SystemLascRwsSql.Update(model);
         }
@@ -85,7 +85,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.dm_xtgl_lasc_rws> List)
+        public static void Update(List<DataModels.dm_xtgl_lasc_rws> List)
         {
             dbsql.SystemLascRwsSql.Update(List);
         }
@@ -93,7 +93,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.dm_xtgl_lasc_rws model)
+        public static string AddSql(DataModels.dm_xtgl_lasc_rws model)
         {
             // This returns SQL for the caller to execute.
             return dbsql.SystemLascRwsSql.AddSql(model);
@@ -102,7 +102,7 @@ namespace BusinessLayer
         /// 2021-05-27 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.dm_xtgl_lasc_rws> List)
+        public static ArrayList AddSql(List<DataModels.dm_xtgl_lasc_rws> List)
         {
             // The list form returns an ArrayList of statements.
             return dbsql.SystemLascRwsSql.AddSql(List);
@@ -111,7 +111,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.dm_xtgl_lasc_rws model)
+        public static string UpdateSql(DataModels.dm_xtgl_lasc_rws model)
         {
             return dbsql.SystemLascRwsSql.UpdateSql(model);
         }
@@ -119,7 +119,7 @@ namespace BusinessLayer
         /// 2021-05-27 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.dm_xtgl_lasc_rws> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_lasc_rws> List)
         {
             return dbsql.SystemLascRwsSql.UpdateSql(List);
         }
@@ -127,7 +127,7 @@ namespace BusinessLayer
         ///  2021-05-27 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_lasc_rws model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_lasc_rws model)
         {
             // The data layer decides between INSERT and UPDATE.
             return dbsql.SystemLascRwsSql.InsertUpdateSqlForValue(model);
@@ -136,7 +136,7 @@ namespace BusinessLayer
         ///  2021-05-27 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_lasc_rws> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_lasc_rws> List)
         {
             return dbsql.SystemLascRwsSql.InsertUpdateSqlForValue(List);
         }
@@ -155,7 +155,7 @@ namespace BusinessLayer
         /// 2021-05-27 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.dm_xtgl_lasc_rws> List)
+        public static void Delete(List<DataModels.dm_xtgl_lasc_rws> List)
 		{
             dbsql.SystemLascRwsSql.Delete(List);
         }

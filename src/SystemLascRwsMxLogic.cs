@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-11-29 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.dm_xtgl_lasc_rws_mx> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_lasc_rws_mx> GetModel(DataTable dt)
         {
             // All members forward to dbsql.SystemLascRwsMxSql without checks.
             return dbsql.SystemLascRwsMxSql.GetModel(dt);
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <param name="rwid">任务ID</param>
         /// <param name="dqid">地区ID</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.dm_xtgl_lasc_rws_mx GetModel(string yhid,string rwid,string dqid)
+        public static DataModels.dm_xtgl_lasc_rws_mx GetModel(string yhid,string rwid,string dqid)
 		{
             // A detail row is keyed by yhid, rwid and dqid, so one rwid can have several rows with
             // different dqid values.
@@ -39,7 +39,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.dm_xtgl_lasc_rws_mx> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.dm_xtgl_lasc_rws_mx> GetModelFilter(string yhid, string strWhere)
         {
             // strWhere is forwarded unchanged.
             return dbsql.SystemLascRwsMxSql.GetModelFilter(yhid, strWhere);
@@ -61,7 +61,7 @@ namespace BusinessLayer
         /// 2021-11-29 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.dm_xtgl_lasc_rws_mx model)
+        public static void Add(DataModels.dm_xtgl_lasc_rws_mx model)
         {
             // Nothing is returned, so failures appear only as exceptions.
             dbsql.SystemLascRwsMxSql.Add(model);
@@ -70,7 +70,7 @@ namespace BusinessLayer
         /// 2021-11-29 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.dm_xtgl_lasc_rws_mx> List)
+        public static void Add(List<DataModels.dm_xtgl_lasc_rws_mx> List)
         {
             dbsql.SystemLascRwsMxSql.Add(List);
         }
@@ -78,7 +78,7 @@ namespace BusinessLayer
         /// 2021-11-29 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.dm_xtgl_lasc_rws_mx model)
+        public static void Update(DataModels.dm_xtgl_lasc_rws_mx model)
         {
             dbsql.SystemLascRwsMxSql.Update(model);
         }
@@ -86,7 +86,7 @@ namespace BusinessLayer
         /// 2021-11-29 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.dm_xtgl_lasc_rws_mx> List)
+        public static void Update(List<DataModels.dm_xtgl_lasc_rws_mx> List)
         {
             dbsql.SystemLascRwsMxSql.Update(List);
         }
@@ -94,7 +94,7 @@ namespace BusinessLayer
         /// 2021-11-29 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.dm_xtgl_lasc_rws_mx model)
+        public static string AddSql(DataModels.dm_xtgl_lasc_rws_mx model)
         {
             // The SQL text is returned and not executed here.
             return dbsql.SystemLascRwsMxSql.AddSql(model);
@@ -103,7 +103,7 @@ namespace BusinessLayer
         /// 2021-11-29 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.dm_xtgl_lasc_rws_mx> List)
+        public static ArrayList AddSql(List<DataModels.dm_xtgl_lasc_rws_mx> List)
         {
             // The list overload returns an ArrayList of statements.
             return dbsql.SystemLascRwsMxSql.AddSql(List);
@@ -112,7 +112,7 @@ namespace BusinessLayer
         /// 2021-11-29 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.dm_xtgl_lasc_rws_mx model)
+        public static string UpdateSql(DataModels.dm_xtgl_lasc_rws_mx model)
         {
             return dbsql.SystemLascRwsMxSql.UpdateSql(model);
         }
@@ -120,7 +120,7 @@ namespace BusinessLayer
         /// 2021-11-29 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.dm_xtgl_lasc_rws_mx> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_lasc_rws_mx> List)
         {
             return dbsql.SystemLascRwsMxSql.UpdateSql(List);
         }
@@ -128,7 +128,7 @@ namespace BusinessLayer
         ///  2021-11-29 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_lasc_rws_mx model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_lasc_rws_mx model)
         {
             // The data layer chooses INSERT or UPDATE.
             return dbsql.SystemLascRwsMxSql.InsertUpdateSqlForValue(model);
@@ -137,7 +137,7 @@ namespace BusinessLayer
         ///  2021-11-29 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_lasc_rws_mx> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_lasc_rws_mx> List)
         {
             return dbsql.SystemLascRwsMxSql.InsertUpdateSqlForValue(List);
         }
@@ -156,7 +156,7 @@ namespace BusinessLayer
         /// 2021-11-29 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.dm_xtgl_lasc_rws_mx> List)
+        public static void Delete(List<DataModels.dm_xtgl_lasc_rws_mx> List)
 		{
             dbsql.SystemLascRwsMxSql.Delete(List);
         }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using dbsql;
-using db;
+using DataModels;
 using System.Data;
 namespace BusinessLayer
 {
@@ -10,7 +10,7 @@ namespace BusinessLayer
   /// </summary>
   public class SystemSettingFacade
     {
-      public static List<db.SystemSetting> GetModel(System.Data.DataTable dt)
+      public static List<DataModels.SystemSetting> GetModel(System.Data.DataTable dt)
       {
           return SystemSettingSql.GetModel(dt);
       }
@@ -19,7 +19,7 @@ namespace BusinessLayer
       /// The key order here is sjid first, then yhid; most other facades in this layer take yhid
       /// first, so check the order at call sites.
       /// </summary>
-      public static db.SystemSetting GetModel(string sjid, string yhid)
+      public static DataModels.SystemSetting GetModel(string sjid, string yhid)
       {
           return SystemSettingSql.GetModel(sjid, yhid);
       }
@@ -27,7 +27,7 @@ namespace BusinessLayer
       /// strWhere reaches SystemSettingSql unchanged; the caller decides what condition text it
       /// holds.
       /// </summary>
-      public static List<db.SystemSetting> GetModelFilter(string yhid, string strWhere)
+      public static List<DataModels.SystemSetting> GetModelFilter(string yhid, string strWhere)
       {
           return SystemSettingSql.GetModelFilter(yhid, strWhere);
       }
@@ -36,49 +36,49 @@ namespace BusinessLayer
       {
           return SystemSettingSql.Exists(sjid, yhid);
       }
-      public static void Add(db.SystemSetting model)
+      public static void Add(DataModels.SystemSetting model)
       {
           SystemSettingSql.Add(model);
       }
 
-      public static void Add(List<db.SystemSetting> List)
+      public static void Add(List<DataModels.SystemSetting> List)
       {
           SystemSettingSql.Add(List);
       }
-      public static void Update(db.SystemSetting model)
+      public static void Update(DataModels.SystemSetting model)
       {
           SystemSettingSql.Update(model);
       }
 
-      public static void Update(List<db.SystemSetting> List)
+      public static void Update(List<DataModels.SystemSetting> List)
       {
           SystemSettingSql.Update(List);
       }
       /// <summary>
       /// 获取增加的sql语句
       /// </summary>
-      public static string AddSql(db.SystemSetting model)
+      public static string AddSql(DataModels.SystemSetting model)
       {
           return SystemSettingSql.AddSql(model);
       }
       /// <summary>
       /// 获取增加多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList AddSql(List<db.SystemSetting> List)
+      public static System.Collections.ArrayList AddSql(List<DataModels.SystemSetting> List)
       {
           return SystemSettingSql.AddSql(List);
       }
       /// <summary>
       /// 获取修改的sql语句
       /// </summary>
-      public static string UpdateSql(db.SystemSetting model)
+      public static string UpdateSql(DataModels.SystemSetting model)
       {
           return SystemSettingSql.UpdateSql(model);
       }
       /// <summary>
       /// 获取修改多条的sql语句
       /// </summary>
-      public static System.Collections.ArrayList UpdateSql(List<db.SystemSetting> List)
+      public static System.Collections.ArrayList UpdateSql(List<DataModels.SystemSetting> List)
       {
           return SystemSettingSql.UpdateSql(List);
       }
@@ -86,14 +86,14 @@ namespace BusinessLayer
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(db.SystemSetting model)
+      public static string InsertUpdateSqlForValue(DataModels.SystemSetting model)
       {
           return SystemSettingSql.InsertUpdateSqlForValue(model);
       }
       /// <summary>
       /// 插入或者更新sql语句 只有当前值改变
       /// </summary>
-      public static string InsertUpdateSqlForValue(List<db.SystemSetting> List)
+      public static string InsertUpdateSqlForValue(List<DataModels.SystemSetting> List)
       {
           return SystemSettingSql.InsertUpdateSqlForValue(List);
       }
@@ -101,7 +101,7 @@ namespace BusinessLayer
       {
           SystemSettingSql.Delete(sjid, yhid);
       }
-      public static void Delete(List<db.SystemSetting> List)
+      public static void Delete(List<DataModels.SystemSetting> List)
       {
           SystemSettingSql.Delete(List);
       }

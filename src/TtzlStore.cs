@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using db;
+using DataModels;
 using System.Collections;
 using System.Data;
 using dbsql;

@@ -12,7 +12,7 @@ namespace BusinessLayer
         /// Maps a loaded table to stock book entities without querying. Column names must fit the
         /// data access layer's mapping.
         /// </summary>
-        public static List<db.InventoryBookEntity> GetModel(DataTable dt)
+        public static List<DataModels.InventoryBookEntity> GetModel(DataTable dt)
         {
             return dbsql.Sjwzkcb.GetModel(dt);
         }
@@ -20,7 +20,7 @@ namespace BusinessLayer
         /// <summary>
         /// A stock book entry is identified by yhid and kcid together.
         /// </summary>
-        public static db.InventoryBookEntity GetModel(string yhid, string kcid)
+        public static DataModels.InventoryBookEntity GetModel(string yhid, string kcid)
         {
             return dbsql.Sjwzkcb.GetModel(yhid, kcid);
         }
@@ -28,7 +28,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere goes through untouched. This layer adds no scoping beyond passing yhid.
         /// </summary>
-        public static List<db.InventoryBookEntity> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.InventoryBookEntity> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjwzkcb.GetModelFilter(yhid, strWhere);
         }
@@ -38,22 +38,22 @@ namespace BusinessLayer
             return dbsql.Sjwzkcb.Exists(yhid, kcid);
         }
 
-        public static void Add(db.InventoryBookEntity model)
+        public static void Add(DataModels.InventoryBookEntity model)
         {
             dbsql.Sjwzkcb.Add(model);
         }
 
-        public static void Add(List<db.InventoryBookEntity> List)
+        public static void Add(List<DataModels.InventoryBookEntity> List)
         {
             dbsql.Sjwzkcb.Add(List);
         }
 
-        public static void Update(db.InventoryBookEntity model)
+        public static void Update(DataModels.InventoryBookEntity model)
         {
             dbsql.Sjwzkcb.Update(model);
         }
 
-        public static void Update(List<db.InventoryBookEntity> List)
+        public static void Update(List<DataModels.InventoryBookEntity> List)
         {
             dbsql.Sjwzkcb.Update(List);
         }
@@ -61,7 +61,7 @@ namespace BusinessLayer
         /// <summary>
         /// Produces insert text only. Nothing is written until a caller executes it.
         /// </summary>
-        public static string AddSql(db.InventoryBookEntity model)
+        public static string AddSql(DataModels.InventoryBookEntity model)
         {
             return dbsql.Sjwzkcb.AddSql(model);
         }
@@ -70,17 +70,17 @@ namespace BusinessLayer
         /// Returns an ArrayList holding one statement per entity, and its elements must be cast to
         /// string.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.InventoryBookEntity> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.InventoryBookEntity> List)
         {
             return dbsql.Sjwzkcb.AddSql(List);
         }
 
-        public static string UpdateSql(db.InventoryBookEntity model)
+        public static string UpdateSql(DataModels.InventoryBookEntity model)
         {
             return dbsql.Sjwzkcb.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.InventoryBookEntity> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.InventoryBookEntity> List)
         {
             return dbsql.Sjwzkcb.UpdateSql(List);
         }
@@ -89,12 +89,12 @@ namespace BusinessLayer
         /// Single-string result for both overloads. The list form returns one string, not a
         /// collection.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.InventoryBookEntity model)
+        public static string InsertUpdateSqlForValue(DataModels.InventoryBookEntity model)
         {
             return dbsql.Sjwzkcb.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.InventoryBookEntity> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.InventoryBookEntity> List)
         {
             return dbsql.Sjwzkcb.InsertUpdateSqlForValue(List);
         }
@@ -108,7 +108,7 @@ namespace BusinessLayer
             dbsql.Sjwzkcb.Delete(yhid, kcid);
         }
 
-        public static void Delete(List<db.InventoryBookEntity> List)
+        public static void Delete(List<DataModels.InventoryBookEntity> List)
         {
             dbsql.Sjwzkcb.Delete(List);
         }

@@ -12,7 +12,7 @@ namespace BusinessLayer
         /// Builds entities from rows the caller already holds. The table must use the column layout
         /// the data access layer expects.
         /// </summary>
-        public static List<db.InventoryCheckEntity> GetModel(DataTable dt)
+        public static List<DataModels.InventoryCheckEntity> GetModel(DataTable dt)
         {
             return dbsql.Sjwzkcpd.GetModel(dt);
         }
@@ -20,7 +20,7 @@ namespace BusinessLayer
         /// <summary>
         /// Stock checks are keyed by yhid plus pdid. A pdid alone does not identify a record here.
         /// </summary>
-        public static db.InventoryCheckEntity GetModel(string yhid, string pdid)
+        public static DataModels.InventoryCheckEntity GetModel(string yhid, string pdid)
         {
             return dbsql.Sjwzkcpd.GetModel(yhid, pdid);
         }
@@ -28,7 +28,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere is not altered or validated before forwarding. Callers own its content.
         /// </summary>
-        public static List<db.InventoryCheckEntity> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.InventoryCheckEntity> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjwzkcpd.GetModelFilter(yhid, strWhere);
         }
@@ -38,22 +38,22 @@ namespace BusinessLayer
             return dbsql.Sjwzkcpd.Exists(yhid, pdid);
         }
 
-        public static void Add(db.InventoryCheckEntity model)
+        public static void Add(DataModels.InventoryCheckEntity model)
         {
             dbsql.Sjwzkcpd.Add(model);
         }
 
-        public static void Add(List<db.InventoryCheckEntity> List)
+        public static void Add(List<DataModels.InventoryCheckEntity> List)
         {
             dbsql.Sjwzkcpd.Add(List);
         }
 
-        public static void Update(db.InventoryCheckEntity model)
+        public static void Update(DataModels.InventoryCheckEntity model)
         {
             dbsql.Sjwzkcpd.Update(model);
         }
 
-        public static void Update(List<db.InventoryCheckEntity> List)
+        public static void Update(List<DataModels.InventoryCheckEntity> List)
         {
             dbsql.Sjwzkcpd.Update(List);
         }
@@ -62,7 +62,7 @@ namespace BusinessLayer
         /// Generates insert text without running it, so several statements can be executed together
         /// by the caller.
         /// </summary>
-        public static string AddSql(db.InventoryCheckEntity model)
+        public static string AddSql(DataModels.InventoryCheckEntity model)
         {
             return dbsql.Sjwzkcpd.AddSql(model);
         }
@@ -70,17 +70,17 @@ namespace BusinessLayer
         /// <summary>
         /// The list overload returns a non-generic ArrayList with one entry per entity.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.InventoryCheckEntity> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.InventoryCheckEntity> List)
         {
             return dbsql.Sjwzkcpd.AddSql(List);
         }
 
-        public static string UpdateSql(db.InventoryCheckEntity model)
+        public static string UpdateSql(DataModels.InventoryCheckEntity model)
         {
             return dbsql.Sjwzkcpd.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.InventoryCheckEntity> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.InventoryCheckEntity> List)
         {
             return dbsql.Sjwzkcpd.UpdateSql(List);
         }
@@ -88,12 +88,12 @@ namespace BusinessLayer
         /// <summary>
         /// Returns one string even for a list, unlike AddSql and UpdateSql.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.InventoryCheckEntity model)
+        public static string InsertUpdateSqlForValue(DataModels.InventoryCheckEntity model)
         {
             return dbsql.Sjwzkcpd.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.InventoryCheckEntity> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.InventoryCheckEntity> List)
         {
             return dbsql.Sjwzkcpd.InsertUpdateSqlForValue(List);
         }
@@ -107,7 +107,7 @@ namespace BusinessLayer
             dbsql.Sjwzkcpd.Delete(yhid, pdid);
         }
 
-        public static void Delete(List<db.InventoryCheckEntity> List)
+        public static void Delete(List<DataModels.InventoryCheckEntity> List)
         {
             dbsql.Sjwzkcpd.Delete(List);
         }

@@ -11,7 +11,7 @@ namespace BusinessLayer
         /// <summary>
         /// Only maps a table the caller has loaded. It does not read the database itself.
         /// </summary>
-        public static List<db.QuantityAdjustEntity> GetModel(DataTable dt)
+        public static List<DataModels.QuantityAdjustEntity> GetModel(DataTable dt)
         {
             return dbsql.Sjwzsltz.GetModel(dt);
         }
@@ -19,7 +19,7 @@ namespace BusinessLayer
         /// <summary>
         /// An adjustment is identified by yhid and tzid together.
         /// </summary>
-        public static db.QuantityAdjustEntity GetModel(string yhid, string tzid)
+        public static DataModels.QuantityAdjustEntity GetModel(string yhid, string tzid)
         {
             return dbsql.Sjwzsltz.GetModel(yhid, tzid);
         }
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere is forwarded verbatim. Any condition text is the caller's responsibility.
         /// </summary>
-        public static List<db.QuantityAdjustEntity> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.QuantityAdjustEntity> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjwzsltz.GetModelFilter(yhid, strWhere);
         }
@@ -37,22 +37,22 @@ namespace BusinessLayer
             return dbsql.Sjwzsltz.Exists(yhid, tzid);
         }
 
-        public static void Add(db.QuantityAdjustEntity model)
+        public static void Add(DataModels.QuantityAdjustEntity model)
         {
             dbsql.Sjwzsltz.Add(model);
         }
 
-        public static void Add(List<db.QuantityAdjustEntity> List)
+        public static void Add(List<DataModels.QuantityAdjustEntity> List)
         {
             dbsql.Sjwzsltz.Add(List);
         }
 
-        public static void Update(db.QuantityAdjustEntity model)
+        public static void Update(DataModels.QuantityAdjustEntity model)
         {
             dbsql.Sjwzsltz.Update(model);
         }
 
-        public static void Update(List<db.QuantityAdjustEntity> List)
+        public static void Update(List<DataModels.QuantityAdjustEntity> List)
         {
             dbsql.Sjwzsltz.Update(List);
         }
@@ -60,7 +60,7 @@ namespace BusinessLayer
         /// <summary>
         /// Returns insert text without execution, for callers that batch statements.
         /// </summary>
-        public static string AddSql(db.QuantityAdjustEntity model)
+        public static string AddSql(DataModels.QuantityAdjustEntity model)
         {
             return dbsql.Sjwzsltz.AddSql(model);
         }
@@ -68,17 +68,17 @@ namespace BusinessLayer
         /// <summary>
         /// Gives back an ArrayList of statements, one per entity, each typed as object.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.QuantityAdjustEntity> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.QuantityAdjustEntity> List)
         {
             return dbsql.Sjwzsltz.AddSql(List);
         }
 
-        public static string UpdateSql(db.QuantityAdjustEntity model)
+        public static string UpdateSql(DataModels.QuantityAdjustEntity model)
         {
             return dbsql.Sjwzsltz.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.QuantityAdjustEntity> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.QuantityAdjustEntity> List)
         {
             return dbsql.Sjwzsltz.UpdateSql(List);
         }
@@ -87,12 +87,12 @@ namespace BusinessLayer
         /// The list overload yields a single string, not an ArrayList like the other list
         /// overloads.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.QuantityAdjustEntity model)
+        public static string InsertUpdateSqlForValue(DataModels.QuantityAdjustEntity model)
         {
             return dbsql.Sjwzsltz.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.QuantityAdjustEntity> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.QuantityAdjustEntity> List)
         {
             return dbsql.Sjwzsltz.InsertUpdateSqlForValue(List);
         }
@@ -106,7 +106,7 @@ namespace BusinessLayer
             dbsql.Sjwzsltz.Delete(yhid, tzid);
         }
 
-        public static void Delete(List<db.QuantityAdjustEntity> List)
+        public static void Delete(List<DataModels.QuantityAdjustEntity> List)
         {
             dbsql.Sjwzsltz.Delete(List);
         }

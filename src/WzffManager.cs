@@ -13,7 +13,7 @@ namespace BusinessLayer
         /// Maps rows of an already loaded table to entities. No query is run here, so the table's
         /// columns must match what dbsql.Sjwzff expects.
         /// </summary>
-        public static List<db.DispatchEntity> GetModel(DataTable dt)
+        public static List<DataModels.DispatchEntity> GetModel(DataTable dt)
         {
             return dbsql.Sjwzff.GetModel(dt);
         }
@@ -21,7 +21,7 @@ namespace BusinessLayer
         /// <summary>
         /// A record is addressed by the pair yhid and ffid, not by ffid alone.
         /// </summary>
-        public static db.DispatchEntity GetModel(string yhid, string ffid)
+        public static DataModels.DispatchEntity GetModel(string yhid, string ffid)
         {
             return dbsql.Sjwzff.GetModel(yhid, ffid);
         }
@@ -30,7 +30,7 @@ namespace BusinessLayer
         /// strWhere reaches the data access layer unchanged. Callers own its content, and this
         /// method adds no escaping or validation.
         /// </summary>
-        public static List<db.DispatchEntity> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.DispatchEntity> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjwzff.GetModelFilter(yhid, strWhere);
         }
@@ -40,22 +40,22 @@ namespace BusinessLayer
             return dbsql.Sjwzff.Exists(yhid, ffid);
         }
 
-        public static void Add(db.DispatchEntity model)
+        public static void Add(DataModels.DispatchEntity model)
         {
             dbsql.Sjwzff.Add(model);
         }
 
-        public static void Add(List<db.DispatchEntity> List)
+        public static void Add(List<DataModels.DispatchEntity> List)
         {
             dbsql.Sjwzff.Add(List);
         }
 
-        public static void Update(db.DispatchEntity model)
+        public static void Update(DataModels.DispatchEntity model)
         {
             dbsql.Sjwzff.Update(model);
         }
 
-        public static void Update(List<db.DispatchEntity> List)
+        public static void Update(List<DataModels.DispatchEntity> List)
         {
             dbsql.Sjwzff.Update(List);
         }
@@ -64,7 +64,7 @@ namespace BusinessLayer
         /// Returns statement text instead of running it. Callers can then batch it with other
         /// statements under one transaction of their own.
         /// </summary>
-        public static string AddSql(db.DispatchEntity model)
+        public static string AddSql(DataModels.DispatchEntity model)
         {
             return dbsql.Sjwzff.AddSql(model);
         }
@@ -73,17 +73,17 @@ namespace BusinessLayer
         /// Returns one entry per list item in a non-generic ArrayList, so callers must cast each
         /// element back to string.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.DispatchEntity> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.DispatchEntity> List)
         {
             return dbsql.Sjwzff.AddSql(List);
         }
 
-        public static string UpdateSql(db.DispatchEntity model)
+        public static string UpdateSql(DataModels.DispatchEntity model)
         {
             return dbsql.Sjwzff.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.DispatchEntity> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.DispatchEntity> List)
         {
             return dbsql.Sjwzff.UpdateSql(List);
         }
@@ -92,12 +92,12 @@ namespace BusinessLayer
         /// One string is returned for both the single and list forms, unlike AddSql and UpdateSql,
         /// whose list forms return an ArrayList.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.DispatchEntity model)
+        public static string InsertUpdateSqlForValue(DataModels.DispatchEntity model)
         {
             return dbsql.Sjwzff.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.DispatchEntity> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.DispatchEntity> List)
         {
             return dbsql.Sjwzff.InsertUpdateSqlForValue(List);
         }
@@ -107,7 +107,7 @@ namespace BusinessLayer
             dbsql.Sjwzff.Delete(yhid, ffid);
         }
 
-        public static void Delete(List<db.DispatchEntity> List)
+        public static void Delete(List<DataModels.DispatchEntity> List)
         {
             dbsql.Sjwzff.Delete(List);
         }
@@ -118,8 +118,8 @@ namespace BusinessLayer
         /// through. Whatever List and ListRz hold when the call is made is what dbsql.Sjwzff
         /// receives.
         /// </summary>
-        public static void wzffSave(db.loginCzy Czy, string _mkid, string ffid, string xb, string dyb
-            , string dybid, string fflx, string ff_lx_bfyy, string ff_bz, string lxdh, db.GrxxRecord grxx, db.GrxxArRecord argrxx, db.InventoryBookEntity kcb, int sl, System.Collections.ArrayList List, System.Collections.ArrayList ListRz)
+        public static void wzffSave(DataModels.loginCzy Czy, string _mkid, string ffid, string xb, string dyb
+            , string dybid, string fflx, string ff_lx_bfyy, string ff_bz, string lxdh, DataModels.GrxxRecord grxx, DataModels.GrxxArRecord argrxx, DataModels.InventoryBookEntity kcb, int sl, System.Collections.ArrayList List, System.Collections.ArrayList ListRz)
         {
             dbsql.Sjwzff.wzffSave(Czy, _mkid, ffid, xb, dyb, dybid, fflx, ff_lx_bfyy, ff_bz, lxdh, grxx, argrxx, kcb, sl, List, ListRz);
         }
@@ -130,7 +130,7 @@ namespace BusinessLayer
         /// first parameter.
         /// </summary>
         public static void wzffSave(string _mkid, string ffid, string xb, string dyb
-            , string dybid, string fflx, string ff_lx_bfyy, string ff_bz, string lxdh, db.JbzlRecord2 jbzl, db.GrxxRecord grxx, db.GrxxArRecord argrxx, db.InventoryBookEntity kcb, int sl, System.Collections.ArrayList List, System.Collections.ArrayList ListRz)
+            , string dybid, string fflx, string ff_lx_bfyy, string ff_bz, string lxdh, DataModels.JbzlRecord2 jbzl, DataModels.GrxxRecord grxx, DataModels.GrxxArRecord argrxx, DataModels.InventoryBookEntity kcb, int sl, System.Collections.ArrayList List, System.Collections.ArrayList ListRz)
         {
             dbsql.Sjwzff.wzffSave(_mkid, ffid, xb, dyb, dybid, fflx, ff_lx_bfyy, ff_bz, lxdh, jbzl, grxx, argrxx, kcb, sl, List, ListRz);
         }

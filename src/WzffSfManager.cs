@@ -12,7 +12,7 @@ namespace BusinessLayer
         /// Converts rows the caller has already loaded. It performs no query, so the table's
         /// columns must match the payment entity mapping.
         /// </summary>
-        public static List<db.DispatchPaymentEntity> GetModel(DataTable dt)
+        public static List<DataModels.DispatchPaymentEntity> GetModel(DataTable dt)
         {
             return dbsql.Sjwzffsf.GetModel(dt);
         }
@@ -20,7 +20,7 @@ namespace BusinessLayer
         /// <summary>
         /// Payments are keyed by yhid together with sfid. Both parts are needed to find one record.
         /// </summary>
-        public static db.DispatchPaymentEntity GetModel(string yhid, string sfid)
+        public static DataModels.DispatchPaymentEntity GetModel(string yhid, string sfid)
         {
             return dbsql.Sjwzffsf.GetModel(yhid, sfid);
         }
@@ -29,7 +29,7 @@ namespace BusinessLayer
         /// strWhere is forwarded as raw text. Any condition in it is applied by the data access
         /// layer exactly as written.
         /// </summary>
-        public static List<db.DispatchPaymentEntity> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.DispatchPaymentEntity> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjwzffsf.GetModelFilter(yhid, strWhere);
         }
@@ -39,22 +39,22 @@ namespace BusinessLayer
             return dbsql.Sjwzffsf.Exists(yhid, sfid);
         }
 
-        public static void Add(db.DispatchPaymentEntity model)
+        public static void Add(DataModels.DispatchPaymentEntity model)
         {
             dbsql.Sjwzffsf.Add(model);
         }
 
-        public static void Add(List<db.DispatchPaymentEntity> List)
+        public static void Add(List<DataModels.DispatchPaymentEntity> List)
         {
             dbsql.Sjwzffsf.Add(List);
         }
 
-        public static void Update(db.DispatchPaymentEntity model)
+        public static void Update(DataModels.DispatchPaymentEntity model)
         {
             dbsql.Sjwzffsf.Update(model);
         }
 
-        public static void Update(List<db.DispatchPaymentEntity> List)
+        public static void Update(List<DataModels.DispatchPaymentEntity> List)
         {
             dbsql.Sjwzffsf.Update(List);
         }
@@ -62,7 +62,7 @@ namespace BusinessLayer
         /// <summary>
         /// Builds insert text without executing it, for callers that combine statements themselves.
         /// </summary>
-        public static string AddSql(db.DispatchPaymentEntity model)
+        public static string AddSql(DataModels.DispatchPaymentEntity model)
         {
             return dbsql.Sjwzffsf.AddSql(model);
         }
@@ -70,27 +70,27 @@ namespace BusinessLayer
         /// <summary>
         /// The list form returns an untyped ArrayList of statements, one per entity.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.DispatchPaymentEntity> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.DispatchPaymentEntity> List)
         {
             return dbsql.Sjwzffsf.AddSql(List);
         }
 
-        public static string UpdateSql(db.DispatchPaymentEntity model)
+        public static string UpdateSql(DataModels.DispatchPaymentEntity model)
         {
             return dbsql.Sjwzffsf.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.DispatchPaymentEntity> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.DispatchPaymentEntity> List)
         {
             return dbsql.Sjwzffsf.UpdateSql(List);
         }
 
-        public static string InsertUpdateSqlForValue(db.DispatchPaymentEntity model)
+        public static string InsertUpdateSqlForValue(DataModels.DispatchPaymentEntity model)
         {
             return dbsql.Sjwzffsf.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.DispatchPaymentEntity> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.DispatchPaymentEntity> List)
         {
             return dbsql.Sjwzffsf.InsertUpdateSqlForValue(List);
         }
@@ -100,7 +100,7 @@ namespace BusinessLayer
             dbsql.Sjwzffsf.Delete(yhid, sfid);
         }
 
-        public static void Delete(List<db.DispatchPaymentEntity> List)
+        public static void Delete(List<DataModels.DispatchPaymentEntity> List)
         {
             dbsql.Sjwzffsf.Delete(List);
         }
@@ -110,7 +110,7 @@ namespace BusinessLayer
         /// alongside the dyb and dybid pair. Every value is passed through in the order shown, so
         /// callers must keep that order.
         /// </summary>
-        public static void SfSave(db.loginCzy Czy, string sfid, string grid, string dyb, string dybid, string sffs, string sfsm)
+        public static void SfSave(DataModels.loginCzy Czy, string sfid, string grid, string dyb, string dybid, string sffs, string sfsm)
         {
             dbsql.Sjwzffsf.SfSave(Czy, sfid, grid, dyb, dybid, sffs, sfsm);
         }

@@ -13,7 +13,7 @@ namespace BusinessLayer
         /// Maps rows already loaded into a table. It runs no query, so the columns must match the
         /// mapping used by the data access layer.
         /// </summary>
-        public static List<db.SalesUnqualifiedEntity> GetModel(DataTable dt)
+        public static List<DataModels.SalesUnqualifiedEntity> GetModel(DataTable dt)
         {
             return dbsql.Sjxsescbhgxk.GetModel(dt);
         }
@@ -21,7 +21,7 @@ namespace BusinessLayer
         /// <summary>
         /// Records are keyed by yhid together with djid. Both are required to find a single record.
         /// </summary>
-        public static db.SalesUnqualifiedEntity GetModel(string yhid, string djid)
+        public static DataModels.SalesUnqualifiedEntity GetModel(string yhid, string djid)
         {
             return dbsql.Sjxsescbhgxk.GetModel(yhid, djid);
         }
@@ -29,7 +29,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere is forwarded unchanged, and this layer adds no escaping.
         /// </summary>
-        public static List<db.SalesUnqualifiedEntity> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.SalesUnqualifiedEntity> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjxsescbhgxk.GetModelFilter(yhid, strWhere);
         }
@@ -39,22 +39,22 @@ namespace BusinessLayer
             return dbsql.Sjxsescbhgxk.Exists(yhid, djid);
         }
 
-        public static void Add(db.SalesUnqualifiedEntity model)
+        public static void Add(DataModels.SalesUnqualifiedEntity model)
         {
             dbsql.Sjxsescbhgxk.Add(model);
         }
 
-        public static void Add(List<db.SalesUnqualifiedEntity> List)
+        public static void Add(List<DataModels.SalesUnqualifiedEntity> List)
         {
             dbsql.Sjxsescbhgxk.Add(List);
         }
 
-        public static void Update(db.SalesUnqualifiedEntity model)
+        public static void Update(DataModels.SalesUnqualifiedEntity model)
         {
             dbsql.Sjxsescbhgxk.Update(model);
         }
 
-        public static void Update(List<db.SalesUnqualifiedEntity> List)
+        public static void Update(List<DataModels.SalesUnqualifiedEntity> List)
         {
             dbsql.Sjxsescbhgxk.Update(List);
         }
@@ -62,7 +62,7 @@ namespace BusinessLayer
         /// <summary>
         /// Only builds insert text. Nothing reaches the database until a caller executes it.
         /// </summary>
-        public static string AddSql(db.SalesUnqualifiedEntity model)
+        public static string AddSql(DataModels.SalesUnqualifiedEntity model)
         {
             return dbsql.Sjxsescbhgxk.AddSql(model);
         }
@@ -70,17 +70,17 @@ namespace BusinessLayer
         /// <summary>
         /// Returns an untyped ArrayList with one statement per entity.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.SalesUnqualifiedEntity> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.SalesUnqualifiedEntity> List)
         {
             return dbsql.Sjxsescbhgxk.AddSql(List);
         }
 
-        public static string UpdateSql(db.SalesUnqualifiedEntity model)
+        public static string UpdateSql(DataModels.SalesUnqualifiedEntity model)
         {
             return dbsql.Sjxsescbhgxk.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.SalesUnqualifiedEntity> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.SalesUnqualifiedEntity> List)
         {
             return dbsql.Sjxsescbhgxk.UpdateSql(List);
         }
@@ -88,12 +88,12 @@ namespace BusinessLayer
         /// <summary>
         /// The list overload returns a single string, unlike AddSql and UpdateSql.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.SalesUnqualifiedEntity model)
+        public static string InsertUpdateSqlForValue(DataModels.SalesUnqualifiedEntity model)
         {
             return dbsql.Sjxsescbhgxk.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.SalesUnqualifiedEntity> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.SalesUnqualifiedEntity> List)
         {
             return dbsql.Sjxsescbhgxk.InsertUpdateSqlForValue(List);
         }
@@ -106,7 +106,7 @@ namespace BusinessLayer
             dbsql.Sjxsescbhgxk.Delete(yhid, djid);
         }
 
-        public static void Delete(List<db.SalesUnqualifiedEntity> List)
+        public static void Delete(List<DataModels.SalesUnqualifiedEntity> List)
         {
             dbsql.Sjxsescbhgxk.Delete(List);
         }

@@ -11,7 +11,7 @@ namespace BusinessLayer
         /// <summary>
         /// Converts a table the caller has already filled. It issues no query of its own.
         /// </summary>
-        public static List<db.sj_xsesc_cxk> GetModel(DataTable dt)
+        public static List<DataModels.sj_xsesc_cxk> GetModel(DataTable dt)
         {
             return dbsql.Sjxsesccxk.GetModel(dt);
         }
@@ -19,7 +19,7 @@ namespace BusinessLayer
         /// <summary>
         /// Records are keyed by yhid and xkid together.
         /// </summary>
-        public static db.sj_xsesc_cxk GetModel(string yhid, string xkid)
+        public static DataModels.sj_xsesc_cxk GetModel(string yhid, string xkid)
         {
             return dbsql.Sjxsesccxk.GetModel(yhid, xkid);
         }
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere is passed on exactly as given. The caller decides its content.
         /// </summary>
-        public static List<db.sj_xsesc_cxk> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.sj_xsesc_cxk> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjxsesccxk.GetModelFilter(yhid, strWhere);
         }
@@ -37,22 +37,22 @@ namespace BusinessLayer
             return dbsql.Sjxsesccxk.Exists(yhid, xkid);
         }
 
-        public static void Add(db.sj_xsesc_cxk model)
+        public static void Add(DataModels.sj_xsesc_cxk model)
         {
             dbsql.Sjxsesccxk.Add(model);
         }
 
-        public static void Add(List<db.sj_xsesc_cxk> List)
+        public static void Add(List<DataModels.sj_xsesc_cxk> List)
         {
             dbsql.Sjxsesccxk.Add(List);
         }
 
-        public static void Update(db.sj_xsesc_cxk model)
+        public static void Update(DataModels.sj_xsesc_cxk model)
         {
             dbsql.Sjxsesccxk.Update(model);
         }
 
-        public static void Update(List<db.sj_xsesc_cxk> List)
+        public static void Update(List<DataModels.sj_xsesc_cxk> List)
         {
             dbsql.Sjxsesccxk.Update(List);
         }
@@ -60,7 +60,7 @@ namespace BusinessLayer
         /// <summary>
         /// Yields insert text only, so callers can run it alongside other statements.
         /// </summary>
-        public static string AddSql(db.sj_xsesc_cxk model)
+        public static string AddSql(DataModels.sj_xsesc_cxk model)
         {
             return dbsql.Sjxsesccxk.AddSql(model);
         }
@@ -68,17 +68,17 @@ namespace BusinessLayer
         /// <summary>
         /// The list form returns an ArrayList of statements that must be cast back to string.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.sj_xsesc_cxk> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.sj_xsesc_cxk> List)
         {
             return dbsql.Sjxsesccxk.AddSql(List);
         }
 
-        public static string UpdateSql(db.sj_xsesc_cxk model)
+        public static string UpdateSql(DataModels.sj_xsesc_cxk model)
         {
             return dbsql.Sjxsesccxk.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.sj_xsesc_cxk> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.sj_xsesc_cxk> List)
         {
             return dbsql.Sjxsesccxk.UpdateSql(List);
         }
@@ -87,12 +87,12 @@ namespace BusinessLayer
         /// Returns one string for the whole list, unlike the ArrayList returned by the other list
         /// overloads.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.sj_xsesc_cxk model)
+        public static string InsertUpdateSqlForValue(DataModels.sj_xsesc_cxk model)
         {
             return dbsql.Sjxsesccxk.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.sj_xsesc_cxk> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.sj_xsesc_cxk> List)
         {
             return dbsql.Sjxsesccxk.InsertUpdateSqlForValue(List);
         }
@@ -106,7 +106,7 @@ namespace BusinessLayer
             dbsql.Sjxsesccxk.Delete(yhid, xkid);
         }
 
-        public static void Delete(List<db.sj_xsesc_cxk> List)
+        public static void Delete(List<DataModels.sj_xsesc_cxk> List)
         {
             dbsql.Sjxsesccxk.Delete(List);
         }

@@ -12,7 +12,7 @@ namespace BusinessLayer
         /// Maps already loaded rows without querying. The table layout must match the data access
         /// layer's mapping.
         /// </summary>
-        public static List<db.sj_xsesc_sfdj> GetModel(DataTable dt)
+        public static List<DataModels.sj_xsesc_sfdj> GetModel(DataTable dt)
         {
             return dbsql.Sjxsescsfdj.GetModel(dt);
         }
@@ -20,7 +20,7 @@ namespace BusinessLayer
         /// <summary>
         /// A record is located by yhid and sfid together.
         /// </summary>
-        public static db.sj_xsesc_sfdj GetModel(string yhid, string sfid)
+        public static DataModels.sj_xsesc_sfdj GetModel(string yhid, string sfid)
         {
             return dbsql.Sjxsescsfdj.GetModel(yhid, sfid);
         }
@@ -29,7 +29,7 @@ namespace BusinessLayer
         /// strWhere is forwarded untouched. This layer does not validate or scope it beyond passing
         /// yhid.
         /// </summary>
-        public static List<db.sj_xsesc_sfdj> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.sj_xsesc_sfdj> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjxsescsfdj.GetModelFilter(yhid, strWhere);
         }
@@ -39,22 +39,22 @@ namespace BusinessLayer
             return dbsql.Sjxsescsfdj.Exists(yhid, sfid);
         }
 
-        public static void Add(db.sj_xsesc_sfdj model)
+        public static void Add(DataModels.sj_xsesc_sfdj model)
         {
             dbsql.Sjxsescsfdj.Add(model);
         }
 
-        public static void Add(List<db.sj_xsesc_sfdj> List)
+        public static void Add(List<DataModels.sj_xsesc_sfdj> List)
         {
             dbsql.Sjxsescsfdj.Add(List);
         }
 
-        public static void Update(db.sj_xsesc_sfdj model)
+        public static void Update(DataModels.sj_xsesc_sfdj model)
         {
             dbsql.Sjxsescsfdj.Update(model);
         }
 
-        public static void Update(List<db.sj_xsesc_sfdj> List)
+        public static void Update(List<DataModels.sj_xsesc_sfdj> List)
         {
             dbsql.Sjxsescsfdj.Update(List);
         }
@@ -62,7 +62,7 @@ namespace BusinessLayer
         /// <summary>
         /// Returns insert text without executing it, for callers that batch their own statements.
         /// </summary>
-        public static string AddSql(db.sj_xsesc_sfdj model)
+        public static string AddSql(DataModels.sj_xsesc_sfdj model)
         {
             return dbsql.Sjxsescsfdj.AddSql(model);
         }
@@ -70,17 +70,17 @@ namespace BusinessLayer
         /// <summary>
         /// Returns an ArrayList holding one statement per list item.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.sj_xsesc_sfdj> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.sj_xsesc_sfdj> List)
         {
             return dbsql.Sjxsescsfdj.AddSql(List);
         }
 
-        public static string UpdateSql(db.sj_xsesc_sfdj model)
+        public static string UpdateSql(DataModels.sj_xsesc_sfdj model)
         {
             return dbsql.Sjxsescsfdj.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.sj_xsesc_sfdj> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.sj_xsesc_sfdj> List)
         {
             return dbsql.Sjxsescsfdj.UpdateSql(List);
         }
@@ -88,12 +88,12 @@ namespace BusinessLayer
         /// <summary>
         /// The list overload gives one string, not an ArrayList.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.sj_xsesc_sfdj model)
+        public static string InsertUpdateSqlForValue(DataModels.sj_xsesc_sfdj model)
         {
             return dbsql.Sjxsescsfdj.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.sj_xsesc_sfdj> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.sj_xsesc_sfdj> List)
         {
             return dbsql.Sjxsescsfdj.InsertUpdateSqlForValue(List);
         }
@@ -107,7 +107,7 @@ namespace BusinessLayer
             dbsql.Sjxsescsfdj.Delete(yhid, sfid);
         }
 
-        public static void Delete(List<db.sj_xsesc_sfdj> List)
+        public static void Delete(List<DataModels.sj_xsesc_sfdj> List)
         {
             dbsql.Sjxsescsfdj.Delete(List);
         }

@@ -11,7 +11,7 @@ namespace BusinessLayer
         /// <summary>
         /// Builds entities from a table the caller supplies. No database read happens here.
         /// </summary>
-        public static List<db.sj_xsesc_syxk> GetModel(DataTable dt)
+        public static List<DataModels.sj_xsesc_syxk> GetModel(DataTable dt)
         {
             return dbsql.Sjxsescsyxk.GetModel(dt);
         }
@@ -19,7 +19,7 @@ namespace BusinessLayer
         /// <summary>
         /// Records are keyed by yhid plus syid.
         /// </summary>
-        public static db.sj_xsesc_syxk GetModel(string yhid, string syid)
+        public static DataModels.sj_xsesc_syxk GetModel(string yhid, string syid)
         {
             return dbsql.Sjxsescsyxk.GetModel(yhid, syid);
         }
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere is not altered before forwarding. Callers own its content.
         /// </summary>
-        public static List<db.sj_xsesc_syxk> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.sj_xsesc_syxk> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjxsescsyxk.GetModelFilter(yhid, strWhere);
         }
@@ -37,22 +37,22 @@ namespace BusinessLayer
             return dbsql.Sjxsescsyxk.Exists(yhid, syid);
         }
 
-        public static void Add(db.sj_xsesc_syxk model)
+        public static void Add(DataModels.sj_xsesc_syxk model)
         {
             dbsql.Sjxsescsyxk.Add(model);
         }
 
-        public static void Add(List<db.sj_xsesc_syxk> List)
+        public static void Add(List<DataModels.sj_xsesc_syxk> List)
         {
             dbsql.Sjxsescsyxk.Add(List);
         }
 
-        public static void Update(db.sj_xsesc_syxk model)
+        public static void Update(DataModels.sj_xsesc_syxk model)
         {
             dbsql.Sjxsescsyxk.Update(model);
         }
 
-        public static void Update(List<db.sj_xsesc_syxk> List)
+        public static void Update(List<DataModels.sj_xsesc_syxk> List)
         {
             dbsql.Sjxsescsyxk.Update(List);
         }
@@ -60,7 +60,7 @@ namespace BusinessLayer
         /// <summary>
         /// Produces insert text only. Nothing is executed at this layer.
         /// </summary>
-        public static string AddSql(db.sj_xsesc_syxk model)
+        public static string AddSql(DataModels.sj_xsesc_syxk model)
         {
             return dbsql.Sjxsescsyxk.AddSql(model);
         }
@@ -68,17 +68,17 @@ namespace BusinessLayer
         /// <summary>
         /// The list overload returns an untyped ArrayList, one statement per entity.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.sj_xsesc_syxk> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.sj_xsesc_syxk> List)
         {
             return dbsql.Sjxsescsyxk.AddSql(List);
         }
 
-        public static string UpdateSql(db.sj_xsesc_syxk model)
+        public static string UpdateSql(DataModels.sj_xsesc_syxk model)
         {
             return dbsql.Sjxsescsyxk.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.sj_xsesc_syxk> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.sj_xsesc_syxk> List)
         {
             return dbsql.Sjxsescsyxk.UpdateSql(List);
         }
@@ -86,12 +86,12 @@ namespace BusinessLayer
         /// <summary>
         /// Returns a single string even for a list, unlike AddSql and UpdateSql.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.sj_xsesc_syxk model)
+        public static string InsertUpdateSqlForValue(DataModels.sj_xsesc_syxk model)
         {
             return dbsql.Sjxsescsyxk.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.sj_xsesc_syxk> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.sj_xsesc_syxk> List)
         {
             return dbsql.Sjxsescsyxk.InsertUpdateSqlForValue(List);
         }
@@ -104,7 +104,7 @@ namespace BusinessLayer
             dbsql.Sjxsescsyxk.Delete(yhid, syid);
         }
 
-        public static void Delete(List<db.sj_xsesc_syxk> List)
+        public static void Delete(List<DataModels.sj_xsesc_syxk> List)
         {
             dbsql.Sjxsescsyxk.Delete(List);
         }

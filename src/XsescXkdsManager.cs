@@ -11,7 +11,7 @@ namespace BusinessLayer
         /// <summary>
         /// Maps a table the caller has already loaded. It performs no query.
         /// </summary>
-        public static List<db.sj_xsesc_xkds> GetModel(DataTable dt)
+        public static List<DataModels.sj_xsesc_xkds> GetModel(DataTable dt)
         {
             return dbsql.Sjxsescxkds.GetModel(dt);
         }
@@ -19,7 +19,7 @@ namespace BusinessLayer
         /// <summary>
         /// A header is keyed by yhid and dsid.
         /// </summary>
-        public static db.sj_xsesc_xkds GetModel(string yhid, string dsid)
+        public static DataModels.sj_xsesc_xkds GetModel(string yhid, string dsid)
         {
             return dbsql.Sjxsescxkds.GetModel(yhid, dsid);
         }
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere is forwarded verbatim, and this layer adds no validation.
         /// </summary>
-        public static List<db.sj_xsesc_xkds> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.sj_xsesc_xkds> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjxsescxkds.GetModelFilter(yhid, strWhere);
         }
@@ -37,22 +37,22 @@ namespace BusinessLayer
             return dbsql.Sjxsescxkds.Exists(yhid, dsid);
         }
 
-        public static void Add(db.sj_xsesc_xkds model)
+        public static void Add(DataModels.sj_xsesc_xkds model)
         {
             dbsql.Sjxsescxkds.Add(model);
         }
 
-        public static void Add(List<db.sj_xsesc_xkds> List)
+        public static void Add(List<DataModels.sj_xsesc_xkds> List)
         {
             dbsql.Sjxsescxkds.Add(List);
         }
 
-        public static void Update(db.sj_xsesc_xkds model)
+        public static void Update(DataModels.sj_xsesc_xkds model)
         {
             dbsql.Sjxsescxkds.Update(model);
         }
 
-        public static void Update(List<db.sj_xsesc_xkds> List)
+        public static void Update(List<DataModels.sj_xsesc_xkds> List)
         {
             dbsql.Sjxsescxkds.Update(List);
         }
@@ -61,7 +61,7 @@ namespace BusinessLayer
         /// Returns insert text without running it, so callers can combine it with detail row
         /// statements.
         /// </summary>
-        public static string AddSql(db.sj_xsesc_xkds model)
+        public static string AddSql(DataModels.sj_xsesc_xkds model)
         {
             return dbsql.Sjxsescxkds.AddSql(model);
         }
@@ -69,17 +69,17 @@ namespace BusinessLayer
         /// <summary>
         /// Returns an ArrayList with one statement per entity.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.sj_xsesc_xkds> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.sj_xsesc_xkds> List)
         {
             return dbsql.Sjxsescxkds.AddSql(List);
         }
 
-        public static string UpdateSql(db.sj_xsesc_xkds model)
+        public static string UpdateSql(DataModels.sj_xsesc_xkds model)
         {
             return dbsql.Sjxsescxkds.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.sj_xsesc_xkds> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.sj_xsesc_xkds> List)
         {
             return dbsql.Sjxsescxkds.UpdateSql(List);
         }
@@ -87,12 +87,12 @@ namespace BusinessLayer
         /// <summary>
         /// The list overload returns one string rather than a collection.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.sj_xsesc_xkds model)
+        public static string InsertUpdateSqlForValue(DataModels.sj_xsesc_xkds model)
         {
             return dbsql.Sjxsescxkds.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.sj_xsesc_xkds> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.sj_xsesc_xkds> List)
         {
             return dbsql.Sjxsescxkds.InsertUpdateSqlForValue(List);
         }
@@ -106,7 +106,7 @@ namespace BusinessLayer
             dbsql.Sjxsescxkds.Delete(yhid, dsid);
         }
 
-        public static void Delete(List<db.sj_xsesc_xkds> List)
+        public static void Delete(List<DataModels.sj_xsesc_xkds> List)
         {
             dbsql.Sjxsescxkds.Delete(List);
         }

@@ -11,7 +11,7 @@ namespace BusinessLayer
         /// <summary>
         /// Maps already loaded rows to detail entities without querying.
         /// </summary>
-        public static List<db.sj_xsesc_xkds_mx> GetModel(DataTable dt)
+        public static List<DataModels.sj_xsesc_xkds_mx> GetModel(DataTable dt)
         {
             return dbsql.Sjxsescxkdsmx.GetModel(dt);
         }
@@ -20,7 +20,7 @@ namespace BusinessLayer
         /// A detail row needs yhid, dsid and xkid together. Supplying only dsid does not identify a
         /// single row.
         /// </summary>
-        public static db.sj_xsesc_xkds_mx GetModel(string yhid, string dsid, string xkid)
+        public static DataModels.sj_xsesc_xkds_mx GetModel(string yhid, string dsid, string xkid)
         {
             return dbsql.Sjxsescxkdsmx.GetModel(yhid, dsid, xkid);
         }
@@ -28,7 +28,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere is passed on as raw text, and the caller owns its content.
         /// </summary>
-        public static List<db.sj_xsesc_xkds_mx> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.sj_xsesc_xkds_mx> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjxsescxkdsmx.GetModelFilter(yhid, strWhere);
         }
@@ -42,22 +42,22 @@ namespace BusinessLayer
             return dbsql.Sjxsescxkdsmx.Exists(yhid, dsid, xkid);
         }
 
-        public static void Add(db.sj_xsesc_xkds_mx model)
+        public static void Add(DataModels.sj_xsesc_xkds_mx model)
         {
             dbsql.Sjxsescxkdsmx.Add(model);
         }
 
-        public static void Add(List<db.sj_xsesc_xkds_mx> List)
+        public static void Add(List<DataModels.sj_xsesc_xkds_mx> List)
         {
             dbsql.Sjxsescxkdsmx.Add(List);
         }
 
-        public static void Update(db.sj_xsesc_xkds_mx model)
+        public static void Update(DataModels.sj_xsesc_xkds_mx model)
         {
             dbsql.Sjxsescxkdsmx.Update(model);
         }
 
-        public static void Update(List<db.sj_xsesc_xkds_mx> List)
+        public static void Update(List<DataModels.sj_xsesc_xkds_mx> List)
         {
             dbsql.Sjxsescxkdsmx.Update(List);
         }
@@ -66,7 +66,7 @@ namespace BusinessLayer
         /// Builds insert text only. A caller saving a header and its details can gather both kinds
         /// of statement before executing them.
         /// </summary>
-        public static string AddSql(db.sj_xsesc_xkds_mx model)
+        public static string AddSql(DataModels.sj_xsesc_xkds_mx model)
         {
             return dbsql.Sjxsescxkdsmx.AddSql(model);
         }
@@ -74,27 +74,27 @@ namespace BusinessLayer
         /// <summary>
         /// Returns an untyped ArrayList with one statement per detail row.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.sj_xsesc_xkds_mx> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.sj_xsesc_xkds_mx> List)
         {
             return dbsql.Sjxsescxkdsmx.AddSql(List);
         }
 
-        public static string UpdateSql(db.sj_xsesc_xkds_mx model)
+        public static string UpdateSql(DataModels.sj_xsesc_xkds_mx model)
         {
             return dbsql.Sjxsescxkdsmx.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.sj_xsesc_xkds_mx> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.sj_xsesc_xkds_mx> List)
         {
             return dbsql.Sjxsescxkdsmx.UpdateSql(List);
         }
 
-        public static string InsertUpdateSqlForValue(db.sj_xsesc_xkds_mx model)
+        public static string InsertUpdateSqlForValue(DataModels.sj_xsesc_xkds_mx model)
         {
             return dbsql.Sjxsescxkdsmx.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.sj_xsesc_xkds_mx> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.sj_xsesc_xkds_mx> List)
         {
             return dbsql.Sjxsescxkdsmx.InsertUpdateSqlForValue(List);
         }
@@ -107,7 +107,7 @@ namespace BusinessLayer
             dbsql.Sjxsescxkdsmx.Delete(yhid, dsid, xkid);
         }
 
-        public static void Delete(List<db.sj_xsesc_xkds_mx> List)
+        public static void Delete(List<DataModels.sj_xsesc_xkds_mx> List)
         {
             dbsql.Sjxsescxkdsmx.Delete(List);
         }

@@ -11,7 +11,7 @@ namespace BusinessLayer
         /// <summary>
         /// Converts a table the caller has already filled. It issues no query.
         /// </summary>
-        public static List<db.sj_xsesc_yxeza> GetModel(DataTable dt)
+        public static List<DataModels.sj_xsesc_yxeza> GetModel(DataTable dt)
         {
             return dbsql.Sjxsescyxeza.GetModel(dt);
         }
@@ -19,7 +19,7 @@ namespace BusinessLayer
         /// <summary>
         /// Records are keyed by yhid and zaid together.
         /// </summary>
-        public static db.sj_xsesc_yxeza GetModel(string yhid, string zaid)
+        public static DataModels.sj_xsesc_yxeza GetModel(string yhid, string zaid)
         {
             return dbsql.Sjxsescyxeza.GetModel(yhid, zaid);
         }
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <summary>
         /// strWhere is forwarded unchanged. Any condition in it is applied exactly as written.
         /// </summary>
-        public static List<db.sj_xsesc_yxeza> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.sj_xsesc_yxeza> GetModelFilter(string yhid, string strWhere)
         {
             return dbsql.Sjxsescyxeza.GetModelFilter(yhid, strWhere);
         }
@@ -37,22 +37,22 @@ namespace BusinessLayer
             return dbsql.Sjxsescyxeza.Exists(yhid, zaid);
         }
 
-        public static void Add(db.sj_xsesc_yxeza model)
+        public static void Add(DataModels.sj_xsesc_yxeza model)
         {
             dbsql.Sjxsescyxeza.Add(model);
         }
 
-        public static void Add(List<db.sj_xsesc_yxeza> List)
+        public static void Add(List<DataModels.sj_xsesc_yxeza> List)
         {
             dbsql.Sjxsescyxeza.Add(List);
         }
 
-        public static void Update(db.sj_xsesc_yxeza model)
+        public static void Update(DataModels.sj_xsesc_yxeza model)
         {
             dbsql.Sjxsescyxeza.Update(model);
         }
 
-        public static void Update(List<db.sj_xsesc_yxeza> List)
+        public static void Update(List<DataModels.sj_xsesc_yxeza> List)
         {
             dbsql.Sjxsescyxeza.Update(List);
         }
@@ -60,7 +60,7 @@ namespace BusinessLayer
         /// <summary>
         /// Returns insert text without executing it, for callers that batch statements.
         /// </summary>
-        public static string AddSql(db.sj_xsesc_yxeza model)
+        public static string AddSql(DataModels.sj_xsesc_yxeza model)
         {
             return dbsql.Sjxsescyxeza.AddSql(model);
         }
@@ -68,17 +68,17 @@ namespace BusinessLayer
         /// <summary>
         /// The list overload returns an ArrayList of statements to be cast back to string.
         /// </summary>
-        public static System.Collections.ArrayList AddSql(List<db.sj_xsesc_yxeza> List)
+        public static System.Collections.ArrayList AddSql(List<DataModels.sj_xsesc_yxeza> List)
         {
             return dbsql.Sjxsescyxeza.AddSql(List);
         }
 
-        public static string UpdateSql(db.sj_xsesc_yxeza model)
+        public static string UpdateSql(DataModels.sj_xsesc_yxeza model)
         {
             return dbsql.Sjxsescyxeza.UpdateSql(model);
         }
 
-        public static System.Collections.ArrayList UpdateSql(List<db.sj_xsesc_yxeza> List)
+        public static System.Collections.ArrayList UpdateSql(List<DataModels.sj_xsesc_yxeza> List)
         {
             return dbsql.Sjxsescyxeza.UpdateSql(List);
         }
@@ -86,12 +86,12 @@ namespace BusinessLayer
         /// <summary>
         /// Returns a single string for the list, unlike AddSql and UpdateSql.
         /// </summary>
-        public static string InsertUpdateSqlForValue(db.sj_xsesc_yxeza model)
+        public static string InsertUpdateSqlForValue(DataModels.sj_xsesc_yxeza model)
         {
             return dbsql.Sjxsescyxeza.InsertUpdateSqlForValue(model);
         }
 
-        public static string InsertUpdateSqlForValue(List<db.sj_xsesc_yxeza> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.sj_xsesc_yxeza> List)
         {
             return dbsql.Sjxsescyxeza.InsertUpdateSqlForValue(List);
         }
@@ -104,7 +104,7 @@ namespace BusinessLayer
             dbsql.Sjxsescyxeza.Delete(yhid, zaid);
         }
 
-        public static void Delete(List<db.sj_xsesc_yxeza> List)
+        public static void Delete(List<DataModels.sj_xsesc_yxeza> List)
         {
             dbsql.Sjxsescyxeza.Delete(List);
         }

@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-05-28 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.dm_xtgl_interface> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_interface> GetModel(DataTable dt)
         {
             // This class only forwards to dbsql.Dmxtglinterface, and its arguments are not
             // validated here.
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="sjid">主键</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.dm_xtgl_interface GetModel(string yhid,string sjid)
+        public static DataModels.dm_xtgl_interface GetModel(string yhid,string sjid)
 		{
             // Lookup uses the pair of user ID and sjid.
             return dbsql.Dmxtglinterface.GetModel(yhid, sjid);
@@ -38,7 +38,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.dm_xtgl_interface> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.dm_xtgl_interface> GetModelFilter(string yhid, string strWhere)
         {
             // strWhere reaches the data layer unchanged.
             return dbsql.Dmxtglinterface.GetModelFilter(yhid, strWhere);
@@ -59,7 +59,7 @@ namespace BusinessLayer
         /// 2021-05-28 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.dm_xtgl_interface model)
+        public static void Add(DataModels.dm_xtgl_interface model)
         {
             // Nothing is returned, so failure shows up only as an exception.
             dbsql.Dmxtglinterface.Add(model);
@@ -68,7 +68,7 @@ namespace BusinessLayer
         /// 2021-05-28 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.dm_xtgl_interface> List)
+        public static void Add(List<DataModels.dm_xtgl_interface> List)
         {
             dbsql.Dmxtglinterface.Add(List);
         }
@@ -76,7 +76,7 @@ namespace BusinessLayer
         /// 2021-05-28 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.dm_xtgl_interface model)
+        public static void Update(DataModels.dm_xtgl_interface model)
         {
             dbsql.Dmxtglinterface.Update(model);
         }
@@ -84,7 +84,7 @@ namespace BusinessLayer
         /// 2021-05-28 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.dm_xtgl_interface> List)
+        public static void Update(List<DataModels.dm_xtgl_interface> List)
         {
             dbsql.Dmxtglinterface.Update(List);
         }
@@ -92,7 +92,7 @@ namespace BusinessLayer
         /// 2021-05-28 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.dm_xtgl_interface model)
+        public static string AddSql(DataModels.dm_xtgl_interface model)
         {
             // This returns SQL text for the caller to run.
             return dbsql.Dmxtglinterface.AddSql(model);
@@ -101,7 +101,7 @@ namespace BusinessLayer
         /// 2021-05-28 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.dm_xtgl_interface> List)
+        public static ArrayList AddSql(List<DataModels.dm_xtgl_interface> List)
         {
             // The list form returns an ArrayList with one statement per entry.
             return dbsql.Dmxtglinterface.AddSql(List);
@@ -110,7 +110,7 @@ namespace BusinessLayer
         /// 2021-05-28 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.dm_xtgl_interface model)
+        public static string UpdateSql(DataModels.dm_xtgl_interface model)
         {
             return dbsql.Dmxtglinterface.UpdateSql(model);
         }
@@ -118,7 +118,7 @@ namespace BusinessLayer
         /// 2021-05-28 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.dm_xtgl_interface> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_interface> List)
         {
             return dbsql.Dmxtglinterface.UpdateSql(List);
         }
@@ -126,7 +126,7 @@ namespace BusinessLayer
         ///  2021-05-28 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_interface model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_interface model)
         {
             // The data layer chooses INSERT or UPDATE for each model.
             return dbsql.Dmxtglinterface.InsertUpdateSqlForValue(model);
@@ -135,7 +135,7 @@ namespace BusinessLayer
         ///  2021-05-28 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_interface> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_interface> List)
         {
             return dbsql.Dmxtglinterface.InsertUpdateSqlForValue(List);
         }
@@ -153,7 +153,7 @@ namespace BusinessLayer
         /// 2021-05-28 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.dm_xtgl_interface> List)
+        public static void Delete(List<DataModels.dm_xtgl_interface> List)
 		{
             dbsql.Dmxtglinterface.Delete(List);
         }

@@ -14,7 +14,7 @@ namespace BusinessLayer
         /// 2021-04-27 根据DataTable批量获取集合
         /// </summary>
         /// <param name="dt">数据集</param>
-        public static List<db.dm_xtgl_iosetting> GetModel(DataTable dt)
+        public static List<DataModels.dm_xtgl_iosetting> GetModel(DataTable dt)
         {
             // All members forward to dbsql.Dmxtgliosetting. Nothing here checks or alters the
             // arguments.
@@ -27,7 +27,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="ioid">设备ID</param>
 		/// <returns>存在返回 Model;不存在或异常返回 Null </returns>
-        public static db.dm_xtgl_iosetting GetModel(string yhid,string ioid)
+        public static DataModels.dm_xtgl_iosetting GetModel(string yhid,string ioid)
 		{
             // A record is identified by yhid and ioid.
             return dbsql.Dmxtgliosetting.GetModel(yhid, ioid);
@@ -38,7 +38,7 @@ namespace BusinessLayer
         /// <param name="yhid">用户ID</param>
         /// <param name="strWhere">查询条件</param>
         /// <returns>存在返回 List ; 不存在或异常返回 Null</returns>
-        public static List<db.dm_xtgl_iosetting> GetModelFilter(string yhid, string strWhere)
+        public static List<DataModels.dm_xtgl_iosetting> GetModelFilter(string yhid, string strWhere)
         {
             // The condition is passed through as written.
             return dbsql.Dmxtgliosetting.GetModelFilter(yhid, strWhere);
@@ -59,7 +59,7 @@ namespace BusinessLayer
         /// 2021-04-27 添加记录 
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Add(db.dm_xtgl_iosetting model)
+        public static void Add(DataModels.dm_xtgl_iosetting model)
         {
             // This is a void forward, so errors appear only as exceptions from the data layer.
             dbsql.Dmxtgliosetting.Add(model);
@@ -68,7 +68,7 @@ namespace BusinessLayer
         /// 2021-04-27 添加记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Add(List<db.dm_xtgl_iosetting> List)
+        public static void Add(List<DataModels.dm_xtgl_iosetting> List)
         {
             dbsql.Dmxtgliosetting.Add(List);
         }
@@ -76,7 +76,7 @@ namespace BusinessLayer
         /// 2021-04-27 更新记录
         /// </summary>
         /// <param name="model">Model</param>
-        public static void Update(db.dm_xtgl_iosetting model)
+        public static void Update(DataModels.dm_xtgl_iosetting model)
         {
             dbsql.Dmxtgliosetting.Update(model);
         }
@@ -84,7 +84,7 @@ namespace BusinessLayer
         /// 2021-04-27 更新记录
         /// </summary>
         /// <param name="List">List</param>
-        public static void Update(List<db.dm_xtgl_iosetting> List)
+        public static void Update(List<DataModels.dm_xtgl_iosetting> List)
         {
             dbsql.Dmxtgliosetting.Update(List);
         }
@@ -92,7 +92,7 @@ namespace BusinessLayer
         /// 2021-04-27 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string AddSql(db.dm_xtgl_iosetting model)
+        public static string AddSql(DataModels.dm_xtgl_iosetting model)
         {
             // This only builds SQL, and running it is left to the caller.
             return dbsql.Dmxtgliosetting.AddSql(model);
@@ -101,7 +101,7 @@ namespace BusinessLayer
         /// 2021-04-27 添加记录 SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList AddSql(List<db.dm_xtgl_iosetting> List)
+        public static ArrayList AddSql(List<DataModels.dm_xtgl_iosetting> List)
         {
             // The list overload returns an ArrayList of statements.
             return dbsql.Dmxtgliosetting.AddSql(List);
@@ -110,7 +110,7 @@ namespace BusinessLayer
         /// 2021-04-27 更新SQL 返回SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string UpdateSql(db.dm_xtgl_iosetting model)
+        public static string UpdateSql(DataModels.dm_xtgl_iosetting model)
         {
             return dbsql.Dmxtgliosetting.UpdateSql(model);
         }
@@ -118,7 +118,7 @@ namespace BusinessLayer
         /// 2021-04-27 更新SQL 返回SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static ArrayList UpdateSql(List<db.dm_xtgl_iosetting> List)
+        public static ArrayList UpdateSql(List<DataModels.dm_xtgl_iosetting> List)
         {
             return dbsql.Dmxtgliosetting.UpdateSql(List);
         }
@@ -126,7 +126,7 @@ namespace BusinessLayer
         ///  2021-04-27 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="model">Model</param>
-        public static string InsertUpdateSqlForValue(db.dm_xtgl_iosetting model)
+        public static string InsertUpdateSqlForValue(DataModels.dm_xtgl_iosetting model)
         {
             // The choice between INSERT and UPDATE is made in dbsql.
             return dbsql.Dmxtgliosetting.InsertUpdateSqlForValue(model);
@@ -135,7 +135,7 @@ namespace BusinessLayer
         ///  2021-04-27 根据存在，决定INSERT还是UPDATE SQL
         /// </summary>
         /// <param name="List">List</param>
-        public static string InsertUpdateSqlForValue(List<db.dm_xtgl_iosetting> List)
+        public static string InsertUpdateSqlForValue(List<DataModels.dm_xtgl_iosetting> List)
         {
             return dbsql.Dmxtgliosetting.InsertUpdateSqlForValue(List);
         }
@@ -153,7 +153,7 @@ namespace BusinessLayer
         /// 2021-04-27 删除一组数据 - 物理删除
         /// </summary>
         /// <param name="List">List</param>
-        public static void Delete(List<db.dm_xtgl_iosetting> List)
+        public static void Delete(List<DataModels.dm_xtgl_iosetting> List)
 		{
             dbsql.Dmxtgliosetting.Delete(List);
         }

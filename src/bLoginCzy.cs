@@ -10,11 +10,11 @@ namespace BusinessLayer
         /// bresult and resultMsg are assigned by the data layer. Callers should read them rather
         /// than rely on the returned object alone.
         /// </summary>
-        public static db.loginCzy LoginSubmit(string czydm,string dwid,string czymm,out  bool bresult,out string resultMsg)
+        public static DataModels.loginCzy LoginSubmit(string czydm,string dwid,string czymm,out  bool bresult,out string resultMsg)
         {
             return dbsql.LoginCzy.LoginSubmit(czydm, dwid, czymm, out bresult, out resultMsg);
         }
-        public static db.loginCzy LoadCzy(string czyid, string czyksid)
+        public static DataModels.loginCzy LoadCzy(string czyid, string czyksid)
         {
             return dbsql.LoginCzy.LoadCzy(czyid, czyksid);
         }
@@ -22,7 +22,7 @@ namespace BusinessLayer
         /// code and msg are out values set by the data layer. The bool result is passed back
         /// unchanged.
         /// </summary>
-        public static bool AppCheckOperator(db.loginCzy Czy, string dxdm, string czdm, out string code, out string msg)
+        public static bool AppCheckOperator(DataModels.loginCzy Czy, string dxdm, string czdm, out string code, out string msg)
         {
             return dbsql.LoginCzy.AppCheckOperator(Czy, dxdm, czdm, out code, out msg);
         }
@@ -30,7 +30,7 @@ namespace BusinessLayer
         /// <summary>
         /// 检查当前登录人能否操作指定单位权限 主要用于单位树，下拉列表中单位权限范围
         /// </summary>
-        public static bool checkGxdw(db.loginCzy Czy, string dwid, bool bl)
+        public static bool checkGxdw(DataModels.loginCzy Czy, string dwid, bool bl)
         {
             return dbsql.LoginCzy.checkGxdw(Czy, dwid, bl);
         }
@@ -38,7 +38,7 @@ namespace BusinessLayer
         /// This overload omits the bl flag. Which flag value it behaves like is decided in the data
         /// layer.
         /// </summary>
-        public static bool checkGxdw(db.loginCzy Czy, string dwid)
+        public static bool checkGxdw(DataModels.loginCzy Czy, string dwid)
         {
             return dbsql.LoginCzy.checkGxdw(Czy, dwid);
         }
@@ -46,7 +46,7 @@ namespace BusinessLayer
         /// <summary>
         /// 三方单位人员校验
         /// </summary>
-        public static db.loginCzy GzryCheck(string ryid, string czymm, out bool bresult, out string resultMsg)
+        public static DataModels.loginCzy GzryCheck(string ryid, string czymm, out bool bresult, out string resultMsg)
         {
             return dbsql.LoginCzy.GzryCheck(ryid, czymm, out bresult, out resultMsg);
         }

@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table AnomalyManualEntry.
+    /// </summary>
+    public class AnomalyManualEntrySql : DataAccess.RecordData<DataModels.AnomalyManualEntry> { }
+}

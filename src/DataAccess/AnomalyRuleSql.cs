@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table AnomalyRule.
+    /// </summary>
+    public class AnomalyRuleSql : DataAccess.RecordData<DataModels.AnomalyRule> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table AppRequirementRecord.
+    /// </summary>
+    public class AppRequirementSql : RecordData<DataModels.AppRequirementRecord> { }
+}

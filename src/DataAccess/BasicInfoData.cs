@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table BasicInfo.
+    /// </summary>
+    public class BasicInfoData : RecordData<DataModels.BasicInfo> { }
+}

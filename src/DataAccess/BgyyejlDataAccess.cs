@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table BgyyejlRecord.
+    /// </summary>
+    public class BgyyejlDataAccess : RecordData<DataModels.BgyyejlRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ChkfzlZljhRecord.
+    /// </summary>
+    public class ChkfzlZljhSql : RecordData<DataModels.ChkfzlZljhRecord> { }
+}

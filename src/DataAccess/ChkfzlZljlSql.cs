@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ChkfzlZljlRecord.
+    /// </summary>
+    public class ChkfzlZljlSql : RecordData<DataModels.ChkfzlZljlRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table CkCcjlRecord.
+    /// </summary>
+    public class CkCcjlSql : RecordData<DataModels.CkCcjlRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table CszmLzKcbEntity.
+    /// </summary>
+    public class CszmLzKcbSql : RecordData<DataModels.CszmLzKcbEntity> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table DataSystemExtraCategoryEntry.
+    /// </summary>
+    public class DataSystemExtraCategoryDataAccess : RecordData<DataModels.DataSystemExtraCategoryEntry> { }
+}

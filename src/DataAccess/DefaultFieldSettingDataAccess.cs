@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table DefaultFieldSettingRecord.
+    /// </summary>
+    public class DefaultFieldSettingDataAccess : RecordData<DataModels.DefaultFieldSettingRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table dm_infolist.
+    /// </summary>
+    public class Dminfolist : RecordData<DataModels.dm_infolist> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table CyyzDetail.
+    /// </summary>
+    public class Dmxtglcyyzmx : RecordData<DataModels.CyyzDetail> { }
+}

@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table DwdmBmksYy.
+    /// </summary>
+    public class Dmxtgldwdmbmksyy : DataAccess.RecordData<DataModels.DwdmBmksYy> { }
+}

@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table RoleAccessCode.
+    /// </summary>
+    public class Dmxtglqxgljs : DataAccess.RecordData<DataModels.RoleAccessCode> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table dm_xtgl_router.
+    /// </summary>
+    public class Dmxtglrouter : RecordData<DataModels.dm_xtgl_router> { }
+}

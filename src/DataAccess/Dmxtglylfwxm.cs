@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ServiceItem.
+    /// </summary>
+    public class Dmxtglylfwxm : RecordData<DataModels.ServiceItem> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table CodeType.
+    /// </summary>
+    public class Dmxtglypdm : RecordData<DataModels.CodeType> { }
+}

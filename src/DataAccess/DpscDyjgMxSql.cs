@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table DpscDyjgMxEntity.
+    /// </summary>
+    public class DpscDyjgMxSql : RecordData<DataModels.DpscDyjgMxEntity> { }
+}

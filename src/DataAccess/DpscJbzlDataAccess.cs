@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes the change log LogDpscJbzlEntry of DpscJbzlEntity.
+    /// </summary>
+    public class DpscJbzlDataAccess : LogData<DataModels.LogDpscJbzlEntry, DataModels.DpscJbzlEntity> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table DpscJbzlEntity.
+    /// </summary>
+    public class DpscJbzlSql : RecordData<DataModels.DpscJbzlEntity> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table DpscJyzdRecord.
+    /// </summary>
+    public class DpscJyzdSql : RecordData<DataModels.DpscJyzdRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes the change log EnterpriseProjectLog of EnterpriseProjectCode.
+    /// </summary>
+    public class EnterpriseProjectLogSql : LogData<DataModels.EnterpriseProjectLog, DataModels.EnterpriseProjectCode> { }
+}

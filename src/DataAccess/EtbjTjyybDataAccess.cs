@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table EtbjTjyybEntity.
+    /// </summary>
+    public class EtbjTjyybDataAccess : RecordData<DataModels.EtbjTjyybEntity> { }
+}

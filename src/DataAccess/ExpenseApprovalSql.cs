@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ExpenseApprovalModel.
+    /// </summary>
+    public class ExpenseApprovalSql : RecordData<DataModels.ExpenseApprovalModel> { }
+}

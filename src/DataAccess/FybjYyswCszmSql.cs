@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table FybjYyswCszmRecord.
+    /// </summary>
+    public class FybjYyswCszmSql : RecordData<DataModels.FybjYyswCszmRecord> { }
+}

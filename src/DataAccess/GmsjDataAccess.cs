@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table GmsjRecord.
+    /// </summary>
+    public class GmsjDataAccess : RecordData<DataModels.GmsjRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table GrxxRecord.
+    /// </summary>
+    public class GrxxDataAccess : RecordData<DataModels.GrxxRecord> { }
+}

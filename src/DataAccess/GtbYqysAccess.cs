@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table GtbOpinionRecord.
+    /// </summary>
+    public class GtbYqysAccess : RecordData<DataModels.GtbOpinionRecord> { }
+}

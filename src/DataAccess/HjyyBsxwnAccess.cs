@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table HjyyBsxwnRecord.
+    /// </summary>
+    public class HjyyBsxwnAccess : RecordData<DataModels.HjyyBsxwnRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes the change log HjyyPgbgLogRecord of HjyyPgbgRecord.
+    /// </summary>
+    public class HjyyPgbgLogSql : LogData<DataModels.HjyyPgbgLogRecord, DataModels.HjyyPgbgRecord> { }
+}

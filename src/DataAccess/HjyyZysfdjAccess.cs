@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table HjyyZysfdjRecord.
+    /// </summary>
+    public class HjyyZysfdjAccess : RecordData<DataModels.HjyyZysfdjRecord> { }
+}

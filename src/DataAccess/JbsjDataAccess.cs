@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table JbsjRecord.
+    /// </summary>
+    public class JbsjDataAccess : RecordData<DataModels.JbsjRecord> { }
+}

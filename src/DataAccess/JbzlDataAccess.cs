@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table JbzlEntity.
+    /// </summary>
+    public class JbzlDataAccess : DataAccess.RecordData<DataModels.JbzlEntity> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table JcdjModel.
+    /// </summary>
+    public class JcdjDal : RecordData<DataModels.JcdjModel> { }
+}

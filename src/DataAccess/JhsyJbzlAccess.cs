@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table JhsyJbzlRecord.
+    /// </summary>
+    public class JhsyJbzlAccess : RecordData<DataModels.JhsyJbzlRecord> { }
+}

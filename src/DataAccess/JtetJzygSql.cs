@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table sj_jtet_jzyg.
+    /// </summary>
+    public class JtetJzygSql : RecordData<DataModels.sj_jtet_jzyg> { }
+}

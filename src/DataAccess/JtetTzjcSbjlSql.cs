@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table JtetTzjcSbjlRecord.
+    /// </summary>
+    public class JtetTzjcSbjlSql : RecordData<DataModels.JtetTzjcSbjlRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table JtetXjRecord.
+    /// </summary>
+    public class JtetXjSql : RecordData<DataModels.JtetXjRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes the change log LeaveCheckLog of InspectionRecordModel.
+    /// </summary>
+    public class LeaveCheckLogDataAccess : LogData<DataModels.LeaveCheckLog, DataModels.InspectionRecordModel> { }
+}

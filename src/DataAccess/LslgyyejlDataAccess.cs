@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table LslgyyejlRecord.
+    /// </summary>
+    public class LslgyyejlDataAccess : RecordData<DataModels.LslgyyejlRecord> { }
+}

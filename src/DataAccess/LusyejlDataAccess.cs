@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table LusyejlModel.
+    /// </summary>
+    public class LusyejlDataAccess : RecordData<DataModels.LusyejlModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ManagerModel.
+    /// </summary>
+    public class ManagerSql : RecordData<DataModels.ManagerModel> { }
+}

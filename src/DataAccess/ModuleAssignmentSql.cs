@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ModuleAssignmentModel.
+    /// </summary>
+    public class ModuleAssignmentSql : RecordData<DataModels.ModuleAssignmentModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table NllyModel.
+    /// </summary>
+    public class NllyDal : RecordData<DataModels.NllyModel> { }
+}

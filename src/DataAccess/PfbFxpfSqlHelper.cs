@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table PfbFxpfRecord.
+    /// </summary>
+    public class PfbFxpfSqlHelper : RecordData<DataModels.PfbFxpfRecord> { }
+}

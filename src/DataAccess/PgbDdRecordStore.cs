@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table CheckPgbDdData.
+    /// </summary>
+    public class PgbDdRecordStore : RecordData<DataModels.CheckPgbDdData> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table CheckPgbDgData.
+    /// </summary>
+    public class PgbDgRecordStore : RecordData<DataModels.CheckPgbDgData> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table CheckPgbTtData.
+    /// </summary>
+    public class PgbTtRecordStore : RecordData<DataModels.CheckPgbTtData> { }
+}

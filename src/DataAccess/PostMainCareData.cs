@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table EtbjGwezaGwysRecord.
+    /// </summary>
+    public class PostMainCareData : RecordData<DataModels.EtbjGwezaGwysRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table GwezazzdRecord.
+    /// </summary>
+    public class PostMainTransferData : RecordData<DataModels.GwezazzdRecord> { }
+}

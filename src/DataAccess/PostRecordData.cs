@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table PostRecord.
+    /// </summary>
+    public class PostRecordData : RecordData<DataModels.PostRecord> { }
+}

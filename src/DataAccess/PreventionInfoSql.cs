@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table PreventionInfo.
+    /// </summary>
+    public class PreventionInfoSql : DataAccess.RecordData<DataModels.PreventionInfo> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table QszZdsmRecord.
+    /// </summary>
+    public class QszZdsmSqlHelper : RecordData<DataModels.QszZdsmRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ReportGwezaRecord.
+    /// </summary>
+    public class ReportGwezaDataAccess : RecordData<DataModels.ReportGwezaRecord> { }
+}

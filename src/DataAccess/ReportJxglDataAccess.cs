@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ReportJxglRecord.
+    /// </summary>
+    public class ReportJxglDataAccess : RecordData<DataModels.ReportJxglRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SjFybjBsjlRecord.
+    /// </summary>
+    public class ReviewLogDal : RecordData<DataModels.SjFybjBsjlRecord> { }
+}

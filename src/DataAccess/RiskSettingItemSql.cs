@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table RiskSettingItemModel.
+    /// </summary>
+    public class RiskSettingItemSql : RecordData<DataModels.RiskSettingItemModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table RiskSettingModel.
+    /// </summary>
+    public class RiskSettingSql : RecordData<DataModels.RiskSettingModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table RwzcBzdaModel.
+    /// </summary>
+    public class RwzcBzdaRepository : RecordData<DataModels.RwzcBzdaModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table RwzccmModel.
+    /// </summary>
+    public class RwzccmRepository : RecordData<DataModels.RwzccmModel> { }
+}

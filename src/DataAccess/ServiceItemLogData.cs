@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes the change log ServiceItemLog of ServiceItem.
+    /// </summary>
+    public class ServiceItemLogData : LogData<DataModels.ServiceItemLog, DataModels.ServiceItem> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ServiceRegionResultModel.
+    /// </summary>
+    public class ServiceRegionResultSql : RecordData<DataModels.ServiceRegionResultModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ServiceRegionModel.
+    /// </summary>
+    public class ServiceRegionSql : RecordData<DataModels.ServiceRegionModel> { }
+}

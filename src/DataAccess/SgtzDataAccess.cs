@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SgtzEntity.
+    /// </summary>
+    public class SgtzDataAccess : RecordData<DataModels.SgtzEntity> { }
+}

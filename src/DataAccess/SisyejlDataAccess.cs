@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SisyejlModel.
+    /// </summary>
+    public class SisyejlDataAccess : RecordData<DataModels.SisyejlModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SjYcfCkCcjlJjjjlRecord.
+    /// </summary>
+    public class SjYcfCkCcjlJjjjlDataAccess : RecordData<DataModels.SjYcfCkCcjlJjjjlRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SjYcfCkFmdjDcstzRecord.
+    /// </summary>
+    public class SjYcfCkFmdjDcstzDataAccess : RecordData<DataModels.SjYcfCkFmdjDcstzRecord> { }
+}

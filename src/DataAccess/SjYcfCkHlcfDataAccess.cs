@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SjYcfCkHlcfRecord.
+    /// </summary>
+    public class SjYcfCkHlcfDataAccess : RecordData<DataModels.SjYcfCkHlcfRecord> { }
+}

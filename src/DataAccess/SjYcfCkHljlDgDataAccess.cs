@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table DataHljlDg.
+    /// </summary>
+    public class SjYcfCkHljlDgDataAccess : RecordData<DataModels.DataHljlDg> { }
+}

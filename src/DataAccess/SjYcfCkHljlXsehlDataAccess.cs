@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table DataHljlXsehl.
+    /// </summary>
+    public class SjYcfCkHljlXsehlDataAccess : RecordData<DataModels.DataHljlXsehl> { }
+}

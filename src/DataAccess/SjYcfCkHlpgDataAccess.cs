@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table DataHlpg.
+    /// </summary>
+    public class SjYcfCkHlpgDataAccess : RecordData<DataModels.DataHlpg> { }
+}

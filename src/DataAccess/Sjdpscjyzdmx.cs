@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table DpscJyzdMxRecord.
+    /// </summary>
+    public class Sjdpscjyzdmx : RecordData<DataModels.DpscJyzdMxRecord> { }
+}

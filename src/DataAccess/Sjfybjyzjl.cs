@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table YzjlRecord.
+    /// </summary>
+    public class Sjfybjyzjl : RecordData<DataModels.YzjlRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table YzjlCfdMxRecord.
+    /// </summary>
+    public class Sjfybjyzjlcfdmx : RecordData<DataModels.YzjlCfdMxRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table LeaveCheckList.
+    /// </summary>
+    public class Sjqjylyyjcqd : RecordData<DataModels.LeaveCheckList> { }
+}

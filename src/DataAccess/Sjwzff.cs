@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table DispatchEntity.
+    /// </summary>
+    public class Sjwzff : DataAccess.RecordData<DataModels.DispatchEntity> { }
+}

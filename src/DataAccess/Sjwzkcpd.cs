@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table InventoryCheckEntity.
+    /// </summary>
+    public class Sjwzkcpd : DataAccess.RecordData<DataModels.InventoryCheckEntity> { }
+}

@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table GwycfRecord.
+    /// </summary>
+    public class Sjycfgwycf : DataAccess.RecordData<DataModels.GwycfRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table SjYcfStqkEntry.
+    /// </summary>
+    public class Sjycfstqk : DataAccess.RecordData<DataModels.SjYcfStqkEntry> { }
+}

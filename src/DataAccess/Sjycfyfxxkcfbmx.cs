@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table SjYcfYfxxKcfbMxEntry.
+    /// </summary>
+    public class Sjycfyfxxkcfbmx : DataAccess.RecordData<DataModels.SjYcfYfxxKcfbMxEntry> { }
+}

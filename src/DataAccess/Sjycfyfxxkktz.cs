@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table SjYcfYfxxKktzEntry.
+    /// </summary>
+    public class Sjycfyfxxkktz : DataAccess.RecordData<DataModels.SjYcfYfxxKktzEntry> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SjYcfYfxxQdjlEntry.
+    /// </summary>
+    public class Sjycfyfxxqdjl : RecordData<DataModels.SjYcfYfxxQdjlEntry> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SmxgwtModel.
+    /// </summary>
+    public class SmxgwtRepository : RecordData<DataModels.SmxgwtModel> { }
+}

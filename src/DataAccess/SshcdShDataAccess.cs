@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SshcdShRecord.
+    /// </summary>
+    public class SshcdShDataAccess : RecordData<DataModels.SshcdShRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SwfhModel.
+    /// </summary>
+    public class SwfhDal : RecordData<DataModels.SwfhModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SwjlRecord.
+    /// </summary>
+    public class SwjlDataAccess : RecordData<DataModels.SwjlRecord> { }
+}

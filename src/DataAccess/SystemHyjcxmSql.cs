@@ -1,0 +1,7 @@
+namespace dbsql
+{
+    /// <summary>
+    /// Reads and writes table SystemHyjcxmModel.
+    /// </summary>
+    public class SystemHyjcxmSql : DataAccess.RecordData<DataModels.SystemHyjcxmModel> { }
+}

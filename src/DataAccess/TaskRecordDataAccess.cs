@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table TaskRecordEntry.
+    /// </summary>
+    public class TaskRecordDataAccess : RecordData<DataModels.TaskRecordEntry> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table TaxDetailAnalysisTempRecord.
+    /// </summary>
+    public class TaxDetailAnalysisTempSql : RecordData<DataModels.TaxDetailAnalysisTempRecord> { }
+}

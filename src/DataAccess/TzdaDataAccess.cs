@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table TzdaModel.
+    /// </summary>
+    public class TzdaDataAccess : RecordData<DataModels.TzdaModel> { }
+}

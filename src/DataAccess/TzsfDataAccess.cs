@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table TzsfModel.
+    /// </summary>
+    public class TzsfDataAccess : RecordData<DataModels.TzsfModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table UserCourse.
+    /// </summary>
+    public class UserCourseDal : RecordData<DataModels.UserCourse> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table UserCourseItem.
+    /// </summary>
+    public class UserCourseItemDal : RecordData<DataModels.UserCourseItem> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table WspfffRecord.
+    /// </summary>
+    public class WspfffSqlHelper : RecordData<DataModels.WspfffRecord> { }
+}

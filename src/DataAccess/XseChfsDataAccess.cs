@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SjEtXseChfsRecord.
+    /// </summary>
+    public class XseChfsDataAccess : RecordData<DataModels.SjEtXseChfsRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SjEtXseRecord.
+    /// </summary>
+    public class XseDataAccess : RecordData<DataModels.SjEtXseRecord> { }
+}

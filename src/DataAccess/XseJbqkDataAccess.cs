@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table SjEtXseJbqkRecord.
+    /// </summary>
+    public class XseJbqkDataAccess : RecordData<DataModels.SjEtXseJbqkRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table XsedjRecord.
+    /// </summary>
+    public class XsedjDataAccess : RecordData<DataModels.XsedjRecord> { }
+}

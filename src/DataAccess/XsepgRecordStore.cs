@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table DataHlpgXsepg.
+    /// </summary>
+    public class XsepgRecordStore : RecordData<DataModels.DataHlpgXsepg> { }
+}

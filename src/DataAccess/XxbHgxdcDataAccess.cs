@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table XxbHgxdcModel.
+    /// </summary>
+    public class XxbHgxdcDataAccess : RecordData<DataModels.XxbHgxdcModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table XxbScjlModel.
+    /// </summary>
+    public class XxbScjlDataAccess : RecordData<DataModels.XxbScjlModel> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table CkYszdRecord.
+    /// </summary>
+    public class YszdDataAccess : RecordData<DataModels.CkYszdRecord> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table YzjlHyjcMxRecord.
+    /// </summary>
+    public class YzjlHyjcMxSql : RecordData<DataModels.YzjlHyjcMxRecord> { }
+}

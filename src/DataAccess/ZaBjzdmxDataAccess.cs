@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ZaBjzdmxEntity.
+    /// </summary>
+    public class ZaBjzdmxDataAccess : RecordData<DataModels.ZaBjzdmxEntity> { }
+}

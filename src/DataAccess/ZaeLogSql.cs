@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes the change log ZaeLogRecord of SjEtbjZae.
+    /// </summary>
+    public class ZaeLogSql : LogData<DataModels.ZaeLogRecord, DataModels.SjEtbjZae> { }
+}

@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table FeeDiagnosisRecord.
+    /// </summary>
+    public class ZdjlSql : RecordData<DataModels.FeeDiagnosisRecord> { }
+}

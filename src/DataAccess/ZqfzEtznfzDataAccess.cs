@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table ZqfzEtznfzEntity.
+    /// </summary>
+    public class ZqfzEtznfzDataAccess : RecordData<DataModels.ZqfzEtznfzEntity> { }
+}

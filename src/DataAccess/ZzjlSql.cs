@@ -1,0 +1,7 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Reads and writes table FeeReferralRecord.
+    /// </summary>
+    public class ZzjlSql : RecordData<DataModels.FeeReferralRecord> { }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table CheckPgbBiData, keyed by yhid and biid.
+    /// </summary>
+    public class CheckPgbBiData
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string biid { get; set; }
+    }
+}

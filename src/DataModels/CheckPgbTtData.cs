@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table CheckPgbTtData, keyed by yhid and ttid.
+    /// </summary>
+    public class CheckPgbTtData
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string ttid { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table CheckPgbVteData, keyed by yhid and vteid.
+    /// </summary>
+    public class CheckPgbVteData
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string vteid { get; set; }
+    }
+}

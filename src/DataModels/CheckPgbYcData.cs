@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table CheckPgbYcData, keyed by yhid and ycid.
+    /// </summary>
+    public class CheckPgbYcData
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string ycid { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table CkYszdRecord, keyed by yhid and zdid.
+    /// </summary>
+    public class CkYszdRecord
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string zdid { get; set; }
+    }
+}

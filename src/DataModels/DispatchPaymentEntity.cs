@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table DispatchPaymentEntity, keyed by yhid and sfid.
+    /// </summary>
+    public class DispatchPaymentEntity
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string sfid { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table GmsjRecord, keyed by yhid, grid and sjid.
+    /// </summary>
+    public class GmsjRecord
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string grid { get; set; }
+        [Key]
+        public string sjid { get; set; }
+    }
+}

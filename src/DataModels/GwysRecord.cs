@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table GwysRecord, keyed by yhid and gwycfysid.
+    /// </summary>
+    public class GwysRecord
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string gwycfysid { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table HjyyJbzlRecord, keyed by yhid and daid.
+    /// </summary>
+    public class HjyyJbzlRecord
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string daid { get; set; }
+    }
+}

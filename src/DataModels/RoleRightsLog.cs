@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A change-log row of RoleRightsCode, keyed by rzid: the record's fields with the operator, status, remark and time.
+    /// </summary>
+    public class RoleRightsLog
+    {
+        [Key]
+        public string rzid { get; set; }
+        public string jsid { get; set; }
+        public string yhid { get; set; }
+        public string dxdm { get; set; }
+        public string czdm { get; set; }
+        public string rzczyid { get; set; }
+        public string rzczymc { get; set; }
+        public string rzzt { get; set; }
+        public string rzbz { get; set; }
+        public DateTime rzsj { get; set; }
+    }
+}

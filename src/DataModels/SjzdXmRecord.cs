@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table SjzdXmRecord, keyed by zdxmid and yhid.
+    /// </summary>
+    public class SjzdXmRecord
+    {
+        [Key]
+        public string zdxmid { get; set; }
+        [Key]
+        public string yhid { get; set; }
+    }
+}

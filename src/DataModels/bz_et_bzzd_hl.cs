@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table bz_et_bzzd_hl, keyed by bzzdmxid and yhid.
+    /// </summary>
+    public class bz_et_bzzd_hl
+    {
+        [Key]
+        public string bzzdmxid { get; set; }
+        [Key]
+        public string yhid { get; set; }
+    }
+}

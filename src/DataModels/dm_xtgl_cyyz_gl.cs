@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table dm_xtgl_cyyz_gl, keyed by yhid and sjid.
+    /// </summary>
+    public class dm_xtgl_cyyz_gl
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string sjid { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table dm_xtgl_dw_rydm_extend, keyed by yhid, dwid and ryid.
+    /// </summary>
+    public class dm_xtgl_dw_rydm_extend
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string dwid { get; set; }
+        [Key]
+        public string ryid { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table dm_xtgl_qxgl_czy, keyed by yhid and czyid.
+    /// </summary>
+    public class dm_xtgl_qxgl_czy
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string czyid { get; set; }
+    }
+}

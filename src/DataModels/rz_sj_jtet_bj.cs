@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A change-log row of sj_jtet_bj, keyed by rzid: the record's fields with the operator, status, remark and time.
+    /// </summary>
+    public class rz_sj_jtet_bj
+    {
+        [Key]
+        public string rzid { get; set; }
+        public string yhid { get; set; }
+        public string bjid { get; set; }
+        public string nf { get; set; }
+        public string jj { get; set; }
+        public string rzczyid { get; set; }
+        public string rzczymc { get; set; }
+        public string rzzt { get; set; }
+        public string rzbz { get; set; }
+        public DateTime rzsj { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataModels
+{
+    /// <summary>
+    /// A row of table sj_jtet_jstj, keyed by yhid and sjid.
+    /// </summary>
+    public class sj_jtet_jstj
+    {
+        [Key]
+        public string yhid { get; set; }
+        [Key]
+        public string sjid { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DataModels
+{
+    /// <summary>
+    /// A sj_lasc_gja_zdjl record as a change log takes it.
+    /// </summary>
+    public class sj_lasc_gja_zdjl
+    {
+        public string yhid { get; set; }
+    }
+}
