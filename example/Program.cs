@@ -10,7 +10,8 @@ namespace Example
 {
     /// <summary>
     /// Makes a database from the shipped schema and runs the record, log and statement jobs of
-    /// the unit gateway on it.
+    /// the unit gateway on it,
+    /// logged in as an operator it adds.
     /// </summary>
     public static class Program
     {
@@ -18,7 +19,11 @@ namespace Example
         {
             File.Delete("example.db");
             DbHelperSQL.ExecuteSqlTran(new ArrayList { File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")) });
-            loginCzy Czy = new loginCzy { yhid = "Y1", czyid = "C1", czymc = "Example operator", dwid = "D1" };
+            OperatorFacade.Add(new dm_xtgl_qxgl_czy { yhid = "Y1", czyid = "C1", czydm = "admin", czymc = "Example operator", czymm = "secret", dwid = "D1", ksid = "K1" });
+            bool loggedIn;
+            string loginMsg;
+            loginCzy Czy = bLoginCzy.LoginSubmit("admin", "D1", "secret", out loggedIn, out loginMsg);
+            Console.WriteLine("logged in: " + loggedIn + ", " + Czy.czymc + " of unit " + Czy.dwid);
 
             DwdmManager.Add(new List<Dwdm>
             {

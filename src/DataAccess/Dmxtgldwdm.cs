@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using DataAccess;
 using DataModels;
@@ -16,7 +15,7 @@ namespace dbsql
         /// </summary>
         public static Dwdm GetModel(string dwid)
         {
-            return ModelTable<Dwdm>.Query(" where dwid = @dwid", new Dictionary<string, object> { { "@dwid", dwid } }).FirstOrDefault();
+            return ModelTable<Dwdm>.Where("dwid = @p0", dwid).FirstOrDefault();
         }
     }
 }

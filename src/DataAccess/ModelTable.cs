@@ -25,7 +25,7 @@ namespace DataAccess
         public static readonly PropertyInfo[] Keys = Properties
             .Where(p => p.IsDefined(typeof(KeyAttribute), false)).ToArray();
 
-        private static readonly PropertyInfo[] Values = Keys.Length == Properties.Length
+        private static readonly PropertyInfo[] SetColumns = Keys.Length == Properties.Length
             ? Keys : Properties.Except(Keys).ToArray();
 
         private static readonly string Columns = string.Join(", ", Properties.Select(p => p.Name));
@@ -45,7 +45,7 @@ namespace DataAccess
         public static readonly string InsertText = "insert into " + Name + " (" + Columns + ") values ("
             + string.Join(", ", Properties.Select(Parameter)) + ")";
 
-        public static readonly string UpdateText = "update " + Name + " set " + Pairs(Values, ", ", Parameter)
+        public static readonly string UpdateText = "update " + Name + " set " + Pairs(SetColumns, ", ", Parameter)
             + " where " + KeyWhere;
 
         public static readonly string DeleteText = "delete from " + Name + " where " + KeyWhere;
@@ -118,7 +118,7 @@ namespace DataAccess
 
         public static string UpdateSql(T model)
         {
-            return "update " + Name + " set " + Pairs(Values, ", ", LiteralOf(model)) + " where " + KeyWhereText(model);
+            return "update " + Name + " set " + Pairs(SetColumns, ", ", LiteralOf(model)) + " where " + KeyWhereText(model);
         }
 
         public static string DeleteSql(T model)
@@ -167,6 +167,35 @@ namespace DataAccess
         public static List<T> Query(string where, IDictionary<string, object> parms)
         {
             return FromTable(DbHelperSQL.Query("select * from " + Name + where, parms));
+        }
+
+        /// <summary>
+        /// The values as parameters @p0, @p1, ... in order.
+        /// </summary>
+        public static IDictionary<string, object> Values(params object[] values)
+        {
+            Dictionary<string, object> parms = new Dictionary<string, object>();
+            for (int i = 0; i < values.Length; i++)
+            {
+                parms.Add("@p" + i, values[i]);
+            }
+            return parms;
+        }
+
+        /// <summary>
+        /// The rows of a query whose values are @p0, @p1, ... in order.
+        /// </summary>
+        public static List<T> Select(string sql, params object[] values)
+        {
+            return FromTable(DbHelperSQL.Query(sql, Values(values)));
+        }
+
+        /// <summary>
+        /// The rows of this table that meet a condition whose values are @p0, @p1, ... in order.
+        /// </summary>
+        public static List<T> Where(string condition, params object[] values)
+        {
+            return Query(" where " + condition, Values(values));
         }
 
         /// <summary>

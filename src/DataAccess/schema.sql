@@ -633,12 +633,16 @@ create table DwBcxxLog (
 create table DwBcxxYhry (
     yhid nvarchar(50) not null,
     sjid nvarchar(50) not null,
+    bcid nvarchar(4000),
+    ryid nvarchar(4000),
     primary key (yhid, sjid)
 );
 create table DwBcxxYhryLog (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     sjid nvarchar(4000),
+    bcid nvarchar(4000),
+    ryid nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -2915,12 +2919,14 @@ create table UserIndicatorModel (
 create table UserSerial (
     yhid nvarchar(50) not null,
     xlhid nvarchar(50) not null,
+    yhlx int,
     primary key (yhid, xlhid)
 );
 create table UserSerialLog (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     xlhid nvarchar(4000),
+    yhlx int,
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -3325,6 +3331,8 @@ create table dm_xtgl_cyyz_gl (
 create table dm_xtgl_dw_rydm (
     yhid nvarchar(50) not null,
     ryid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    ksid nvarchar(4000),
     primary key (yhid, ryid)
 );
 create table dm_xtgl_dw_rydm_extend (
@@ -3467,6 +3475,13 @@ create table dm_xtgl_qxgl_czlx (
 create table dm_xtgl_qxgl_czy (
     yhid nvarchar(50) not null,
     czyid nvarchar(50) not null,
+    czydm nvarchar(4000),
+    czymc nvarchar(4000),
+    czymm nvarchar(4000),
+    dwid nvarchar(4000),
+    ksid nvarchar(4000),
+    czyjb nvarchar(4000),
+    ryid nvarchar(4000),
     primary key (yhid, czyid)
 );
 create table dm_xtgl_qxgl_czy_mb (
@@ -3663,6 +3678,8 @@ create table rz_dm_xtgl_dw_rydm (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     ryid nvarchar(4000),
+    dwid nvarchar(4000),
+    ksid nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -4085,6 +4102,13 @@ create table rz_dm_xtgl_qxgl_czy (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     czyid nvarchar(4000),
+    czydm nvarchar(4000),
+    czymc nvarchar(4000),
+    czymm nvarchar(4000),
+    dwid nvarchar(4000),
+    ksid nvarchar(4000),
+    czyjb nvarchar(4000),
+    ryid nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),

@@ -11,5 +11,6 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string xlhid { get; set; }
+        public int yhlx { get; set; }
     }
 }

@@ -12,6 +12,13 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string czyid { get; set; }
+        public string czydm { get; set; }
+        public string czymc { get; set; }
+        public string czymm { get; set; }
+        public string dwid { get; set; }
+        public string ksid { get; set; }
+        public string czyjb { get; set; }
+        public string ryid { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }
