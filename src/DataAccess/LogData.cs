@@ -14,15 +14,7 @@ namespace DataAccess
     {
         private static TLog LogEntry(TSource model, loginCzy Czy, string status, string strMsg)
         {
-            TLog entry = new TLog();
-            foreach (System.Reflection.PropertyInfo p in ModelTable<TLog>.Properties)
-            {
-                System.Reflection.PropertyInfo source = typeof(TSource).GetProperty(p.Name);
-                if (source != null && p.PropertyType.IsAssignableFrom(source.PropertyType))
-                {
-                    p.SetValue(entry, source.GetValue(model, null), null);
-                }
-            }
+            TLog entry = ModelTable<TLog>.CopyOf(model);
             Set(entry, "rzid", Guid.NewGuid().ToString("N"));
             Set(entry, "rzczyid", Czy.czyid);
             Set(entry, "rzczymc", Czy.czymc);

@@ -142,6 +142,23 @@ namespace DataAccess
         }
 
         /// <summary>
+        /// A new model with every property that source has under the same name and a fitting type.
+        /// </summary>
+        public static T CopyOf(object source)
+        {
+            T model = new T();
+            foreach (PropertyInfo p in Properties)
+            {
+                PropertyInfo from = source.GetType().GetProperty(p.Name);
+                if (from != null && p.PropertyType.IsAssignableFrom(from.PropertyType))
+                {
+                    p.SetValue(model, from.GetValue(source, null), null);
+                }
+            }
+            return model;
+        }
+
+        /// <summary>
         /// The rows of dt as models; columns without a property of that name are passed over.
         /// </summary>
         public static List<T> FromTable(DataTable dt)

@@ -2,6 +2,7 @@
 create table AdminRegion (
     yhid nvarchar(50) not null,
     xzdqid nvarchar(50) not null,
+    sjdqid nvarchar(4000),
     primary key (yhid, xzdqid)
 );
 create table AdminRegionReason (
@@ -2294,6 +2295,10 @@ create table RzSjFybjBsjlRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     sjid nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    bstype nvarchar(4000),
+    bsyy nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -2327,6 +2332,8 @@ create table RzSjzdXmRecord (
     rzid nvarchar(50) not null,
     zdxmid nvarchar(4000),
     yhid nvarchar(4000),
+    zdlbid nvarchar(4000),
+    mc nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -2349,6 +2356,7 @@ create table RzXtszRecord (
     rzid nvarchar(50) not null,
     sjid nvarchar(4000),
     yhid nvarchar(4000),
+    dqz nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -2486,6 +2494,10 @@ create table SjEtXseRecord (
 create table SjFybjBsjlRecord (
     yhid nvarchar(50) not null,
     sjid nvarchar(50) not null,
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    bstype nvarchar(4000),
+    bsyy nvarchar(4000),
     primary key (yhid, sjid)
 );
 create table SjYcfCkCcjlJjjjlRecord (
@@ -2660,6 +2672,8 @@ create table SjzdLbRecord (
 create table SjzdXmRecord (
     zdxmid nvarchar(50) not null,
     yhid nvarchar(50) not null,
+    zdlbid nvarchar(4000),
+    mc nvarchar(4000),
     primary key (zdxmid, yhid)
 );
 create table SlscPcdyEntity (
@@ -2794,6 +2808,12 @@ create table SystemIcdModel (
 create table SystemJczbysModel (
     yhid nvarchar(50) not null,
     sjid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    type nvarchar(4000),
+    yqmc nvarchar(4000),
+    zmbc nvarchar(4000),
+    ywsx nvarchar(4000),
+    xmid nvarchar(4000),
     primary key (yhid, sjid)
 );
 create table SystemJkzdModel (
@@ -2809,6 +2829,7 @@ create table SystemJyzlModel (
 create table SystemSetting (
     sjid nvarchar(50) not null,
     yhid nvarchar(50) not null,
+    dqz nvarchar(4000),
     primary key (sjid, yhid)
 );
 create table TaskRecordDetailEntry (
@@ -3537,6 +3558,7 @@ create table dm_xtgl_xtsz_local (
     yhid nvarchar(50) not null,
     sjid nvarchar(50) not null,
     dwid nvarchar(50) not null,
+    dqz nvarchar(4000),
     primary key (yhid, sjid, dwid)
 );
 create table dm_xtgl_ycf_gwys_autojudge (
@@ -3933,6 +3955,12 @@ create table rz_dm_xtgl_jczbys (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     sjid nvarchar(4000),
+    dwid nvarchar(4000),
+    type nvarchar(4000),
+    yqmc nvarchar(4000),
+    zmbc nvarchar(4000),
+    ywsx nvarchar(4000),
+    xmid nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -4211,6 +4239,7 @@ create table rz_dm_xtgl_xtsz_local (
     yhid nvarchar(4000),
     sjid nvarchar(4000),
     dwid nvarchar(4000),
+    dqz nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -4222,6 +4251,7 @@ create table rz_dm_xtgl_xzdq (
     rzid nvarchar(50) not null,
     yhid nvarchar(50) not null,
     xzdqid nvarchar(4000),
+    sjdqid nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -4404,6 +4434,10 @@ create table rz_dm_zxxx (
 create table rz_excption (
     sjid nvarchar(50) not null,
     yhid nvarchar(4000),
+    czyid nvarchar(4000),
+    ffmc nvarchar(4000),
+    ycxx nvarchar(4000),
+    jlsj datetime,
     primary key (sjid)
 );
 create table rz_interface_process (
@@ -5419,6 +5453,8 @@ create table sj_link_outkey (
     yhid nvarchar(50) not null,
     dyb nvarchar(50) not null,
     dybid nvarchar(50) not null,
+    outkey nvarchar(4000),
+    outkey1 nvarchar(4000),
     primary key (yhid, dyb, dybid)
 );
 create table sj_link_user (
@@ -5569,6 +5605,19 @@ create table sj_sign_img (
 create table sj_swjl (
     yhid nvarchar(50) not null,
     swid nvarchar(50) not null,
+    swlx nvarchar(4000),
+    yxj tinyint,
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    gaid nvarchar(4000),
+    ga_dyb nvarchar(4000),
+    swmc nvarchar(4000),
+    swlr nvarchar(4000),
+    zxrq datetime,
+    zxdwid nvarchar(4000),
+    zxdwmc nvarchar(4000),
+    zxr nvarchar(4000),
+    zxrid nvarchar(4000),
     primary key (yhid, swid)
 );
 create table sj_user_command (

@@ -11,5 +11,6 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string xzdqid { get; set; }
+        public string sjdqid { get; set; }
     }
 }

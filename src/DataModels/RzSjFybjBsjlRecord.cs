@@ -12,6 +12,10 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string sjid { get; set; }
+        public string dyb { get; set; }
+        public string dybid { get; set; }
+        public string bstype { get; set; }
+        public string bsyy { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

@@ -12,6 +12,8 @@ namespace DataModels
         public string rzid { get; set; }
         public string zdxmid { get; set; }
         public string yhid { get; set; }
+        public string zdlbid { get; set; }
+        public string mc { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

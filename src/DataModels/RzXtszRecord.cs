@@ -12,6 +12,7 @@ namespace DataModels
         public string rzid { get; set; }
         public string sjid { get; set; }
         public string yhid { get; set; }
+        public string dqz { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

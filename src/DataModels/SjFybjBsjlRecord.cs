@@ -11,5 +11,9 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string sjid { get; set; }
+        public string dyb { get; set; }
+        public string dybid { get; set; }
+        public string bstype { get; set; }
+        public string bsyy { get; set; }
     }
 }

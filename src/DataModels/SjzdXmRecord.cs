@@ -11,5 +11,7 @@ namespace DataModels
         public string zdxmid { get; set; }
         [Key]
         public string yhid { get; set; }
+        public string zdlbid { get; set; }
+        public string mc { get; set; }
     }
 }

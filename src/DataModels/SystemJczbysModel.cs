@@ -11,5 +11,11 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string sjid { get; set; }
+        public string dwid { get; set; }
+        public string type { get; set; }
+        public string yqmc { get; set; }
+        public string zmbc { get; set; }
+        public string ywsx { get; set; }
+        public string xmid { get; set; }
     }
 }

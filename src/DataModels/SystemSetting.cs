@@ -11,5 +11,6 @@ namespace DataModels
         public string sjid { get; set; }
         [Key]
         public string yhid { get; set; }
+        public string dqz { get; set; }
     }
 }

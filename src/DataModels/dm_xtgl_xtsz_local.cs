@@ -13,5 +13,6 @@ namespace DataModels
         public string sjid { get; set; }
         [Key]
         public string dwid { get; set; }
+        public string dqz { get; set; }
     }
 }

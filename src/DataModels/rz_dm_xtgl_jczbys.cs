@@ -12,6 +12,12 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string sjid { get; set; }
+        public string dwid { get; set; }
+        public string type { get; set; }
+        public string yqmc { get; set; }
+        public string zmbc { get; set; }
+        public string ywsx { get; set; }
+        public string xmid { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

@@ -13,6 +13,7 @@ namespace DataModels
         [Key]
         public string yhid { get; set; }
         public string xzdqid { get; set; }
+        public string sjdqid { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel.DataAnnotations;
 
 namespace DataModels
@@ -10,5 +11,9 @@ namespace DataModels
         [Key]
         public string sjid { get; set; }
         public string yhid { get; set; }
+        public string czyid { get; set; }
+        public string ffmc { get; set; }
+        public string ycxx { get; set; }
+        public DateTime jlsj { get; set; }
     }
 }

@@ -13,5 +13,7 @@ namespace DataModels
         public string dyb { get; set; }
         [Key]
         public string dybid { get; set; }
+        public string outkey { get; set; }
+        public string outkey1 { get; set; }
     }
 }
