@@ -957,6 +957,16 @@ create table GltzZdRecord (
 create table GmsfwRecord (
     yhid nvarchar(50) not null,
     sjid nvarchar(50) not null,
+    daid nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    dm nvarchar(4000),
+    fwjgid nvarchar(4000),
+    fwrid nvarchar(4000),
+    fwsd nvarchar(4000),
+    freeData nvarchar(4000),
+    fwrq datetime,
+    fwsd2 int,
     primary key (yhid, sjid)
 );
 create table GmsjLogEntry (
@@ -2310,6 +2320,16 @@ create table RzSjFybjGmsfwRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     sjid nvarchar(4000),
+    daid nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    dm nvarchar(4000),
+    fwjgid nvarchar(4000),
+    fwrid nvarchar(4000),
+    fwsd nvarchar(4000),
+    freeData nvarchar(4000),
+    fwrq datetime,
+    fwsd2 int,
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -2434,6 +2454,11 @@ create table ServiceRegionModel (
     dqid nvarchar(50) not null,
     nf int not null,
     dm nvarchar(50) not null,
+    dl nvarchar(4000),
+    dwjb int,
+    bjzx bit,
+    qsyl int,
+    jsyl int,
     primary key (yhid, dqid, nf, dm)
 );
 create table ServiceRegionResultModel (
@@ -2458,6 +2483,16 @@ create table SfjlEntity (
 create table SgtzEntity (
     yhid nvarchar(50) not null,
     sjid int not null,
+    dl nvarchar(4000),
+    xb nvarchar(4000),
+    sg decimal(18,4),
+    f3sd decimal(18,4),
+    f2sd decimal(18,4),
+    f1sd decimal(18,4),
+    zws decimal(18,4),
+    z1sd decimal(18,4),
+    z2sd decimal(18,4),
+    z3sd decimal(18,4),
     primary key (yhid, sjid)
 );
 create table SgyyejlModel (
@@ -3279,6 +3314,20 @@ create table bz_et_nlsg (
     dl nvarchar(50) not null,
     xb nvarchar(50) not null,
     yl int not null,
+    f3sd decimal(18,4),
+    f2sd decimal(18,4),
+    f1sd decimal(18,4),
+    zws decimal(18,4),
+    z1sd decimal(18,4),
+    z2sd decimal(18,4),
+    z3sd decimal(18,4),
+    p3 decimal(18,4),
+    p10 decimal(18,4),
+    p25 decimal(18,4),
+    p50 decimal(18,4),
+    p75 decimal(18,4),
+    p90 decimal(18,4),
+    p97 decimal(18,4),
     primary key (yhid, dl, xb, yl)
 );
 create table bz_et_nltw (
@@ -3286,6 +3335,20 @@ create table bz_et_nltw (
     dl nvarchar(50) not null,
     xb nvarchar(50) not null,
     yl int not null,
+    f3sd decimal(18,4),
+    f2sd decimal(18,4),
+    f1sd decimal(18,4),
+    zws decimal(18,4),
+    z1sd decimal(18,4),
+    z2sd decimal(18,4),
+    z3sd decimal(18,4),
+    p3 decimal(18,4),
+    p10 decimal(18,4),
+    p25 decimal(18,4),
+    p50 decimal(18,4),
+    p75 decimal(18,4),
+    p90 decimal(18,4),
+    p97 decimal(18,4),
     primary key (yhid, dl, xb, yl)
 );
 create table bz_et_nltz (
@@ -3293,6 +3356,20 @@ create table bz_et_nltz (
     dl nvarchar(50) not null,
     xb nvarchar(50) not null,
     yl int not null,
+    f3sd decimal(18,4),
+    f2sd decimal(18,4),
+    f1sd decimal(18,4),
+    zws decimal(18,4),
+    z1sd decimal(18,4),
+    z2sd decimal(18,4),
+    z3sd decimal(18,4),
+    p3 decimal(18,4),
+    p10 decimal(18,4),
+    p25 decimal(18,4),
+    p50 decimal(18,4),
+    p75 decimal(18,4),
+    p90 decimal(18,4),
+    p97 decimal(18,4),
     primary key (yhid, dl, xb, yl)
 );
 create table dm_etzqfz_gesell (
@@ -3850,6 +3927,11 @@ create table rz_dm_xtgl_gmsfw (
     dqid nvarchar(4000),
     nf int,
     dm nvarchar(4000),
+    dl nvarchar(4000),
+    dwjb int,
+    bjzx bit,
+    qsyl int,
+    jsyl int,
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel.DataAnnotations;
 
 namespace DataModels
@@ -11,5 +12,15 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string sjid { get; set; }
+        public string daid { get; set; }
+        public string dyb { get; set; }
+        public string dybid { get; set; }
+        public string dm { get; set; }
+        public string fwjgid { get; set; }
+        public string fwrid { get; set; }
+        public string fwsd { get; set; }
+        public string freeData { get; set; }
+        public DateTime fwrq { get; set; }
+        public int fwsd2 { get; set; }
     }
 }

@@ -15,5 +15,10 @@ namespace DataModels
         public int nf { get; set; }
         [Key]
         public string dm { get; set; }
+        public string dl { get; set; }
+        public int dwjb { get; set; }
+        public bool bjzx { get; set; }
+        public int qsyl { get; set; }
+        public int jsyl { get; set; }
     }
 }

@@ -14,6 +14,11 @@ namespace DataModels
         public string dqid { get; set; }
         public int nf { get; set; }
         public string dm { get; set; }
+        public string dl { get; set; }
+        public int dwjb { get; set; }
+        public bool bjzx { get; set; }
+        public int qsyl { get; set; }
+        public int jsyl { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }
