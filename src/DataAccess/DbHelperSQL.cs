@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
+using System.Linq;
 
 namespace DataAccess
 {
@@ -111,16 +112,19 @@ namespace DataAccess
         }
 
         /// <summary>
+        /// One statement of a list for ExecuteSqlTran: its text and its parameters, if any.
+        /// </summary>
+        public static KeyValuePair<string, IDictionary<string, object>> Statement(string SQLString, IDictionary<string, object> cmdParms = null)
+        {
+            return new KeyValuePair<string, IDictionary<string, object>>(SQLString, cmdParms);
+        }
+
+        /// <summary>
         /// Runs a list of statement texts, such as the ...Sql members return, in one transaction.
         /// </summary>
         public static int ExecuteSqlTran(ArrayList SQLStringList)
         {
-            List<KeyValuePair<string, IDictionary<string, object>>> list = new List<KeyValuePair<string, IDictionary<string, object>>>();
-            foreach (object SQLString in SQLStringList)
-            {
-                list.Add(new KeyValuePair<string, IDictionary<string, object>>((string)SQLString, null));
-            }
-            return ExecuteSqlTran(list);
+            return ExecuteSqlTran(SQLStringList.Cast<string>().Select(SQLString => Statement(SQLString)));
         }
     }
 }

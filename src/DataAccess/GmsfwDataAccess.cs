@@ -1,7 +1,64 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using DataModels;
+
 namespace DataAccess
 {
     /// <summary>
-    /// Reads and writes table GmsfwRecord.
+    /// Reads and writes table GmsfwRecord, the purchased-service items of a child's visit, each
+    /// change with its log through RzSjFybjGmsfwDataAccess.
     /// </summary>
-    public class GmsfwDataAccess : RecordData<DataModels.GmsfwRecord> { }
+    public class GmsfwDataAccess : RecordData<GmsfwRecord>
+    {
+        /// <summary>
+        /// Saves the visit's items (GmsfwRecord, as ettj_fwxm lists them) with the visit's values:
+        /// a new item (blank sjid) is inserted with a new id, a saved one updated, each with its
+        /// log, all in one transaction.
+        /// </summary>
+        public static void GmsfwSave(loginCzy Czy, string daid, string dyb, string dybid, DateTime fwrq, string fwjgid, string fwrid, string fwsd, int fwsd2, string freeData, ArrayList List)
+        {
+            List<KeyValuePair<string, IDictionary<string, object>>> statements = new List<KeyValuePair<string, IDictionary<string, object>>>();
+            foreach (GmsfwRecord item in List)
+            {
+                item.yhid = Czy.yhid;
+                item.daid = daid;
+                item.dyb = dyb;
+                item.dybid = dybid;
+                item.fwrq = fwrq;
+                item.fwjgid = fwjgid;
+                item.fwrid = fwrid;
+                item.fwsd = fwsd;
+                item.fwsd2 = fwsd2;
+                item.freeData = freeData;
+                bool insert = string.IsNullOrWhiteSpace(item.sjid);
+                if (insert)
+                {
+                    item.sjid = Guid.NewGuid().ToString("N");
+                }
+                statements.Add(ModelTable<GmsfwRecord>.Statement(insert ? ModelTable<GmsfwRecord>.InsertText : ModelTable<GmsfwRecord>.UpdateText, item));
+                statements.Add(DbHelperSQL.Statement(RzSjFybjGmsfwDataAccess.WrieteRzSql(item, Czy, insert ? "insert" : "update", "")));
+            }
+            if (statements.Count > 0)
+            {
+                DbHelperSQL.ExecuteSqlTran(statements);
+            }
+        }
+
+        /// <summary>
+        /// Deletes the saved item sjid of the operator's tenant with its log; nothing when there is none.
+        /// </summary>
+        public static void GmsfwDelete(string sjid, loginCzy Czy)
+        {
+            GmsfwRecord item = GetModel(Czy.yhid, sjid);
+            if (item != null)
+            {
+                DbHelperSQL.ExecuteSqlTran(new[]
+                {
+                    ModelTable<GmsfwRecord>.Statement(ModelTable<GmsfwRecord>.DeleteText, item),
+                    DbHelperSQL.Statement(RzSjFybjGmsfwDataAccess.WrieteRzSql(item, Czy, "delete", ""))
+                });
+            }
+        }
+    }
 }

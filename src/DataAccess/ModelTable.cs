@@ -146,8 +146,16 @@ namespace DataAccess
         /// </summary>
         public static T CopyOf(object source)
         {
-            T model = new T();
-            foreach (PropertyInfo p in Properties)
+            return CopyTo(source, new T(), true);
+        }
+
+        /// <summary>
+        /// Sets every property of model that source has under the same name and a fitting type;
+        /// the keys too when withKeys is set.
+        /// </summary>
+        public static T CopyTo(object source, T model, bool withKeys)
+        {
+            foreach (PropertyInfo p in withKeys ? Properties : Properties.Except(Keys))
             {
                 PropertyInfo from = source.GetType().GetProperty(p.Name);
                 if (from != null && p.PropertyType.IsAssignableFrom(from.PropertyType))

@@ -1,7 +1,27 @@
+using DataModels;
+
 namespace DataAccess
 {
     /// <summary>
-    /// Reads and writes table sj_myzd_jbzl.
+    /// Reads and writes table sj_myzd_jbzl, the basic data of 我要诊断, keyed by the woman's ycfid
+    /// as daid.
     /// </summary>
-    public class Sjmyzdjbzl : RecordData<DataModels.sj_myzd_jbzl> { }
+    public class Sjmyzdjbzl : RecordData<sj_myzd_jbzl>
+    {
+        /// <summary>
+        /// Writes the row of woman jbzl from the properties it shares with her basic record:
+        /// inserted when missing, else updated; with its log, in one transaction.
+        /// </summary>
+        public static void myzdJbzlSave(JbzlRecord2 jbzl, loginCzy Czy)
+        {
+            sj_myzd_jbzl row = GetModel(jbzl.yhid, jbzl.ycfid);
+            bool insert = row == null;
+            row = ModelTable<sj_myzd_jbzl>.CopyTo(jbzl, row ?? new sj_myzd_jbzl { yhid = jbzl.yhid, daid = jbzl.ycfid }, false);
+            DbHelperSQL.ExecuteSqlTran(new[]
+            {
+                ModelTable<sj_myzd_jbzl>.Statement(insert ? ModelTable<sj_myzd_jbzl>.InsertText : ModelTable<sj_myzd_jbzl>.UpdateText, row),
+                DbHelperSQL.Statement(Rzsjmyzdjbzl.WrieteRzSql(row, Czy, insert ? "insert" : "update", ""))
+            });
+        }
+    }
 }
