@@ -31,13 +31,13 @@ namespace DataAccess
                 item.fwsd = fwsd;
                 item.fwsd2 = fwsd2;
                 item.freeData = freeData;
-                bool insert = string.IsNullOrWhiteSpace(item.sjid);
-                if (insert)
+                string status = string.IsNullOrWhiteSpace(item.sjid) ? "insert" : "update";
+                if (status == "insert")
                 {
                     item.sjid = Guid.NewGuid().ToString("N");
                 }
-                statements.Add(ModelTable<GmsfwRecord>.Statement(insert ? ModelTable<GmsfwRecord>.InsertText : ModelTable<GmsfwRecord>.UpdateText, item));
-                statements.Add(DbHelperSQL.Statement(RzSjFybjGmsfwDataAccess.WrieteRzSql(item, Czy, insert ? "insert" : "update", "")));
+                statements.Add(ModelTable<GmsfwRecord>.Change(status, item));
+                statements.Add(DbHelperSQL.Statement(RzSjFybjGmsfwDataAccess.WrieteRzSql(item, Czy, status, "")));
             }
             if (statements.Count > 0)
             {
@@ -55,7 +55,7 @@ namespace DataAccess
             {
                 DbHelperSQL.ExecuteSqlTran(new[]
                 {
-                    ModelTable<GmsfwRecord>.Statement(ModelTable<GmsfwRecord>.DeleteText, item),
+                    ModelTable<GmsfwRecord>.Change("delete", item),
                     DbHelperSQL.Statement(RzSjFybjGmsfwDataAccess.WrieteRzSql(item, Czy, "delete", ""))
                 });
             }

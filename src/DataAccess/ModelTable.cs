@@ -77,6 +77,14 @@ namespace DataAccess
         }
 
         /// <summary>
+        /// The statement of a change to the row of model: status "insert", "update" or "delete".
+        /// </summary>
+        public static KeyValuePair<string, IDictionary<string, object>> Change(string status, T model)
+        {
+            return Statement(status == "insert" ? InsertText : status == "update" ? UpdateText : DeleteText, model);
+        }
+
+        /// <summary>
         /// A value as SQL literal text: strings quoted with ' doubled, dates as text, null as NULL.
         /// </summary>
         public static string Literal(object value)

@@ -15,12 +15,12 @@ namespace DataAccess
         public static void myzdJbzlSave(JbzlRecord2 jbzl, loginCzy Czy)
         {
             sj_myzd_jbzl row = GetModel(jbzl.yhid, jbzl.ycfid);
-            bool insert = row == null;
+            string status = row == null ? "insert" : "update";
             row = ModelTable<sj_myzd_jbzl>.CopyTo(jbzl, row ?? new sj_myzd_jbzl { yhid = jbzl.yhid, daid = jbzl.ycfid }, false);
             DbHelperSQL.ExecuteSqlTran(new[]
             {
-                ModelTable<sj_myzd_jbzl>.Statement(insert ? ModelTable<sj_myzd_jbzl>.InsertText : ModelTable<sj_myzd_jbzl>.UpdateText, row),
-                DbHelperSQL.Statement(Rzsjmyzdjbzl.WrieteRzSql(row, Czy, insert ? "insert" : "update", ""))
+                ModelTable<sj_myzd_jbzl>.Change(status, row),
+                DbHelperSQL.Statement(Rzsjmyzdjbzl.WrieteRzSql(row, Czy, status, ""))
             });
         }
     }

@@ -41,6 +41,8 @@ create table AnomalyManualEntry (
 create table AnomalyRule (
     yhid nvarchar(50) not null,
     dm nvarchar(50) not null,
+    mc nvarchar(4000),
+    topcolor nvarchar(4000),
     primary key (yhid, dm)
 );
 create table AnomalyStandard (
@@ -1096,11 +1098,16 @@ create table GwycfGltzRecord (
 create table GwycfRecord (
     yhid nvarchar(50) not null,
     gwycfid nvarchar(50) not null,
+    ycfid nvarchar(4000),
+    topcolor nvarchar(4000),
     primary key (yhid, gwycfid)
 );
 create table GwysRecord (
     yhid nvarchar(50) not null,
     gwycfysid nvarchar(50) not null,
+    gwycfid nvarchar(4000),
+    ycfid nvarchar(4000),
+    dm nvarchar(4000),
     primary key (yhid, gwycfysid)
 );
 create table GwzzRecord (
@@ -1160,6 +1167,9 @@ create table HjyyJbzlLogRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     daid nvarchar(4000),
+    sfz_hm nvarchar(4000),
+    ycfid nvarchar(4000),
+    ycflx nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -1170,6 +1180,9 @@ create table HjyyJbzlLogRecord (
 create table HjyyJbzlRecord (
     yhid nvarchar(50) not null,
     daid nvarchar(50) not null,
+    sfz_hm nvarchar(4000),
+    ycfid nvarchar(4000),
+    ycflx nvarchar(4000),
     primary key (yhid, daid)
 );
 create table HjyyPgbgLogRecord (
@@ -1330,6 +1343,12 @@ create table JbzlRecord (
 create table JbzlRecord2 (
     yhid nvarchar(50) not null,
     ycfid nvarchar(50) not null,
+    xm nvarchar(4000),
+    sfz_hm nvarchar(4000),
+    lxdh nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     primary key (yhid, ycfid)
 );
 create table JcdjModel (
@@ -1716,6 +1735,8 @@ create table LogGwycfRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     gwycfid nvarchar(4000),
+    ycfid nvarchar(4000),
+    topcolor nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -1727,6 +1748,9 @@ create table LogGwysRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     gwycfysid nvarchar(4000),
+    gwycfid nvarchar(4000),
+    ycfid nvarchar(4000),
+    dm nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -1760,6 +1784,12 @@ create table LogJbzlRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     ycfid nvarchar(4000),
+    xm nvarchar(4000),
+    sfz_hm nvarchar(4000),
+    lxdh nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -3641,6 +3671,11 @@ create table dm_xtgl_xtsz_local (
 create table dm_xtgl_ycf_gwys_autojudge (
     yhid nvarchar(50) not null,
     sjid nvarchar(50) not null,
+    mkid nvarchar(4000),
+    zbid nvarchar(4000),
+    ysf nvarchar(4000),
+    zbz nvarchar(4000),
+    dm nvarchar(4000),
     primary key (yhid, sjid)
 );
 create table dm_xtgl_yfxx_group (
@@ -4357,6 +4392,8 @@ create table rz_dm_xtgl_ycf_gwys (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     dm nvarchar(4000),
+    mc nvarchar(4000),
+    topcolor nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -4368,6 +4405,11 @@ create table rz_dm_xtgl_ycf_gwys_autojudge (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     sjid nvarchar(4000),
+    mkid nvarchar(4000),
+    zbid nvarchar(4000),
+    ysf nvarchar(4000),
+    zbz nvarchar(4000),
+    dm nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),

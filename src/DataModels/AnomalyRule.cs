@@ -11,5 +11,7 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string dm { get; set; }
+        public string mc { get; set; }
+        public string topcolor { get; set; }
     }
 }

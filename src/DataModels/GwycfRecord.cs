@@ -11,5 +11,7 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string gwycfid { get; set; }
+        public string ycfid { get; set; }
+        public string topcolor { get; set; }
     }
 }

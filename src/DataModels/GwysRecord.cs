@@ -11,5 +11,8 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string gwycfysid { get; set; }
+        public string gwycfid { get; set; }
+        public string ycfid { get; set; }
+        public string dm { get; set; }
     }
 }

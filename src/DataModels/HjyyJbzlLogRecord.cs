@@ -12,6 +12,9 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string daid { get; set; }
+        public string sfz_hm { get; set; }
+        public string ycfid { get; set; }
+        public string ycflx { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

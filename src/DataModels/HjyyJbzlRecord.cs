@@ -11,5 +11,8 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string daid { get; set; }
+        public string sfz_hm { get; set; }
+        public string ycfid { get; set; }
+        public string ycflx { get; set; }
     }
 }

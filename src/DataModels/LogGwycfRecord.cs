@@ -12,6 +12,8 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string gwycfid { get; set; }
+        public string ycfid { get; set; }
+        public string topcolor { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

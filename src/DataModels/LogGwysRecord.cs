@@ -12,6 +12,9 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string gwycfysid { get; set; }
+        public string gwycfid { get; set; }
+        public string ycfid { get; set; }
+        public string dm { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

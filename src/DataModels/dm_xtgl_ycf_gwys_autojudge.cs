@@ -11,5 +11,10 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string sjid { get; set; }
+        public string mkid { get; set; }
+        public string zbid { get; set; }
+        public string ysf { get; set; }
+        public string zbz { get; set; }
+        public string dm { get; set; }
     }
 }

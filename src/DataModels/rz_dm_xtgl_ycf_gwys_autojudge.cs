@@ -12,6 +12,11 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string sjid { get; set; }
+        public string mkid { get; set; }
+        public string zbid { get; set; }
+        public string ysf { get; set; }
+        public string zbz { get; set; }
+        public string dm { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

@@ -7,5 +7,11 @@ namespace DataModels
     {
         public string yhid { get; set; }
         public string ycfid { get; set; }
+        public string xm { get; set; }
+        public string sfz_hm { get; set; }
+        public string lxdh { get; set; }
+        public string dwid { get; set; }
+        public string czyid { get; set; }
+        public string czymc { get; set; }
     }
 }
