@@ -130,5 +130,21 @@ namespace DataAccess
         {
             return ModelTable<T>.SqlList(List, ModelTable<T>.DeleteSql);
         }
+
+        /// <summary>
+        /// 初始化: the stored row (Czy.yhid, id), or a new, unsaved one with these keys (a new id
+        /// when id is blank), the operator's unit, id and name, and the values of extras.
+        /// </summary>
+        protected static T InitModel(DataModels.loginCzy Czy, string id, object extras = null)
+        {
+            T model = GetModel(Czy.yhid, id);
+            if (model == null)
+            {
+                model = ModelTable<T>.CopyOf(new { yhid = Czy.yhid, dwid = Czy.dwid, czyid = Czy.czyid, czymc = Czy.czymc });
+                ModelTable<T>.Keys[1].SetValue(model, string.IsNullOrWhiteSpace(id) ? System.Guid.NewGuid().ToString("N") : id, null);
+                ModelTable<T>.CopyTo(extras ?? new object(), model, false);
+            }
+            return model;
+        }
     }
 }

@@ -143,12 +143,18 @@ create table BybmzwjlRecord (
 create table CheckPgbBiData (
     yhid nvarchar(50) not null,
     biid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     primary key (yhid, biid)
 );
 create table CheckPgbBiRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     biid nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -159,12 +165,20 @@ create table CheckPgbBiRecord (
 create table CheckPgbDdData (
     yhid nvarchar(50) not null,
     ddid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
+    grid nvarchar(4000),
     primary key (yhid, ddid)
 );
 create table CheckPgbDdRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     ddid nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
+    grid nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -175,12 +189,18 @@ create table CheckPgbDdRecord (
 create table CheckPgbDgData (
     yhid nvarchar(50) not null,
     dgid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     primary key (yhid, dgid)
 );
 create table CheckPgbDgRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     dgid nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -191,12 +211,18 @@ create table CheckPgbDgRecord (
 create table CheckPgbTtData (
     yhid nvarchar(50) not null,
     ttid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     primary key (yhid, ttid)
 );
 create table CheckPgbTtRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     ttid nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -207,12 +233,18 @@ create table CheckPgbTtRecord (
 create table CheckPgbVteData (
     yhid nvarchar(50) not null,
     vteid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     primary key (yhid, vteid)
 );
 create table CheckPgbVteRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     vteid nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -223,12 +255,18 @@ create table CheckPgbVteRecord (
 create table CheckPgbYcData (
     yhid nvarchar(50) not null,
     ycid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     primary key (yhid, ycid)
 );
 create table CheckPgbYcRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     ycid nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -292,6 +330,10 @@ create table ChkfzlZljlRecord (
 create table ChpgRecord (
     yhid nvarchar(50) not null,
     pgid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
+    fmfs nvarchar(4000),
     primary key (yhid, pgid)
 );
 create table CkAspfRecord (
@@ -312,6 +354,9 @@ create table CkJbqkRecord (
 create table CkYszdRecord (
     yhid nvarchar(50) not null,
     zdid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     primary key (yhid, zdid)
 );
 create table CodeHistory (
@@ -395,11 +440,21 @@ create table CszmLzCkdRecord (
 create table CszmLzKcbEntity (
     yhid nvarchar(50) not null,
     kcid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    zmbh nvarchar(4000),
     primary key (yhid, kcid)
 );
 create table CszmQfEntity (
     yhid nvarchar(50) not null,
     zmid nvarchar(50) not null,
+    etid nvarchar(4000),
+    zmlx nvarchar(4000),
+    zmbh nvarchar(4000),
+    tsqf nvarchar(4000),
+    tsqf_type nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     primary key (yhid, zmid)
 );
 create table CyyzDetail (
@@ -437,6 +492,9 @@ create table DataHljlXsehl (
 create table DataHlpg (
     yhid nvarchar(50) not null,
     pgid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     primary key (yhid, pgid)
 );
 create table DataHlpgNmyc (
@@ -453,6 +511,11 @@ create table DataHlpgXsepg (
 create table DataHlpgZkpg (
     yhid nvarchar(50) not null,
     pgid nvarchar(50) not null,
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
+    daid nvarchar(4000),
+    grid nvarchar(4000),
     primary key (yhid, pgid)
 );
 create table DataSystem20DetailEntry (
@@ -483,17 +546,39 @@ create table DefaultFieldSettingRecord (
 create table DispatchEntity (
     yhid nvarchar(50) not null,
     ffid nvarchar(50) not null,
+    mkid nvarchar(4000),
+    xb nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    fflx nvarchar(4000),
+    ff_lx_bfyy nvarchar(4000),
+    ff_bz nvarchar(4000),
+    lxdh nvarchar(4000),
+    grid nvarchar(4000),
+    ar_grid nvarchar(4000),
+    kcid nvarchar(4000),
+    sl int,
     primary key (yhid, ffid)
 );
 create table DispatchPaymentEntity (
     yhid nvarchar(50) not null,
     sfid nvarchar(50) not null,
+    grid nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    sffs nvarchar(4000),
+    sfsm nvarchar(4000),
     primary key (yhid, sfid)
 );
 create table DispatchPaymentRecordEntity (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     sfid nvarchar(4000),
+    grid nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    sffs nvarchar(4000),
+    sfsm nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -505,6 +590,18 @@ create table DispatchRecordEntity (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     ffid nvarchar(4000),
+    mkid nvarchar(4000),
+    xb nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    fflx nvarchar(4000),
+    ff_lx_bfyy nvarchar(4000),
+    ff_bz nvarchar(4000),
+    lxdh nvarchar(4000),
+    grid nvarchar(4000),
+    ar_grid nvarchar(4000),
+    kcid nvarchar(4000),
+    sl int,
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -1266,12 +1363,14 @@ create table InspectionRecordModel (
 create table InventoryBookEntity (
     yhid nvarchar(50) not null,
     kcid nvarchar(50) not null,
+    kcsl int,
     primary key (yhid, kcid)
 );
 create table InventoryBookRecordEntity (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     kcid nvarchar(4000),
+    kcsl int,
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -1565,6 +1664,9 @@ create table LogCkYszdRecord (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     zdid nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -1609,6 +1711,8 @@ create table LogCszmLzKcbEntry (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     kcid nvarchar(4000),
+    dwid nvarchar(4000),
+    zmbh nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -1620,6 +1724,14 @@ create table LogCszmQfEntry (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     zmid nvarchar(4000),
+    etid nvarchar(4000),
+    zmlx nvarchar(4000),
+    zmbh nvarchar(4000),
+    tsqf nvarchar(4000),
+    tsqf_type nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -2024,6 +2136,9 @@ create table RecordLogHlpg (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     pgid nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -2035,6 +2150,10 @@ create table RecordLogHlpgChpg (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     pgid nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
+    fmfs nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -2069,6 +2188,11 @@ create table RecordLogHlpgZkpg (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     pgid nvarchar(4000),
+    dwid nvarchar(4000),
+    czyid nvarchar(4000),
+    czymc nvarchar(4000),
+    daid nvarchar(4000),
+    grid nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),

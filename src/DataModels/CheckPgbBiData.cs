@@ -11,5 +11,8 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string biid { get; set; }
+        public string dwid { get; set; }
+        public string czyid { get; set; }
+        public string czymc { get; set; }
     }
 }

@@ -12,6 +12,9 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string dgid { get; set; }
+        public string dwid { get; set; }
+        public string czyid { get; set; }
+        public string czymc { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

@@ -11,5 +11,9 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string pgid { get; set; }
+        public string dwid { get; set; }
+        public string czyid { get; set; }
+        public string czymc { get; set; }
+        public string fmfs { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string kcid { get; set; }
+        public string dwid { get; set; }
+        public string zmbh { get; set; }
     }
 }

@@ -11,5 +11,10 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string sfid { get; set; }
+        public string grid { get; set; }
+        public string dyb { get; set; }
+        public string dybid { get; set; }
+        public string sffs { get; set; }
+        public string sfsm { get; set; }
     }
 }

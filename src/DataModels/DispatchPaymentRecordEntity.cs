@@ -12,6 +12,11 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string sfid { get; set; }
+        public string grid { get; set; }
+        public string dyb { get; set; }
+        public string dybid { get; set; }
+        public string sffs { get; set; }
+        public string sfsm { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

@@ -11,5 +11,6 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string kcid { get; set; }
+        public int kcsl { get; set; }
     }
 }

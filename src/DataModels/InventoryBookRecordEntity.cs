@@ -12,6 +12,7 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string kcid { get; set; }
+        public int kcsl { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

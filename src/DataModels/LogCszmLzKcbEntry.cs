@@ -12,6 +12,8 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string kcid { get; set; }
+        public string dwid { get; set; }
+        public string zmbh { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

@@ -12,6 +12,14 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string zmid { get; set; }
+        public string etid { get; set; }
+        public string zmlx { get; set; }
+        public string zmbh { get; set; }
+        public string tsqf { get; set; }
+        public string tsqf_type { get; set; }
+        public string dwid { get; set; }
+        public string czyid { get; set; }
+        public string czymc { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }
