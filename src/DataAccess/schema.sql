@@ -1538,6 +1538,13 @@ create table JzjlLogEntry (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     jzid nvarchar(4000),
+    patientid nvarchar(4000),
+    ghid nvarchar(4000),
+    jzkh nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    daid nvarchar(4000),
+    jzrq datetime,
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -1548,6 +1555,13 @@ create table JzjlLogEntry (
 create table JzjlRecord (
     yhid nvarchar(50) not null,
     jzid nvarchar(50) not null,
+    patientid nvarchar(4000),
+    ghid nvarchar(4000),
+    jzkh nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    daid nvarchar(4000),
+    jzrq datetime,
     primary key (yhid, jzid)
 );
 create table JzjlWybgLogEntry (
@@ -2911,6 +2925,15 @@ create table SourceJhsySsjl (
 create table SqdRecord (
     yhid nvarchar(50) not null,
     sqdh nvarchar(50) not null,
+    sqdid nvarchar(4000),
+    sqdlx nvarchar(4000),
+    grid nvarchar(4000),
+    daid nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    mkid nvarchar(4000),
+    dwid nvarchar(4000),
+    sqrq datetime,
     primary key (yhid, sqdh)
 );
 create table SsdcModel (
@@ -4730,6 +4753,15 @@ create table rz_sj_fybj_sqd (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     sqdh nvarchar(4000),
+    sqdid nvarchar(4000),
+    sqdlx nvarchar(4000),
+    grid nvarchar(4000),
+    daid nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    mkid nvarchar(4000),
+    dwid nvarchar(4000),
+    sqrq datetime,
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -4752,6 +4784,13 @@ create table rz_sj_fybj_tzxx (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     tzid nvarchar(4000),
+    xxlx nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    xxtitle nvarchar(4000),
+    xxlr nvarchar(4000),
+    fsrid nvarchar(4000),
+    fssj datetime,
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -4764,6 +4803,7 @@ create table rz_sj_fybj_tzxx_yd (
     yhid nvarchar(4000),
     tzid nvarchar(4000),
     ryid nvarchar(4000),
+    yd bit,
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -4875,6 +4915,8 @@ create table rz_sj_lasc_barcode (
     rzid nvarchar(50) not null,
     yhid nvarchar(4000),
     sjid nvarchar(4000),
+    barcode nvarchar(4000),
+    djid nvarchar(4000),
     rzczyid nvarchar(4000),
     rzczymc nvarchar(4000),
     rzzt nvarchar(4000),
@@ -5585,6 +5627,8 @@ create table sj_fybj_sqdmx (
     yhid nvarchar(50) not null,
     sqdh nvarchar(50) not null,
     barcode nvarchar(50) not null,
+    yzid nvarchar(4000),
+    groupNumber nvarchar(4000),
     primary key (yhid, sqdh, barcode)
 );
 create table sj_fybj_tsqkdj (
@@ -5595,12 +5639,20 @@ create table sj_fybj_tsqkdj (
 create table sj_fybj_tzxx (
     yhid nvarchar(50) not null,
     tzid nvarchar(50) not null,
+    xxlx nvarchar(4000),
+    dyb nvarchar(4000),
+    dybid nvarchar(4000),
+    xxtitle nvarchar(4000),
+    xxlr nvarchar(4000),
+    fsrid nvarchar(4000),
+    fssj datetime,
     primary key (yhid, tzid)
 );
 create table sj_fybj_tzxx_yd (
     yhid nvarchar(50) not null,
     tzid nvarchar(50) not null,
     ryid nvarchar(50) not null,
+    yd bit,
     primary key (yhid, tzid, ryid)
 );
 create table sj_fybj_yysw_wcbj (
@@ -5658,6 +5710,8 @@ create table sj_jtet_tzjc_jg (
 create table sj_lasc_barcode (
     yhid nvarchar(50) not null,
     sjid nvarchar(50) not null,
+    barcode nvarchar(4000),
+    djid nvarchar(4000),
     primary key (yhid, sjid)
 );
 create table sj_lasc_bsxw (

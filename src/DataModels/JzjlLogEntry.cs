@@ -12,6 +12,13 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string jzid { get; set; }
+        public string patientid { get; set; }
+        public string ghid { get; set; }
+        public string jzkh { get; set; }
+        public string dyb { get; set; }
+        public string dybid { get; set; }
+        public string daid { get; set; }
+        public DateTime jzrq { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel.DataAnnotations;
 
 namespace DataModels
@@ -11,5 +12,14 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string sqdh { get; set; }
+        public string sqdid { get; set; }
+        public string sqdlx { get; set; }
+        public string grid { get; set; }
+        public string daid { get; set; }
+        public string dyb { get; set; }
+        public string dybid { get; set; }
+        public string mkid { get; set; }
+        public string dwid { get; set; }
+        public DateTime sqrq { get; set; }
     }
 }

@@ -12,6 +12,13 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string tzid { get; set; }
+        public string xxlx { get; set; }
+        public string dyb { get; set; }
+        public string dybid { get; set; }
+        public string xxtitle { get; set; }
+        public string xxlr { get; set; }
+        public string fsrid { get; set; }
+        public DateTime fssj { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

@@ -13,6 +13,7 @@ namespace DataModels
         public string yhid { get; set; }
         public string tzid { get; set; }
         public string ryid { get; set; }
+        public bool yd { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

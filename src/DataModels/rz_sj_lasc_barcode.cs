@@ -12,6 +12,8 @@ namespace DataModels
         public string rzid { get; set; }
         public string yhid { get; set; }
         public string sjid { get; set; }
+        public string barcode { get; set; }
+        public string djid { get; set; }
         public string rzczyid { get; set; }
         public string rzczymc { get; set; }
         public string rzzt { get; set; }

@@ -13,5 +13,7 @@ namespace DataModels
         public string sqdh { get; set; }
         [Key]
         public string barcode { get; set; }
+        public string yzid { get; set; }
+        public string groupNumber { get; set; }
     }
 }

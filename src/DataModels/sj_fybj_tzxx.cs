@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel.DataAnnotations;
 
 namespace DataModels
@@ -11,5 +12,12 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string tzid { get; set; }
+        public string xxlx { get; set; }
+        public string dyb { get; set; }
+        public string dybid { get; set; }
+        public string xxtitle { get; set; }
+        public string xxlr { get; set; }
+        public string fsrid { get; set; }
+        public DateTime fssj { get; set; }
     }
 }

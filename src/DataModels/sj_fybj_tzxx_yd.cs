@@ -13,5 +13,6 @@ namespace DataModels
         public string tzid { get; set; }
         [Key]
         public string ryid { get; set; }
+        public bool yd { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace DataModels
         public string yhid { get; set; }
         [Key]
         public string sjid { get; set; }
+        public string barcode { get; set; }
+        public string djid { get; set; }
     }
 }
