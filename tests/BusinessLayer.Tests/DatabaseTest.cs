@@ -17,6 +17,7 @@ namespace BusinessLayer.Tests
         private static readonly Lazy<string> Template = new Lazy<string>(() =>
         {
             string file = Path.Combine(Path.GetTempPath(), "businesslayer-template-" + Guid.NewGuid().ToString("N") + ".db");
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => File.Delete(file);
             Use(file);
             DbHelperSQL.ExecuteSqlTran(new ArrayList { File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")) });
             return file;
