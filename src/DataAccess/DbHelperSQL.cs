@@ -63,16 +63,17 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// Runs a query with its parameters and returns its rows.
+        /// Runs a query with its parameters and returns all its rows, as the database gives them.
         /// </summary>
         public static DataTable Query(string SQLString, IDictionary<string, object> cmdParms = null)
         {
             using (DbConnection connection = OpenConnection())
             using (DbCommand cmd = CreateCommand(connection, null, SQLString, cmdParms))
-            using (DbDataReader reader = cmd.ExecuteReader())
+            using (DbDataAdapter adapter = DbProviderFactories.GetFactory(ProviderName).CreateDataAdapter())
             {
+                adapter.SelectCommand = cmd;
                 DataTable dt = new DataTable();
-                dt.Load(reader);
+                adapter.Fill(dt);
                 return dt;
             }
         }

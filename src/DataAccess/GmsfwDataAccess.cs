@@ -37,7 +37,7 @@ namespace DataAccess
                     item.sjid = Guid.NewGuid().ToString("N");
                 }
                 statements.Add(ModelTable<GmsfwRecord>.Change(status, item));
-                statements.Add(DbHelperSQL.Statement(RzSjFybjGmsfwDataAccess.WrieteRzSql(item, Czy, status, "")));
+                statements.Add(RzSjFybjGmsfwDataAccess.WrieteRzStatement(item, Czy, status, ""));
             }
             if (statements.Count > 0)
             {
@@ -56,7 +56,7 @@ namespace DataAccess
                 DbHelperSQL.ExecuteSqlTran(new[]
                 {
                     ModelTable<GmsfwRecord>.Change("delete", item),
-                    DbHelperSQL.Statement(RzSjFybjGmsfwDataAccess.WrieteRzSql(item, Czy, "delete", ""))
+                    RzSjFybjGmsfwDataAccess.WrieteRzStatement(item, Czy, "delete", "")
                 });
             }
         }

@@ -18,7 +18,7 @@ namespace DataAccess
             {
                 model.ycfid = _id;
                 model.ycflx = _lx;
-                return new[] { ModelTable<HjyyJbzlRecord>.Change("update", model), DbHelperSQL.Statement(HjyyJbzlLogSql.WrieteRzSql(model, Czy, "update", "")) };
+                return new[] { ModelTable<HjyyJbzlRecord>.Change("update", model), HjyyJbzlLogSql.WrieteRzStatement(model, Czy, "update", "") };
             }).ToList());
         }
     }

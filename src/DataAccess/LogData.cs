@@ -54,6 +54,14 @@ namespace DataAccess
         }
 
         /// <summary>
+        /// The insert of one record's log entry as a statement with parameters, for ExecuteSqlTran.
+        /// </summary>
+        public static KeyValuePair<string, IDictionary<string, object>> WrieteRzStatement(TSource model, loginCzy Czy, string status, string strMsg)
+        {
+            return ModelTable<TLog>.Statement(ModelTable<TLog>.InsertText, LogEntry(model, Czy, status, strMsg));
+        }
+
+        /// <summary>
         /// The insert statements of a list of records' log entries.
         /// </summary>
         public static ArrayList WrieteRzTotalSql(List<TSource> List, loginCzy Czy, string status, string strMsg)

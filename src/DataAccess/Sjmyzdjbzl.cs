@@ -20,7 +20,7 @@ namespace DataAccess
             DbHelperSQL.ExecuteSqlTran(new[]
             {
                 ModelTable<sj_myzd_jbzl>.Change(status, row),
-                DbHelperSQL.Statement(Rzsjmyzdjbzl.WrieteRzSql(row, Czy, status, ""))
+                Rzsjmyzdjbzl.WrieteRzStatement(row, Czy, status, "")
             });
         }
     }

@@ -20,7 +20,7 @@ namespace dbsql
                 yhid = Czy.yhid, sfid = string.IsNullOrWhiteSpace(sfid) ? Guid.NewGuid().ToString("N") : sfid, grid = grid, dyb = dyb, dybid = dybid, sffs = sffs, sfsm = sfsm
             };
             string status = Exists(model.yhid, model.sfid) ? "update" : "insert";
-            DbHelperSQL.ExecuteSqlTran(new[] { ModelTable<DispatchPaymentEntity>.Change(status, model), DbHelperSQL.Statement(DispatchPaymentRecordSql.WrieteRzSql(model, Czy, status, "")) });
+            DbHelperSQL.ExecuteSqlTran(new[] { ModelTable<DispatchPaymentEntity>.Change(status, model), DispatchPaymentRecordSql.WrieteRzStatement(model, Czy, status, "") });
         }
     }
 }

@@ -34,6 +34,11 @@ namespace dbsql
                 return Record != null ? LogGwycfDao.WrieteRzSql(Record, Czy, Status, "") : LogGwysDataAccess.WrieteRzSql(Factor, Czy, Status, "");
             }
 
+            public KeyValuePair<string, IDictionary<string, object>> LogStatement(loginCzy Czy)
+            {
+                return Record != null ? LogGwycfDao.WrieteRzStatement(Record, Czy, Status, "") : LogGwysDataAccess.WrieteRzStatement(Factor, Czy, Status, "");
+            }
+
             public KeyValuePair<string, IDictionary<string, object>> Statement()
             {
                 return Record != null ? ModelTable<GwycfRecord>.Change(Status, Record) : ModelTable<GwysRecord>.Change(Status, Factor);
@@ -138,7 +143,7 @@ namespace dbsql
             }
             GwycfRecord record;
             DbHelperSQL.ExecuteSqlTran(Plan(Czy, existing.Concat(added).ToList(), ycfid, gwycfid, out record)
-                .SelectMany(change => new[] { change.Statement(), DbHelperSQL.Statement(change.Log(Czy)) }).ToList());
+                .SelectMany(change => new[] { change.Statement(), change.LogStatement(Czy) }).ToList());
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace dbsql
                 dwid = Czy.dwid, czyid = Czy.czyid, czymc = Czy.czymc
             };
             ModelTable<JbzlRecord2>.CopyTo(ObjWcbj, model, false);
-            DbHelperSQL.ExecuteSqlTran(new[] { ModelTable<JbzlRecord2>.Change(status, model), DbHelperSQL.Statement(LogJbzlDataAccess.WrieteRzSql(model, Czy, status, "")) });
+            DbHelperSQL.ExecuteSqlTran(new[] { ModelTable<JbzlRecord2>.Change(status, model), LogJbzlDataAccess.WrieteRzStatement(model, Czy, status, "") });
             return model.ycfid;
         }
 
@@ -34,7 +34,7 @@ namespace dbsql
         public static void jbzlGsdWrite(JbzlRecord2 model, loginCzy Czy)
         {
             string status = Exists(model.yhid, model.ycfid) ? "update" : "insert";
-            DbHelperSQL.ExecuteSqlTran(new[] { ModelTable<JbzlRecord2>.Change(status, model), DbHelperSQL.Statement(LogJbzlDataAccess.WrieteRzSql(model, Czy, status, "")) });
+            DbHelperSQL.ExecuteSqlTran(new[] { ModelTable<JbzlRecord2>.Change(status, model), LogJbzlDataAccess.WrieteRzStatement(model, Czy, status, "") });
         }
 
         /// <summary>

@@ -93,7 +93,7 @@ namespace DataAccess
                 form.mkid = mkid;
                 List<KeyValuePair<string, IDictionary<string, object>>> statements = new List<KeyValuePair<string, IDictionary<string, object>>>
                 {
-                    ModelTable<SqdRecord>.Change(status, form), DbHelperSQL.Statement(Rzsjfybjsqd.WrieteRzSql(form, Czy, status, "保存申请单"))
+                    ModelTable<SqdRecord>.Change(status, form), Rzsjfybjsqd.WrieteRzStatement(form, Czy, status, "保存申请单")
                 };
                 if (arrMxList != null)
                 {

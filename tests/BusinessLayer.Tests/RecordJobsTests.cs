@@ -40,6 +40,19 @@ namespace BusinessLayer.Tests
         }
 
         [Fact]
+        public void ReadsGiveEveryRow()
+        {
+            AdminRegionReasonFacade.Add(new List<AdminRegionReason>
+            {
+                new AdminRegionReason { yhid = "Y1", xzdqid = "A", pqyylb = "1" },
+                new AdminRegionReason { yhid = "Y1", xzdqid = "A", pqyylb = "2" },
+                new AdminRegionReason { yhid = "Y1", xzdqid = "a", pqyylb = "2" }
+            });
+            Assert.Equal(3, DbHelperSQL.Query("select yhid, xzdqid from AdminRegionReason").Rows.Count);
+            Assert.Equal(3, AdminRegionReasonFacade.GetModelFilter("Y1", "").Count);
+        }
+
+        [Fact]
         public void ExistsAddUpdateDeleteOne()
         {
             Assert.False(DwdmManager.Exists("Y1", "D1"));
